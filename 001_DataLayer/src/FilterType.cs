@@ -1,0 +1,12 @@
+namespace DataLayer
+{
+    public enum FilterType: int
+    {
+        /// <summary>
+        /// Implicit values: Submission is 0 and Billable is 1.
+        /// </summary>
+        Submission,
+
+        Billable
+    }
+}

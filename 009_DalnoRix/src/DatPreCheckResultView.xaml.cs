@@ -1,0 +1,21 @@
+using System.Windows;
+using System.Windows.Controls;
+using wbABC.UI.Main;
+using wbABC.ViewModel;
+namespace DalnoRix
+{
+    /// <summary>
+    /// Interaction logic for DatPreCheckResultView.xaml
+    /// </summary>
+    public partial class DatPreCheckResultView : UserControl
+    {
+        /// <summary>
+        /// Loads the grid whose rows take their colour and weight from ItemType and ResultCode
+        /// triggers.
+        /// </summary>
+        public DatPreCheckResultView()
+        {
+            InitializeComponent();
+        }
+    }
+}

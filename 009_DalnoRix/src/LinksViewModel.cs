@@ -1,0 +1,59 @@
+using Telerik.Windows.Controls;
+using System;
+using System.Windows;
+
+namespace DalnoRix
+{
+    /// <summary>
+    /// Link tile that opens the downloads page in the browser.
+    /// </summary>
+    public class DownloadLatestVersion : LinksViewModel
+    {
+        public DownloadLatestVersion()
+        {
+            Name = "Download Latest Version";
+            ContentImage = new DownloadLatestVersionImage();
+        }
+
+        public override void Navigate()
+        {
+            GoToLink("http://www.vendor.example/downloads");
+        }
+    }
+
+    /// <summary>
+    /// Link tile for the product highlights page.
+    /// </summary>
+    public class PostalWebFindOut : LinksViewModel
+    {
+        public PostalWebFindOut()
+        {
+            Name = "Find Out What You're Missing";
+            ContentImage = new PostalWebNetImage();
+        }
+
+        public override void Navigate()
+        {
+            GoToLink("http://info.vendor.example/PW_Highlights_Page.htm");
+        }
+
+    }
+
+    /// <summary>
+    /// Link tile for the Intelligent Mail Assessment Platform login page.
+    /// </summary>
+    public class IMAPWebLink : LinksViewModel
+    {
+        public IMAPWebLink()
+        {
+            Name = "Intelligent Mail Assessment Platform";
+            ContentImage = new IMAPImage();
+        }
+
+        public override void Navigate()
+        {
+            GoToLink("https://imap.vendor.example/#/login");
+        }
+    }
+
+}

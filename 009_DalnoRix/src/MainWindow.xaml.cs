@@ -1,0 +1,28 @@
+using System.Windows;
+using System.Windows.Controls;
+using Telerik.Windows.Controls;
+using daltebex.DABOX.DAL;
+using daltebex.DABOX.BL;
+using daltebex.Shasta.Framework;
+using daltebex.DABOX.Core;
+using System.Runtime.CompilerServices;
+using System.Diagnostics.CodeAnalysis;
+using daltebex.MainWindows;
+using daltebex.StorageProvider;
+
+namespace DalnoRix
+{
+    /// <summary>
+    /// Interaction logic for MainWindow.xaml
+    /// </summary>
+    public partial class MainWindow
+    {
+        public MainWindow()
+        {
+            // The theme is set before InitializeComponent so the Telerik controls built from the
+            // XAML pick it up when they are created.
+            StyleManager.ApplicationTheme = new TransparentTheme();
+            InitializeComponent();
+        }
+    }
+}

@@ -1,0 +1,22 @@
+using System.Windows;
+using System.Windows.Controls;
+using wbABC.UI.Main;
+using wbABC.UI.Property;
+using wbABC.ViewModel;
+namespace DalnoRix
+{
+    /// <summary>
+    /// Interaction logic for MembersView.xaml
+    /// </summary>
+    public partial class MembersView : UserControl
+    {
+        /// <summary>
+        /// Grid binds to EntitySet, so a parent must supply it.
+        /// </summary>
+        public MembersView()
+        {
+            InitializeComponent();
+          
+        }
+     }
+}

@@ -1,0 +1,333 @@
+using CefSharp;
+using CefSharp.OffScreen;
+using NLog;
+using System;
+using System.Dynamic;
+using System.Linq;
+using System.Threading;
+using System.Threading.Tasks;
+using System.Threading.Tasks.Dataflow;
+using calviNex.Core.Helper;
+using calviNex.Core.Logging;
+using calviNex.Core.Model;
+using OBDALOR.Helper;
+using System.Linq.Expressions;
+using Control = OBDALOR.Helper.Control;
+using System.Security.Cryptography;
+using daltebex.Shasta.Framework;
+using System.Security;
+using PdfSharp.Pdf;
+using HtmlAgilityPack;
+using System.Xml.Serialization;
+using CefSharp.Internals;
+using System.Windows.Forms;
+using calviNex.Core;
+using PdfSharp.Pdf.Advanced;
+
+namespace calviNex.Core
+{
+	public partial class ScraperDataflowController : IDisposable
+	{
+		/// <summary>
+		/// Builds a dataflow graph of processing steps for one scraper run, posts the data item
+		/// into its first block, and waits for that block's completion while reporting progress
+		/// through tick. Failures raised while waiting are recorded on the returned data instead of
+		/// being thrown.
+		/// </summary>
+		public virtual async Task<StatementScraperData> DoWork(StatementScraperData scraperData, Action<StatementScraperData> tick)
+		{
+			// The whole graph is built and awaited on a thread-pool thread because the wait loop
+			// below blocks synchronously on completion.
+			return await System.Threading.Tasks.Task.Run(() =>
+			{
+				var InitSession = new TransformBlock<StatementScraperData, StatementScraperData>((Func<StatementScraperData, StatementScraperData>)((StatementScraperData p) => this.PopulateSessionData(p)), blockOptions);
+				// Each step is registered in _Blocks under its method, so other code can look up
+				// the block that runs a given step.
+				_Blocks.Add(PopulateSessionData, InitSession);
+				var LoadSession = new TransformBlock<StatementScraperData, StatementScraperData>((Func<StatementScraperData, StatementScraperData>)((StatementScraperData p) => this.PendingSession(p)), blockOptions);
+				_Blocks.Add(PendingSession, LoadSession);
+				var InitReqestProvider = new TransformBlock<StatementScraperData, StatementScraperData>((Func<StatementScraperData, StatementScraperData>)((StatementScraperData p) => this.InitializeRequestProvider(p)), blockOptions);
+				_Blocks.Add(InitializeRequestProvider, InitReqestProvider);
+				var CreateBrwsr = new TransformBlock<StatementScraperData, StatementScraperData>((Func<StatementScraperData, StatementScraperData>)((StatementScraperData p) => this.CreateBrowser(p)), blockOptions);
+				_Blocks.Add(CreateBrowser, CreateBrwsr);
+				var KillBrwsr = new TransformBlock<StatementScraperData, StatementScraperData>((Func<StatementScraperData, StatementScraperData>)((StatementScraperData p) => this.DestroyBrowser(p)), blockOptions);
+				_Blocks.Add(DestroyBrowser, KillBrwsr);
+				var ClrCookies = new TransformBlock<StatementScraperData, StatementScraperData>((Func<StatementScraperData, StatementScraperData>)((StatementScraperData p) => this.ClearCookies(p)), blockOptions);
+				_Blocks.Add(ClearCookies, ClrCookies);
+				var OpenLogin = new TransformBlock<StatementScraperData, StatementScraperData>((Func<StatementScraperData, StatementScraperData>)((StatementScraperData p) => this.OpenLoginPage(p)), blockOptions);
+				_Blocks.Add(OpenLoginPage, OpenLogin);
+				var Login = new TransformBlock<StatementScraperData, StatementScraperData>((Func<StatementScraperData, StatementScraperData>)((StatementScraperData p) => this.Login(p)), blockOptions);
+				_Blocks.Add(this.Login, Login);
+				var SaveSession = new TransformBlock<StatementScraperData, StatementScraperData>((Func<StatementScraperData, StatementScraperData>)((StatementScraperData p) => this.SaveSession(p)), blockOptions);
+				_Blocks.Add(this.SaveSession, SaveSession);
+				var RestoreCkies = new TransformBlock<StatementScraperData, StatementScraperData>((Func<StatementScraperData, StatementScraperData>)((StatementScraperData p) => this.RestoreCookies(p)), blockOptions);
+				_Blocks.Add(this.RestoreCookies, RestoreCkies);
+				var OpenMain = new TransformBlock<StatementScraperData, StatementScraperData>((Func<StatementScraperData, StatementScraperData>)((StatementScraperData p) => this.OpenMainPage(p)), blockOptions);
+				_Blocks.Add(OpenMainPage, OpenMain);
+				var RecreatSession = new TransformBlock<StatementScraperData, StatementScraperData>((Func<StatementScraperData, StatementScraperData>)((StatementScraperData p) => this.RecreatSession(p)), blockOptions);
+				_Blocks.Add(this.RecreatSession, RecreatSession);
+				var OpenDashboard = new TransformBlock<StatementScraperData, StatementScraperData>((Func<StatementScraperData, StatementScraperData>)((StatementScraperData p) => this.OpenDashboardPage(p)), blockOptions);
+				_Blocks.Add(OpenDashboardPage, OpenDashboard);
+				var Src = new TransformBlock<StatementScraperData, StatementScraperData>((Func<StatementScraperData, StatementScraperData>)((StatementScraperData p) => this.Search(p)), blockOptions);
+				_Blocks.Add(this.Search, Src);
+				var OpenJbItem = new TransformBlock<StatementScraperData, StatementScraperData>((Func<StatementScraperData, StatementScraperData>)((StatementScraperData p) => this.OpenJob(p)), blockOptions);
+				_Blocks.Add(OpenJob, OpenJbItem);
+				var RjctPs = new TransformBlock<StatementScraperData, StatementScraperData>((Func<StatementScraperData, StatementScraperData>)((StatementScraperData p) => this.Reject(p)), blockOptions);
+				_Blocks.Add(this.Reject, RjctPs);
+				var DownloadPDFs = new TransformBlock<StatementScraperData, StatementScraperData>((Func<StatementScraperData, StatementScraperData>)((StatementScraperData p) => this.DownloadFiles(p)), blockOptions);
+				_Blocks.Add(DownloadFiles, DownloadPDFs);
+				var OpenPostageStatement = new TransformBlock<StatementScraperData, StatementScraperData>((Func<StatementScraperData, StatementScraperData>)((StatementScraperData p) => this.OpenPostageStatementPage(p)), blockOptions);
+				_Blocks.Add(OpenPostageStatementPage, OpenPostageStatement);
+				var PrintFinPs = new TransformBlock<StatementScraperData, StatementScraperData>((Func<StatementScraperData, StatementScraperData>)((StatementScraperData p) => this.PrintFinPsPageToPDF(p)), blockOptions);
+				_Blocks.Add(PrintFinPsPageToPDF, PrintFinPs);
+				var GetPSHTML = new TransformBlock<StatementScraperData, StatementScraperData>((Func<StatementScraperData, StatementScraperData>)((StatementScraperData p) => this.GetPostageStatementHTML(p)), blockOptions);
+				_Blocks.Add(GetPostageStatementHTML, GetPSHTML);
+				var PopXML = new TransformBlock<StatementScraperData, StatementScraperData>((Func<StatementScraperData, StatementScraperData>)((StatementScraperData p) => this.PopulateXML(p)), blockOptions);
+				_Blocks.Add(PopulateXML, PopXML);
+				var SendFinToPWn = new TransformBlock<StatementScraperData, StatementScraperData>((Func<StatementScraperData, StatementScraperData>)((StatementScraperData p) => this.SendFinToPWN(p)), blockOptions);
+				_Blocks.Add(SendFinToPWN, SendFinToPWn);
+				var PrsActv = new TransformBlock<StatementScraperData, StatementScraperData>((Func<StatementScraperData, StatementScraperData>)((StatementScraperData p) => this.GetParser(p)), blockOptions);
+				_Blocks.Add(GetParser, PrsActv);
+				var PopMlOwner = new TransformBlock<StatementScraperData, StatementScraperData>((Func<StatementScraperData, StatementScraperData>)((StatementScraperData p) => this.PopulateMailOwnerData(p)), blockOptions);
+				_Blocks.Add(PopulateMailOwnerData, PopMlOwner);
+				var PrintUpdPs = new TransformBlock<StatementScraperData, StatementScraperData>((Func<StatementScraperData, StatementScraperData>)((StatementScraperData p) => this.PrintUpdPsPageToPDF(p)), blockOptions);
+				_Blocks.Add(PrintUpdPsPageToPDF, PrintUpdPs);
+				var DwUpdPg = new TransformBlock<StatementScraperData, StatementScraperData>((Func<StatementScraperData, StatementScraperData>)((StatementScraperData p) => this.DownloadRegisterPage(p)), blockOptions);
+				_Blocks.Add(DownloadRegisterPage, DwUpdPg);
+				var DwCoPrPg = new TransformBlock<StatementScraperData, StatementScraperData>((Func<StatementScraperData, StatementScraperData>)((StatementScraperData p) => this.DownloadConfirmationPage(p)), blockOptions);
+				_Blocks.Add(DownloadConfirmationPage, DwCoPrPg);
+				var SendUpdToPWn = new TransformBlock<StatementScraperData, StatementScraperData>((Func<StatementScraperData, StatementScraperData>)((StatementScraperData p) => this.SendUpdToPWN(p)), blockOptions);
+				_Blocks.Add(SendUpdToPWN, SendUpdToPWn);
+				var ChldSttLel = new TransformBlock<StatementScraperData, StatementScraperData>((Func<StatementScraperData, StatementScraperData>)((StatementScraperData p) => this.SelectNextChildStatement(p)), blockOptions);
+				_Blocks.Add(SelectNextChildStatement, ChldSttLel);
+				var BckPPs = new TransformBlock<StatementScraperData, StatementScraperData>((Func<StatementScraperData, StatementScraperData>)((StatementScraperData p) => this.DeleteDownloadedFiles(p)), blockOptions);
+				_Blocks.Add(DeleteDownloadedFiles, BckPPs);
+				var End = new TransformBlock<StatementScraperData, StatementScraperData>((Func<StatementScraperData, StatementScraperData>)((StatementScraperData p) => this.End(p)), blockOptions);
+				_Blocks.Add(this.End, End);
+				var execFinProcans = new TransformBlock<StatementScraperData, StatementScraperData>((Func<StatementScraperData, StatementScraperData>)((StatementScraperData p) => this.BuildSingleFinExecutionChain(p)), blockOptions);
+				_Blocks.Add(BuildSingleFinExecutionChain, execFinProcans);
+				var execUpdProcans = new TransformBlock<StatementScraperData, StatementScraperData>((Func<StatementScraperData, StatementScraperData>)((StatementScraperData p) => this.BuildSingleUpdExecutionChain(p)), blockOptions);
+				_Blocks.Add(BuildSingleUpdExecutionChain, execUpdProcans);
+				var execUnknownProcans = new TransformBlock<StatementScraperData, StatementScraperData>((Func<StatementScraperData, StatementScraperData>)((StatementScraperData p) => this.BuildSingleUnknownExecutionChain(p)), blockOptions);
+				_Blocks.Add(BuildSingleUnknownExecutionChain, execUnknownProcans);
+				var execMultipleProcans = new TransformBlock<StatementScraperData, StatementScraperData>((Func<StatementScraperData, StatementScraperData>)((StatementScraperData p) => this.BuildMultipleChain(p)), blockOptions);
+				_Blocks.Add(BuildMultipleChain, execMultipleProcans);
+				// The two multiple-job chain steps return a Task, so the block awaits them and
+				// does not block a dataflow thread.
+				var execMultipleFinProcans = new TransformBlock<StatementScraperData, StatementScraperData>((Func<StatementScraperData, Task<StatementScraperData>>)((StatementScraperData p) => this.BuildMultipleFinExecutionChain(p)), blockOptions);
+				_Blocks.Add(BuildMultipleFinExecutionChain, execMultipleFinProcans);
+				var execMultipleUpdProcans = new TransformBlock<StatementScraperData, StatementScraperData>((Func<StatementScraperData, Task<StatementScraperData>>)((StatementScraperData p) => this.BuildMultipleUpdExecutionChain(p)), blockOptions);
+				_Blocks.Add(BuildMultipleUpdExecutionChain, execMultipleUpdProcans);
+				var execMultipleUnknownProcans = new TransformBlock<StatementScraperData, StatementScraperData>((Func<StatementScraperData, StatementScraperData>)((StatementScraperData p) => this.BuildMultipleUnknownExecutionChain(p)), blockOptions);
+				_Blocks.Add(BuildMultipleUnknownExecutionChain, execMultipleUnknownProcans);
+				var dwnld3607 = new TransformBlock<StatementScraperData, StatementScraperData>((Func<StatementScraperData, StatementScraperData>)((StatementScraperData p) => this.Download3607(p)), blockOptions);
+				_Blocks.Add(Download3607, dwnld3607);
+				var prs3607 = new TransformBlock<StatementScraperData, StatementScraperData>((Func<StatementScraperData, StatementScraperData>)((StatementScraperData p) => this.ParseQAL(p)), blockOptions);
+				_Blocks.Add(ParseQAL, prs3607);
+				var backBlock = new TransformBlock<StatementScraperData, StatementScraperData>((Func<StatementScraperData, StatementScraperData>)((StatementScraperData p) => this.Back(p)), blockOptions);
+				_Blocks.Add(Back, backBlock);
+
+				// With IgnoreSession set, session loading is skipped entirely and the run starts
+				// at the request provider block, as chosen further below.
+				if (!scraperData.IgnoreSession)
+				{
+					// Links are tried in the order they were added: the filtered link takes
+					// healthy items, and the unfiltered link after it catches failed ones and
+					// sends them to cleanup.
+					InitSession.LinkTo(LoadSession, new DataflowLinkOptions() { PropagateCompletion = true }, predicate => !predicate.IsFailed);
+					InitSession.LinkTo(BckPPs, new DataflowLinkOptions() { PropagateCompletion = true });
+
+					LoadSession.LinkTo(InitReqestProvider, new DataflowLinkOptions() { PropagateCompletion = true }, predicate => !predicate.IsFailed);
+					LoadSession.LinkTo(BckPPs, new DataflowLinkOptions() { PropagateCompletion = true });
+				}
+
+				InitReqestProvider.LinkTo(CreateBrwsr, new DataflowLinkOptions() { PropagateCompletion = true }, predicate => !predicate.IsFailed);
+				InitReqestProvider.LinkTo(BckPPs, new DataflowLinkOptions() { PropagateCompletion = true });
+
+				CreateBrwsr.LinkTo(ClrCookies, new DataflowLinkOptions() { PropagateCompletion = true }, predicate => !predicate.IsFailed);
+				// Only a run whose browser was never created goes straight to cleanup; any other
+				// failure falls through to KillBrwsr so a partly created browser is destroyed
+				// first.
+				CreateBrwsr.LinkTo(BckPPs, new DataflowLinkOptions() { PropagateCompletion = true }, predicate => predicate.Browser == null);
+				// KillBrwsr is fed from many sources, so none of these links propagates completion
+				// into it; the first source to finish would otherwise complete it while others
+				// still send items.
+				CreateBrwsr.LinkTo(KillBrwsr, new DataflowLinkOptions() { PropagateCompletion = false });
+
+				ClrCookies.LinkTo(OpenLogin, new DataflowLinkOptions() { PropagateCompletion = true }, predicate => !predicate.IsFailed);
+
+				OpenLogin.LinkTo(Login, new DataflowLinkOptions() { PropagateCompletion = true }, predicate => !predicate.IsFailed);
+				OpenLogin.LinkTo(KillBrwsr, new DataflowLinkOptions() { PropagateCompletion = false });
+
+				Login.LinkTo(SaveSession, new DataflowLinkOptions() { PropagateCompletion = true }, predicate => !predicate.IsFailed);
+				Login.LinkTo(KillBrwsr, new DataflowLinkOptions() { PropagateCompletion = false });
+
+				SaveSession.LinkTo(OpenDashboard, new DataflowLinkOptions() { PropagateCompletion = true }, predicate => !predicate.IsFailed);
+				SaveSession.LinkTo(KillBrwsr, new DataflowLinkOptions() { PropagateCompletion = false });
+
+				// An item whose login status is still pending is sent to a block that always
+				// throws, which faults that block. This link is added after the OpenLogin link, so
+				// it only receives items that are failed.
+				ClrCookies.LinkTo(new TransformBlock<StatementScraperData, StatementScraperData>((Func<StatementScraperData, StatementScraperData>)((StatementScraperData p) =>
+				{
+					throw new NotSupportedException("Unsupported from 03/28/2021");
+				}), blockOptions), new DataflowLinkOptions() { PropagateCompletion = true }, predicate => predicate.NextGENSession.Status == P1LoginStatus.IsPending);
+
+				RestoreCkies.LinkTo(OpenMain, new DataflowLinkOptions() { PropagateCompletion = true }, predicate => !predicate.IsFailed);
+				RestoreCkies.LinkTo(KillBrwsr, new DataflowLinkOptions() { PropagateCompletion = false });
+
+				// After the main page opens, a session that still needs a login is routed through
+				// RecreatSession and then Login; otherwise the run goes directly to the dashboard.
+				OpenMain.LinkTo(OpenDashboard, new DataflowLinkOptions() { PropagateCompletion = true }, predicate => !predicate.IsFailed && !predicate.IsLoginRequired);
+				OpenMain.LinkTo(RecreatSession, new DataflowLinkOptions() { PropagateCompletion = true }, predicate => !predicate.IsFailed && predicate.IsLoginRequired);
+
+				RecreatSession.LinkTo(Login, new DataflowLinkOptions() { PropagateCompletion = true }, predicate => !predicate.IsFailed);
+				RecreatSession.LinkTo(KillBrwsr, new DataflowLinkOptions() { PropagateCompletion = false });
+				// This catch-all for OpenMain is added after both filtered links, so it only
+				// receives failed items.
+				OpenMain.LinkTo(KillBrwsr, new DataflowLinkOptions() { PropagateCompletion = false });
+
+				// When the selected documents are ANTQLQT, the dashboard goes to the report
+				// download branch instead of the job search. This link is added before the search
+				// link, so it takes priority.
+				OpenDashboard.LinkTo(dwnld3607, new DataflowLinkOptions() { PropagateCompletion = true }, predicate => !predicate.IsFailed && predicate.ScraperSettings.SelectedDocuments == PWNDocuments.ANTQLQT);
+				dwnld3607.LinkTo(SendFinToPWn, new DataflowLinkOptions() { PropagateCompletion = true }, predicate => !predicate.IsFailed && predicate.ScraperSettings.SelectedDocuments == PWNDocuments.ANTQLQT);
+				// A non-failed ANTQLQT item was already taken by the previous link, so this link
+				// only receives the failed ones.
+				dwnld3607.LinkTo(KillBrwsr, new DataflowLinkOptions() { PropagateCompletion = true }, predicate => predicate.ScraperSettings.SelectedDocuments == PWNDocuments.ANTQLQT);
+				SendFinToPWn.LinkTo(KillBrwsr, new DataflowLinkOptions() { PropagateCompletion = false });
+
+				OpenDashboard.LinkTo(Src, new DataflowLinkOptions() { PropagateCompletion = true }, predicate => !predicate.IsFailed);
+				OpenDashboard.LinkTo(KillBrwsr, new DataflowLinkOptions() { PropagateCompletion = false });
+				ClrCookies.LinkTo(KillBrwsr, new DataflowLinkOptions() { PropagateCompletion = false });
+
+				// Non-multiple jobs are routed in this order: FIN jobs when FIN is enabled, then
+				// any state other than CAN when UPD is enabled, then the unknown chain for the
+				// rest. The first matching link wins. For example, a FIN job with only UPD enabled
+				// takes the UPD chain.
+				Src.LinkTo(execFinProcans, new DataflowLinkOptions() { PropagateCompletion = true }, predicate => !predicate.IsFailed && !predicate.MasterJobItem.IsMultiple && predicate.MasterJobItem.State == "FIN" && scraperData.ScraperSettings.StatementStatuses.Contains("FIN"));
+				Src.LinkTo(execUpdProcans, new DataflowLinkOptions() { PropagateCompletion = true }, predicate => !predicate.IsFailed && !predicate.MasterJobItem.IsMultiple && predicate.MasterJobItem.State != "CAN" && scraperData.ScraperSettings.StatementStatuses.Contains("UPD"));
+				// Any healthy non-multiple job that reaches this link is taken here, so the
+				// unknown-job block below only receives jobs that fall through every filter.
+				Src.LinkTo(execUnknownProcans, new DataflowLinkOptions() { PropagateCompletion = true }, predicate => !predicate.IsFailed && !predicate.MasterJobItem.IsMultiple);
+				// No completion propagation here, so the multiple chain block stays open after Src
+				// completes.
+				Src.LinkTo(execMultipleProcans, new DataflowLinkOptions(), predicate => !predicate.IsFailed && predicate.MasterJobItem.IsMultiple);
+
+				// The chain blocks only forward failed items. A successful item is held in the
+				// block's output buffer, and its chain runs on separately.
+				execFinProcans.LinkTo(KillBrwsr, new DataflowLinkOptions() { PropagateCompletion = true }, predicate => predicate.IsFailed);
+				execUpdProcans.LinkTo(KillBrwsr, new DataflowLinkOptions() { PropagateCompletion = true }, predicate => predicate.IsFailed);
+				execUnknownProcans.LinkTo(KillBrwsr, new DataflowLinkOptions() { PropagateCompletion = true }, predicate => predicate.IsFailed);
+				execMultipleProcans.LinkTo(KillBrwsr, new DataflowLinkOptions() { PropagateCompletion = true }, predicate => predicate.IsFailed);
+				execMultipleFinProcans.LinkTo(KillBrwsr, new DataflowLinkOptions() { PropagateCompletion = true }, predicate => predicate.IsFailed);
+				execMultipleUpdProcans.LinkTo(KillBrwsr, new DataflowLinkOptions() { PropagateCompletion = true }, predicate => predicate.IsFailed);
+				execMultipleUnknownProcans.LinkTo(KillBrwsr, new DataflowLinkOptions() { PropagateCompletion = true }, predicate => predicate.IsFailed);
+
+				// This block sets an error on any healthy item that no routing filter accepts. Its
+				// output is not linked anywhere.
+				Src.LinkTo(new TransformBlock<StatementScraperData, StatementScraperData>((Func<StatementScraperData, StatementScraperData>)((StatementScraperData data) =>
+				{
+					data.Exception = new NotImplementedException("Cannot process job: Unknown job type.");
+					data.IsFailed = true;
+					return data;
+				}), blockOptions), new DataflowLinkOptions() { PropagateCompletion = false }, predicate => !predicate.IsFailed);
+				// This unfiltered link catches failed search results so they still pass through
+				// browser teardown.
+				Src.LinkTo(KillBrwsr, new DataflowLinkOptions() { PropagateCompletion = true });
+
+				// After teardown, failed runs go to file cleanup and then End, while successful
+				// runs go straight to End.
+				KillBrwsr.LinkTo(BckPPs, new DataflowLinkOptions() { PropagateCompletion = false }, predicate => predicate.IsFailed);
+				KillBrwsr.LinkTo(End, new DataflowLinkOptions() { PropagateCompletion = false }, predicate => !predicate.IsFailed);
+				BckPPs.LinkTo(End, new DataflowLinkOptions() { PropagateCompletion = false });
+
+				if (scraperData.IgnoreSession)
+				{
+					startBlock = InitReqestProvider;
+				}
+				else
+				{
+					startBlock = InitSession;
+				}
+
+				// Only the first block is ever posted to or completed, and its Completion is what
+				// the loop waits on. Because it is never marked complete, the loop in practice
+				// ends only by timeout or a fault.
+				startBlock.Post(scraperData);
+
+				try
+				{
+					// The loop waits at most one minute at a time, so that tick can report
+					// progress and the remaining TaskTimeout is charged with the real elapsed
+					// time. For example, with 5 minutes left and 1 minute elapsed, the next wait
+					// is min(4, 1) = 1 minute.
+					DateTime lastTick = DateTime.UtcNow;
+
+					while (true)
+					{
+						TimeSpan tickSpan = DateTime.UtcNow - lastTick;
+						lastTick = DateTime.UtcNow;
+						TimeSpan timeout = scraperData.TaskTimeout - tickSpan;
+						// The Math.Min cap is applied to the remaining time before it is converted
+						// back to a TimeSpan, so a negative remainder stays negative and triggers
+						// the kill branch.
+						timeout = TimeSpan.FromMinutes(Math.Min(timeout.TotalMinutes, 1));
+
+						// When IsNoKill is set, a run that has used up its time is never
+						// cancelled. It keeps waiting in one-minute steps, and TaskTimeout keeps
+						// going down.
+						if (!scraperData.ScraperSettings.IsNoKill && timeout <= TimeSpan.Zero)
+						{
+							// The steps are expected to watch this token. Waiting afterwards lets
+							// the graph unwind, and a fault raised by that wait lands in the catch
+							// below.
+							scraperData.CancellationTokenSource.Cancel();
+							startBlock.Completion.Wait();
+							break;
+						}
+						else
+						{
+							scraperData.TaskTimeout -= tickSpan;
+							tick?.Invoke(scraperData);
+
+							if (startBlock.Completion.Wait(timeout)) break;
+						}
+					}
+				}
+				catch (Exception ex)
+				{
+					// Nested AggregateExceptions are flattened recursively. The last inner
+					// exception handled becomes Exception, and every inner exception is placed
+					// first in ExceptionHistory, so the newest ends up first.
+					Func<Exception, bool> handle = null;
+					handle = new Func<Exception, bool>(e =>
+					{
+						if (e is AggregateException) (e as AggregateException).Handle(handle);
+						else
+						{
+							scraperData.Exception = e;
+							scraperData.ExceptionHistory.Insert(0, e);
+							scraperData.IsFailed = true;
+						}
+						// Returning true marks each inner exception as handled, so Handle does not
+						// rethrow and the method always returns the data item.
+						return true;
+					});
+
+					if (ex is AggregateException) (ex as AggregateException).Handle(handle);
+					else
+					{
+						scraperData.Exception = ex;
+						scraperData.ExceptionHistory.Insert(0, ex);
+						scraperData.IsFailed = true;
+					}
+
+				}
+
+				return scraperData;
+			
+			});
+		}
+	}
+}
