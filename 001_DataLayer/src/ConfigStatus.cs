@@ -12,10 +12,7 @@ using System.Xml.Linq;
 using System.Xml.Serialization;
 using System.ComponentModel;
 using System.Runtime.CompilerServices;
-using daltebex.Shasta.Framework.Http;
-using daltebex.Shasta.Framework.Http.Requests;
-using daltebex.Shasta.Framework.Http.Responses;
-using daltebex.Shasta.Framework.Security;
+using static DataLayer.Decorator;
 
 namespace DataLayer
 {

@@ -12,6 +12,12 @@ namespace DataLayer
         Connected = 1,
         WbdbXmlMissing = 2,
         ServiceStopped = 3,
-        DataBaseMissing = 4
+        DataBaseMissing = 4,
+        // The names that 006 and 007 read.
+        Success = Connected,
+        ErrorConnectionStringFromDAL = UnknownError,
+        ErrorLookingForWBDBXmlFile = WbdbXmlMissing,
+        ErrorCannotConnectToServer = ServiceStopped,
+        ErrorCannotConnectToDb = DataBaseMissing
     }
 }

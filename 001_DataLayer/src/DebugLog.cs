@@ -1,7 +1,6 @@
 using System;
 using System.Data.SqlClient;
 using NLog;
-using daltebex.DataAccess;
 
 namespace DataLayer
 {

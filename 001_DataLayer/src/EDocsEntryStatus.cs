@@ -9,6 +9,8 @@ namespace DataLayer
         Open,
         PartiallyPaid,
         Closed,
-        Failed
+        Failed,
+        Rejected,
+        SUBMISSION_PENDING
     }
 }

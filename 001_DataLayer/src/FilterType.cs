@@ -7,6 +7,10 @@ namespace DataLayer
         /// </summary>
         Submission,
 
-        Billable
+        Billable,
+
+        // The names of the filter switch in 006.
+        Active = Billable,
+        Inactive = Submission
     }
 }

@@ -58,6 +58,23 @@ namespace DataLayer
         /// <summary>
         /// Represent MDR_DpcReceiptStatus_Mst table
         /// </summary>
-        DpcStatus
+        DpcStatus,
+
+        // The names that 006 and 007 read, each with the value of the same notification above.
+        OldMDRVersion = MdrOld,
+        MdrQualityOldAlerts = MdrOld,
+        UpdatedMDRVersion = MdrUpdated,
+        MdrQualityUpdateAlerts = MdrUpdated,
+        MDRClientStatus = MdrUpdated,
+        SendStatistics = StatisticReport,
+        SummaryStatistics = StatisticReport,
+        QuickFixes = QuickFixed,
+        QFManual = QuickFixed,
+        StatementSummary = SummaryReport,
+        JobFinishedReport = SummaryReport,
+        FileCleanupReminder = FileCleanUpReminder,
+        FileCleanUp = FileCleanUpReminder,
+        MdrLoginFailed = LoginFailed,
+        DownloadUploadStatus = DpcStatus
     }
 }

@@ -7,7 +7,6 @@ using System.Text;
 using System.Xml.Linq;
 using NLog;
 using daltebex.CommonX.Cryptography;
-using wbDABOX;
 
 namespace DataLayer
 {

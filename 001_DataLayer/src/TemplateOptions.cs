@@ -27,6 +27,46 @@ namespace DataLayer
         [Description("Mail Class")]
         MailClass,
         [Description("eDoc Submitter CRID")]
-        eDocSubmitterCRID
+        eDocSubmitterCRID,
+
+        // The names that 007 reads, each with the value and label of the same option above.
+        [Description("TYPE")]
+        DocType = TYPE,
+        [Description("TYPE")]
+        UsedQualifier = TYPE,
+        [Description("TYPE")]
+        Type = TYPE,
+        [Description("MailOwner CRID")]
+        CRID = MailOwnerCRID,
+        [Description("MailOwner CRID")]
+        MailOwnerCrid = MailOwnerCRID,
+        [Description("Job Number")]
+        JobNo = JobNumber,
+        [Description("MailOwner Name")]
+        Name = MailOwnerName,
+        [Description("Job Description")]
+        Description = JobDescription,
+        [Description("eDoc Submitter CRID")]
+        EDocSubmitterCrid = eDocSubmitterCRID,
+        [Description("eDoc Submitter CRID")]
+        SubmitterCRID = eDocSubmitterCRID,
+
+        // The options of the template editor in 006 that have no counterpart above.
+        [Description("None")]
+        None,
+        [Description("Postcard ID")]
+        PostcardId,
+        [Description("Batch ID")]
+        BatchId,
+        [Description("Date")]
+        Date,
+        [Description("Weight")]
+        Weight,
+        [Description("Sort Code")]
+        SortCode,
+        [Description("Postage")]
+        Postage,
+        [Description("Count")]
+        Count
     }
 }

@@ -143,10 +143,10 @@ namespace PWConnector
 
         private void CreateConfigs()
         {
-            ProdConfigViewModel = new LightConfigViewModel(MDSMSite.Prod);
-            CatConfigViewModel = new LightConfigViewModel(MDSMSite.Cat);
-            TemConfigViewModel = new LightConfigViewModel(MDSMSite.Tem);
-            PreProdConfigViewModel = new LightConfigViewModel(MDSMSite.PreProd);
+            ProdConfigViewModel = new LightConfigViewModel(MDSMSite.PROD);
+            CatConfigViewModel = new LightConfigViewModel(MDSMSite.CAT);
+            TemConfigViewModel = new LightConfigViewModel(MDSMSite.TEM);
+            PreProdConfigViewModel = new LightConfigViewModel(MDSMSite.PREPROD);
         }
 
         /// <summary>
@@ -159,16 +159,16 @@ namespace PWConnector
 
             switch (selected)
             {
-                case MDSMSite.Prod:
+                case MDSMSite.PROD:
                     ProdConfigViewModel = new LightConfigViewModel(selected);
                     break;
-                case MDSMSite.Cat:
+                case MDSMSite.CAT:
                     CatConfigViewModel = new LightConfigViewModel(selected);
                     break;
-                case MDSMSite.Tem:
+                case MDSMSite.TEM:
                     TemConfigViewModel = new LightConfigViewModel(selected);
                     break;
-                case MDSMSite.PreProd:
+                case MDSMSite.PREPROD:
                     PreProdConfigViewModel = new LightConfigViewModel(selected);
                     break;
                 default:
@@ -203,19 +203,19 @@ namespace PWConnector
                     // null adds a null entry.
                     MDRPathList = new List<string>();
 
-                    if (selected != MDSMSite.Prod && ProdConfigViewModel.IsCreated)
+                    if (selected != MDSMSite.PROD && ProdConfigViewModel.IsCreated)
                     {
                         MDRPathList.Add(ProdConfigViewModel.Config?.MDRSettingsConfPath);
                     }
-                    if (selected != MDSMSite.Cat && CatConfigViewModel.IsCreated)
+                    if (selected != MDSMSite.CAT && CatConfigViewModel.IsCreated)
                     {
                         MDRPathList.Add(CatConfigViewModel.Config?.MDRSettingsConfPath);
                     }
-                    if (selected != MDSMSite.Tem && TemConfigViewModel.IsCreated)
+                    if (selected != MDSMSite.TEM && TemConfigViewModel.IsCreated)
                     {
                         MDRPathList.Add(TemConfigViewModel.Config?.MDRSettingsConfPath);
                     }
-                    if (selected != MDSMSite.PreProd && PreProdConfigViewModel.IsCreated)
+                    if (selected != MDSMSite.PREPROD && PreProdConfigViewModel.IsCreated)
                     {
                         MDRPathList.Add(PreProdConfigViewModel.Config?.MDRSettingsConfPath);
                     }

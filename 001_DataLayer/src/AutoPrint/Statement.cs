@@ -1,7 +1,6 @@
 using System;
 using System.Data.SqlClient;
 using System.IO;
-using Helpers;
 using NLog;
 using daltebex.CommonX.Enumerations;
 
@@ -336,7 +335,7 @@ namespace DataLayer.AutoPrint
             try
             {
                 // create path to file
-                storedFileName = Path.Combine(Helpers.Helpers.GetTempDirectoryName(), GetStatementFileName());
+                storedFileName = Path.Combine(Helpers.GetTempDirectoryName(), GetStatementFileName());
 
                 // create file if it doesn't exist
                 if (!File.Exists(storedFileName))

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Xml.Linq;
 using System.Xml.Serialization;
-using Helpers;
 using NLog;
 using System.IO;
 
@@ -502,7 +501,7 @@ namespace DataLayer.AutoPrint
         {
             // The path is fixed at construction, so a manager always reads the file that was
             // current then.
-            userSettingsPath = Helpers.Helpers.GetUserSettingsFilePath();
+            userSettingsPath = Helpers.GetUserSettingsFilePath();
         }
 
         /// <summary>
