@@ -3,14 +3,10 @@ using System;
     using System.Linq;
     using System.IO.Compression;
     using daltebex.CommonX.Enumerations;
-    using draleRex.Core.DAL;
-    using draleRex.Core.DAL.Data;
-    using draleRex.Core.Operands;
     using System.Xml.Linq;
     using System.Reflection;
     using draleRex.Core.Rules;
     using NLog;
-    using draleRex.Core.DAL.EDM.Models;
     
     namespace draleRex.Core.Helper
     {

@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Linq;
 using System.Xml.Linq;
 
 namespace daltebex.CommonX
@@ -40,6 +41,16 @@ namespace daltebex.CommonX
                 if ((string)add.Attribute("key") == key)
                     return (string)add.Attribute("value");
             return defaultValue;
+        }
+
+        /// <summary>Stores key = value in settings.xml (replacing an earlier value).</summary>
+        public static void Set(string key, string value)
+        {
+            string path = SettingsPath;
+            XElement root = File.Exists(path) ? XElement.Load(path) : new XElement("settings");
+            root.Elements("add").Where(a => (string)a.Attribute("key") == key).Remove();
+            root.Add(new XElement("add", new XAttribute("key", key), new XAttribute("value", value)));
+            root.Save(path);
         }
     }
 }

@@ -1,0 +1,11 @@
+using System;
+
+namespace daltebex.CommonX.ExceptionHandler
+{
+    [Flags]
+    public enum LogTarget
+    {
+        EventLog = 1,
+        DalteBexService = 2
+    }
+}

@@ -1,0 +1,4 @@
+namespace draleRex.Core.Model
+{
+    public delegate void FileEventHandler(object sender, FileEventArgs e);
+}
