@@ -3,7 +3,6 @@ using System.Windows.Controls;
 using System.Windows.Documents;
 using Telerik.Windows.Controls;
 using Telerik.Windows.Controls.GridView;
-using Telerik.Windows.Controls.Input;
 using daltebex.wbCore;
 
 namespace daltebex.DMPrep

@@ -1,6 +1,5 @@
 using System.Runtime.CompilerServices;
 using System.Windows;
-using Telerik.Windows.Documents.TextSearch;
 using wbCommonX = daltebex.CommonX;
 using daltebex.Shasta.Framework.Schema.Reference;
 

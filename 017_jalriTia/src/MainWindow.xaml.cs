@@ -10,7 +10,6 @@ using wbCommonX = daltebex.CommonX;
 using Pd = System.Drawing.Printing;
 using Telerik.Windows.Controls;
 using Telerik.Windows.Documents.FormatProviders.Html;
-using Telerik.Windows.Documents.Model;
 using daltebex.Shasta.Framework.Schema.Postal;
 using daltebex.Shasta.Framework.Schema.Operational;
 using daltebex.Shasta.Framework.Schema.Reference;
