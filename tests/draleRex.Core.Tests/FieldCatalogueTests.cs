@@ -1,0 +1,36 @@
+using System.Linq;
+using daltebex.CommonX.Enumerations;
+using draleRex.Core.Helper;
+using draleRex.Core.Rules;
+using Xunit;
+
+namespace draleRex.Core.Tests
+{
+    public class FieldCatalogueTests
+    {
+        [Fact]
+        public void The_catalogue_offers_each_version_value_of_HDR_1101_only_in_its_own_version()
+        {
+            FieldInfo version = MiscHelper.AvailableFields.Single(f => f.Name == "HDR-1101");
+
+            Assert.Equal(MDFiles.mail, version.MDFile);
+            Assert.Equal(FieldEditorType.Selectable, version.EditorType);
+            Assert.Equal(Rule.AllowedVersionValues, version.AllowedValues.Select(v => v.Value));
+            Assert.All(version.AllowedValues, v => Assert.Equal(new[] { v.Value }, v.Versions));
+            // Every version that may be chosen is one the field exists in.
+            Assert.Empty(Rule.AllowedVersionValues.Except(version.Versions));
+        }
+
+        [Fact]
+        public void The_text_fields_patterns_accept_and_refuse_values()
+        {
+            FieldInfo mid = MiscHelper.AvailableFields.Single(f => f.Name == "MPA-1121");
+            FieldInfo permitZip = MiscHelper.AvailableFields.Single(f => f.Name == "MPA-1106");
+
+            Assert.Matches(mid.AllowedValues.Single().Value, "900123456");
+            Assert.DoesNotMatch(mid.AllowedValues.Single().Value, "9001 23");
+            Assert.Matches(permitZip.AllowedValues.Single().Value, "A1A2A3A4A");
+            Assert.DoesNotMatch(permitZip.AllowedValues.Single().Value, "1234567890");
+        }
+    }
+}
