@@ -1,5 +1,4 @@
 using daltebex.Helpers.Data;
-using daltebex.NotificationProvider;
 using System;
 using System.Text;
 using System.Web.UI.WebControls;

@@ -1,11 +1,8 @@
 using System;
 using System.Text;
-using daltebex.DataHelper;
 using System.Linq;
 using daltebex.Helpers.Misc;
 using daltebex.Helpers.Data;
-using tallaRix.Res;
-using tallaRix.ContentManagement;
 
 namespace daltebex.DABOX.MailDatCore
 {

@@ -1,11 +1,8 @@
 using System;   
 using System.Data.SqlClient;   
-using daltebex.CommonX.DataLibrary;
 using daltebex.CommonX.Enumerations;
 using daltebex.Helpers.Data;
-using WBCommonX = daltebex.Helpers.Misc.Common;
 
-using wBDA = daltebex.DABOX.Account;
 
 namespace daltebex.DABOX.MailDatCore
 {

@@ -1,10 +1,6 @@
 using System;
-using daltebex.CommonX.Utility;
-using daltebex.NotificationProvider.SQLMessageLogging;
-using daltebex.Utility;
 using daltebex.CommonX;
 using daltebex.CommonX.Enumerations;
-using daltebex.DABOX.MailDat.FileDefinition;
 
 namespace daltebex.DABOX.MailDatCore
 {
@@ -153,7 +149,7 @@ namespace daltebex.DABOX.MailDatCore
             /// Static, so it can be read without creating an importer. This value is separate from
             /// MDVersion.
             /// </summary>
-            public static string SpecRevision { get { return "1.0"; } }
+            public static string SpecRevision { get { return "'1.0'"; } }
 
             /// <summary>
             /// Release code in "24-1" form, with a hyphen rather than the dotted form.

@@ -10,6 +10,26 @@ namespace daltebex.DABOX.MailDatCore
         /// </summary>
         public class v1801 : HDR
         {
+            public override string MDVersion
+            {
+                get { return "18-1"; }
+            }
+
+            public v1801(string dbServerInstance, bool fileIsRequired)
+                : base(dbServerInstance, fileIsRequired)
+            {
+            }
+
+            public v1801(MDMessageLogger msgLogger, bool fileIsRequired)
+                : base(msgLogger, fileIsRequired)
+            {
+            }
+
+            public v1801(bool fileIsRequired)
+                : base(fileIsRequired)
+            {
+            }
+
             /// <summary>
             /// As in the other versions, the quotes are part of the value.
             /// </summary>

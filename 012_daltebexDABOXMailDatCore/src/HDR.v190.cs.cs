@@ -9,7 +9,7 @@ namespace daltebex.DABOX.MailDatCore
         /// Header record handling for format 19-1. It also builds the chain of copy steps that
         /// moves 19-1 header data to another version.
         /// </summary>
-        public class v1901 : HDR
+        public partial class v1901 : HDR
         {
             public override string MDVersion
             {

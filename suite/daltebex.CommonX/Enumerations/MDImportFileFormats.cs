@@ -1,0 +1,9 @@
+namespace daltebex.CommonX.Enumerations
+{
+    public enum MDImportFileFormats
+    {
+        ASCII = 0,
+        EBCDIC = 1,
+        FixedRecordSize = 2
+    }
+}
