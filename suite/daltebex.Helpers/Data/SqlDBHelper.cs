@@ -5,18 +5,17 @@ namespace daltebex.Helpers.Data
 {
     public class SqlDBHelper
     {
-        /// <summary>The column names of a table, upper-cased, in column order.</summary>
+        /// <summary>The column names of table, upper-cased.</summary>
         public List<string> GetTableColumnNames(string connectionString, string tableName)
         {
             var names = new List<string>();
-            using (var conn = new SqlConnection(connectionString))
-            using (var cmd = new SqlCommand("SELECT COLUMN_NAME FROM INFORMATION_SCHEMA.COLUMNS WHERE TABLE_NAME = @table ORDER BY ORDINAL_POSITION", conn))
+            using (var connection = new SqlConnection(connectionString))
+            using (var command = new SqlCommand("SELECT * FROM [" + tableName.Replace("]", "]]") + "] WHERE 1 = 0", connection))
             {
-                cmd.Parameters.AddWithValue("@table", tableName);
-                conn.Open();
-                using (var reader = cmd.ExecuteReader())
-                    while (reader.Read())
-                        names.Add(reader.GetString(0).ToUpper());
+                connection.Open();
+                using (var reader = command.ExecuteReader())
+                    for (int i = 0; i < reader.FieldCount; i++)
+                        names.Add(reader.GetName(i).ToUpperInvariant());
             }
             return names;
         }

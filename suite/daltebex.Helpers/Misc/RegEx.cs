@@ -4,9 +4,9 @@ namespace daltebex.Helpers.Misc
 {
     public static class RegEx
     {
-        public static Match RegExMatch(string pattern, string input)
+        public static Match RegExMatch(string pattern, string text)
         {
-            return Regex.Match(input ?? string.Empty, pattern);
+            return Regex.Match(text ?? string.Empty, pattern);
         }
     }
 }

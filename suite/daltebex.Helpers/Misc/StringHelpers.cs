@@ -5,38 +5,33 @@ namespace daltebex.Helpers.Misc
 {
     public static class StringHelpers
     {
-        /// <summary>The message of the exception and of each inner exception, joined by " - ".</summary>
+        /// <summary>The message of the exception and of each inner exception, joined.</summary>
         public static string GetExceptionMessage(this Exception ex)
         {
             if (ex == null)
                 return string.Empty;
-            string msg = ex.Message;
+            string message = ex.Message;
             for (Exception inner = ex.InnerException; inner != null; inner = inner.InnerException)
-                msg += " - " + inner.Message;
-            return msg;
+                message += " --> " + inner.Message;
+            return message;
         }
 
         /// <summary>
-        /// True when value is one of the comma-separated items of set (items and value trimmed).
-        /// A set without commas is a set of characters or a single code: value must occur in it.
-        /// Either argument may be the list; the side holding commas is taken as the set.
+        /// True when one argument is an item of the other, a comma-separated set ("LT,FL,CD"). The
+        /// parts call it both as (set, value) and as (value, set), so either order gives the same
+        /// answer. Items and value are compared trimmed, so " " in " ,R" stands for a blank value.
         /// </summary>
         public static bool ContainedInSet(this string set, string value)
         {
-            if (set == null || value == null)
+            return IsItemOf(value, set) || IsItemOf(set, value);
+        }
+
+        private static bool IsItemOf(string value, string set)
+        {
+            if (value == null || set == null)
                 return false;
-            if (!set.Contains(",") && value.Contains(","))
-            {
-                string t = set;
-                set = value;
-                value = t;
-            }
-            string v = value.Trim();
-            if (set.Contains(","))
-                return set.Split(',').Any(item => item.Trim() == v);
-            if (v.Length == 0)
-                return set.Trim().Length == 0;
-            return set.Contains(v);
+            string item = value.Trim();
+            return set.Split(',').Any(s => s.Trim() == item);
         }
 
         public static bool EqualsIgnoreCase(this string a, string b)
@@ -46,17 +41,21 @@ namespace daltebex.Helpers.Misc
 
         public static bool ContainsIgnoreCase(this string text, string part)
         {
-            if (text == null || part == null)
-                return false;
-            return text.IndexOf(part, StringComparison.OrdinalIgnoreCase) >= 0;
+            return text != null && part != null && text.IndexOf(part, StringComparison.OrdinalIgnoreCase) >= 0;
         }
 
-        /// <summary>The last length characters of s (all of s when shorter).</summary>
-        public static string Right(this string s, int length)
+        public static string Left(this string text, int length)
         {
-            if (s == null)
+            if (text == null)
                 return null;
-            return s.Length <= length ? s : s.Substring(s.Length - length);
+            return text.Length <= length ? text : text.Substring(0, length);
+        }
+
+        public static string Right(this string text, int length)
+        {
+            if (text == null)
+                return null;
+            return text.Length <= length ? text : text.Substring(text.Length - length);
         }
     }
 }
