@@ -3,7 +3,7 @@ namespace evlaVan {
     using System.Xml.Schema;
     using System.Xml.Linq;
     using System.Xml.Serialization;
-    using System.Xml.Schema.Linq;
+    using Xml.Schema.Linq;
     using System.Collections.Generic;
     
     public class CustomsInfoType : XTypedElement, IXMetaData {

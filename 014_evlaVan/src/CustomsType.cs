@@ -6,7 +6,7 @@ using System.Xml.Linq;
 using System.Xml.Serialization;
 using System.Collections;
 using System.Collections.Generic;
-using System.Xml.Schema.Linq;
+using Xml.Schema.Linq;
 
 #pragma warning disable 1591
 

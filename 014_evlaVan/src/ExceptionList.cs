@@ -1,4 +1,3 @@
-using System = global::System;
 using System.Diagnostics;
 using System.Xml;
 using System.Xml.Linq;

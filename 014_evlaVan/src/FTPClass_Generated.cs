@@ -8,7 +8,7 @@ namespace evlaVan
     using System;
     using System.Collections.Generic;
     using System.Diagnostics;
-    using System.Xml.Schema.Linq;
+    using Xml.Schema.Linq;
 
 
     /// <summary>

@@ -17,7 +17,7 @@ namespace evlaVan {
         /// through the typed properties show up in that element.
         /// </summary>
         public static explicit operator FacilityType(global::System.Xml.Linq.XElement xe) {
-            return global::Xml.Schema.Linq.XTypedServices.ToXTypedElement<FacilityType>(xe, global::LinqToXsdTypeManager.Instance);
+            return global::Xml.Schema.Linq.XTypedServices.ToXTypedElement<FacilityType>(xe, global::evlaVan.LinqToXsdTypeManager.Instance);
         }
         
         /// <summary>
@@ -444,7 +444,7 @@ namespace evlaVan {
         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
         global::Xml.Schema.Linq.ILinqToXsdTypeManager global::Xml.Schema.Linq.IXMetaData.TypeManager {
             get {
-                return global::LinqToXsdTypeManager.Instance;
+                return global::evlaVan.LinqToXsdTypeManager.Instance;
             }
         }
         

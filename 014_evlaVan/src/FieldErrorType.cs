@@ -19,7 +19,7 @@ namespace evlaVan {
             public static explicit operator FieldErrorType(global::System.Xml.Linq.XElement xe) {
                 // A null element gives null; otherwise the element is wrapped through the shared
                 // type manager, so changes write back into it.
-                return global::Xml.Schema.Linq.XTypedServices.ToXTypedElement<FieldErrorType>(xe, global::LinqToXsdTypeManager.Instance);
+                return global::Xml.Schema.Linq.XTypedServices.ToXTypedElement<FieldErrorType>(xe, global::evlaVan.LinqToXsdTypeManager.Instance);
             }
             /// <summary>
             /// The dictionary is built before the content model, and both are shared by all
@@ -90,7 +90,7 @@ namespace evlaVan {
             [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
             global::Xml.Schema.Linq.ILinqToXsdTypeManager global::Xml.Schema.Linq.IXMetaData.TypeManager {
                 get {
-                    return global::LinqToXsdTypeManager.Instance;
+                    return global::evlaVan.LinqToXsdTypeManager.Instance;
                 }
             }
             /// <summary>

@@ -2,7 +2,7 @@ using System;
 using System.Xml.Schema;
 using System.Xml.Linq;
 using System.Xml.Serialization;
-using System.Xml.Schema.Linq;
+using Xml.Schema.Linq;
 using System.Diagnostics;
 using System.Collections.Generic;
 

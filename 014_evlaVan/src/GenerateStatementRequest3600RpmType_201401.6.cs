@@ -7,7 +7,6 @@ namespace evlaVan
     using System.Xml.Linq;
     using System.Xml.Serialization;
     using Xml.Schema.Linq;
-    using Xml.Schema.Linq.RuntimeTypeBinding;
     using Xml.Schema.Linq.CodeGen;
 
     

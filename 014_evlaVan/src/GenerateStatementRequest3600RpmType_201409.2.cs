@@ -4,7 +4,7 @@ namespace evlaVan
     using System.Xml.Linq;
     using System.Xml.Schema;
     using System.Xml.Serialization;
-    using System.Xml.Schema.Linq;
+    using Xml.Schema.Linq;
 
     public partial class GenerateStatementRequest3600RpmType_201409
     {

@@ -8,7 +8,6 @@ namespace evlaVan {
     using System.Xml.XPath;
     using System.Xml.Serialization;
     using Xml.Schema.Linq;
-    using wbProductsComplextType;
     
     
     /// <summary>The 'GenerateStatementRequest3600RpmType' element.</summary>

@@ -24,12 +24,10 @@ namespace evlaVan {
                     ///.
                     ///</summary>
                     public partial class Table6LocalType : Xml.Schema.Linq.XTypedElement, Xml.Schema.Linq.IXMetaData {
-                        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-                        private Xml.Schema.Linq.XTypedList<GenerateStatementRequest3600RpmType_201409.EntryItemPackageType> EntryItemPackageField;
-                        public System.Collections.Generic.IList<GenerateStatementRequest3600RpmType_201409.EntryItemPackageType> EntryItemPackage {
+                        public System.Collections.Generic.IList<EntryItemPackageType> EntryItemPackage {
                             get {
                                 if ((this.EntryItemPackageField == null)) {
-                                    this.EntryItemPackageField = new Xml.Schema.Linq.XTypedList<GenerateStatementRequest3600RpmType_201409.EntryItemPackageType>(this, LinqToXsdTypeManager.Instance, System.Xml.Linq.XName.Get("EntryItemPackage", ""));
+                                    this.EntryItemPackageField = new Xml.Schema.Linq.XTypedList<EntryItemPackageType>(this, LinqToXsdTypeManager.Instance, System.Xml.Linq.XName.Get("EntryItemPackage", ""));
                                 }
                                 return this.EntryItemPackageField;
                             }
@@ -39,7 +37,7 @@ namespace evlaVan {
                                 }
                                 else {
                                     if ((this.EntryItemPackageField == null)) {
-                                        this.EntryItemPackageField = Xml.Schema.Linq.XTypedList<GenerateStatementRequest3600RpmType_201409.EntryItemPackageType>.Initialize(this, LinqToXsdTypeManager.Instance, value, System.Xml.Linq.XName.Get("EntryItemPackage", ""));
+                                        this.EntryItemPackageField = Xml.Schema.Linq.XTypedList<EntryItemPackageType>.Initialize(this, LinqToXsdTypeManager.Instance, value, System.Xml.Linq.XName.Get("EntryItemPackage", ""));
                                     }
                                     else {
                                         Xml.Schema.Linq.XTypedServices.SetList(this.EntryItemPackageField, value);
@@ -47,10 +45,6 @@ namespace evlaVan {
                                 }
                             }
                         }
-                        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-                        private static System.Collections.Generic.Dictionary<System.Xml.Linq.XName, System.Type> localElementDictionary;
-                        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-                        private static Xml.Schema.Linq.ContentModelEntity contentModel;
                         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
                         System.Collections.Generic.Dictionary<System.Xml.Linq.XName, System.Type> Xml.Schema.Linq.IXMetaData.LocalElementsDictionary {
                             get {
@@ -79,7 +73,7 @@ namespace evlaVan {
                             return Xml.Schema.Linq.XTypedServices.CloneXTypedElement(this);
                         }
                         private static void BuildElementDictionary() {
-                            localElementDictionary.Add(System.Xml.Linq.XName.Get("EntryItemPackage", ""), typeof(GenerateStatementRequest3600RpmType_201409.EntryItemPackageType));
+                            localElementDictionary.Add(System.Xml.Linq.XName.Get("EntryItemPackage", ""), typeof(EntryItemPackageType));
                         }
                         Xml.Schema.Linq.ContentModelEntity Xml.Schema.Linq.IXMetaData.GetContentModel() {
                             return contentModel;
@@ -100,11 +94,11 @@ namespace evlaVan {
                         public Table7LocalType() {
                         }
                         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-                        private Xml.Schema.Linq.XTypedList<GenerateStatementRequest3600RpmType_201409.EntryItemPackageType> EntryItemPackageField;
-                        public System.Collections.Generic.IList<GenerateStatementRequest3600RpmType_201409.EntryItemPackageType> EntryItemPackage {
+                        private Xml.Schema.Linq.XTypedList<EntryItemPackageType> EntryItemPackageField;
+                        public System.Collections.Generic.IList<EntryItemPackageType> EntryItemPackage {
                             get {
                                 if ((this.EntryItemPackageField == null)) {
-                                    this.EntryItemPackageField = new Xml.Schema.Linq.XTypedList<GenerateStatementRequest3600RpmType_201409.EntryItemPackageType>(this, LinqToXsdTypeManager.Instance, System.Xml.Linq.XName.Get("EntryItemPackage", ""));
+                                    this.EntryItemPackageField = new Xml.Schema.Linq.XTypedList<EntryItemPackageType>(this, LinqToXsdTypeManager.Instance, System.Xml.Linq.XName.Get("EntryItemPackage", ""));
                                 }
                                 return this.EntryItemPackageField;
                             }
@@ -114,7 +108,7 @@ namespace evlaVan {
                                 }
                                 else {
                                     if ((this.EntryItemPackageField == null)) {
-                                        this.EntryItemPackageField = Xml.Schema.Linq.XTypedList<GenerateStatementRequest3600RpmType_201409.EntryItemPackageType>.Initialize(this, LinqToXsdTypeManager.Instance, value, System.Xml.Linq.XName.Get("EntryItemPackage", ""));
+                                        this.EntryItemPackageField = Xml.Schema.Linq.XTypedList<EntryItemPackageType>.Initialize(this, LinqToXsdTypeManager.Instance, value, System.Xml.Linq.XName.Get("EntryItemPackage", ""));
                                     }
                                     else {
                                         Xml.Schema.Linq.XTypedServices.SetList(this.EntryItemPackageField, value);
@@ -160,7 +154,7 @@ namespace evlaVan {
                                         new Xml.Schema.Linq.NamedContentModelEntity(System.Xml.Linq.XName.Get("EntryItemPackage", ""))});
                         }
                         private static void BuildElementDictionary() {
-                            localElementDictionary.Add(System.Xml.Linq.XName.Get("EntryItemPackage", ""), typeof(GenerateStatementRequest3600RpmType_201409.EntryItemPackageType));
+                            localElementDictionary.Add(System.Xml.Linq.XName.Get("EntryItemPackage", ""), typeof(EntryItemPackageType));
                         }
                         Xml.Schema.Linq.ContentModelEntity Xml.Schema.Linq.IXMetaData.GetContentModel() {
                             return contentModel;
@@ -180,11 +174,11 @@ namespace evlaVan {
                         public Table8LocalType() {
                         }
                         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-                        private Xml.Schema.Linq.XTypedList<GenerateStatementRequest3600RpmType_201409.EntryItemPackageType> EntryItemPackageField;
-                        public System.Collections.Generic.IList<GenerateStatementRequest3600RpmType_201409.EntryItemPackageType> EntryItemPackage {
+                        private Xml.Schema.Linq.XTypedList<EntryItemPackageType> EntryItemPackageField;
+                        public System.Collections.Generic.IList<EntryItemPackageType> EntryItemPackage {
                             get {
                                 if ((this.EntryItemPackageField == null)) {
-                                    this.EntryItemPackageField = new Xml.Schema.Linq.XTypedList<GenerateStatementRequest3600RpmType_201409.EntryItemPackageType>(this, LinqToXsdTypeManager.Instance, System.Xml.Linq.XName.Get("EntryItemPackage", ""));
+                                    this.EntryItemPackageField = new Xml.Schema.Linq.XTypedList<EntryItemPackageType>(this, LinqToXsdTypeManager.Instance, System.Xml.Linq.XName.Get("EntryItemPackage", ""));
                                 }
                                 return this.EntryItemPackageField;
                             }
@@ -194,7 +188,7 @@ namespace evlaVan {
                                 }
                                 else {
                                     if ((this.EntryItemPackageField == null)) {
-                                        this.EntryItemPackageField = Xml.Schema.Linq.XTypedList<GenerateStatementRequest3600RpmType_201409.EntryItemPackageType>.Initialize(this, LinqToXsdTypeManager.Instance, value, System.Xml.Linq.XName.Get("EntryItemPackage", ""));
+                                        this.EntryItemPackageField = Xml.Schema.Linq.XTypedList<EntryItemPackageType>.Initialize(this, LinqToXsdTypeManager.Instance, value, System.Xml.Linq.XName.Get("EntryItemPackage", ""));
                                     }
                                     else {
                                         Xml.Schema.Linq.XTypedServices.SetList(this.EntryItemPackageField, value);
@@ -240,7 +234,7 @@ namespace evlaVan {
                                         new Xml.Schema.Linq.NamedContentModelEntity(System.Xml.Linq.XName.Get("EntryItemPackage", ""))});
                         }
                         private static void BuildElementDictionary() {
-                            localElementDictionary.Add(System.Xml.Linq.XName.Get("EntryItemPackage", ""), typeof(GenerateStatementRequest3600RpmType_201409.EntryItemPackageType));
+                            localElementDictionary.Add(System.Xml.Linq.XName.Get("EntryItemPackage", ""), typeof(EntryItemPackageType));
                         }
                         Xml.Schema.Linq.ContentModelEntity Xml.Schema.Linq.IXMetaData.GetContentModel() {
                             return contentModel;
@@ -260,11 +254,11 @@ namespace evlaVan {
                         public Table9LocalType() {
                         }
                         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-                        private Xml.Schema.Linq.XTypedList<GenerateStatementRequest3600RpmType_201409.EntryItemPackageType> EntryItemPackageField;
-                        public System.Collections.Generic.IList<GenerateStatementRequest3600RpmType_201409.EntryItemPackageType> EntryItemPackage {
+                        private Xml.Schema.Linq.XTypedList<EntryItemPackageType> EntryItemPackageField;
+                        public System.Collections.Generic.IList<EntryItemPackageType> EntryItemPackage {
                             get {
                                 if ((this.EntryItemPackageField == null)) {
-                                    this.EntryItemPackageField = new Xml.Schema.Linq.XTypedList<GenerateStatementRequest3600RpmType_201409.EntryItemPackageType>(this, LinqToXsdTypeManager.Instance, System.Xml.Linq.XName.Get("EntryItemPackage", ""));
+                                    this.EntryItemPackageField = new Xml.Schema.Linq.XTypedList<EntryItemPackageType>(this, LinqToXsdTypeManager.Instance, System.Xml.Linq.XName.Get("EntryItemPackage", ""));
                                 }
                                 return this.EntryItemPackageField;
                             }
@@ -274,7 +268,7 @@ namespace evlaVan {
                                 }
                                 else {
                                     if ((this.EntryItemPackageField == null)) {
-                                        this.EntryItemPackageField = Xml.Schema.Linq.XTypedList<GenerateStatementRequest3600RpmType_201409.EntryItemPackageType>.Initialize(this, LinqToXsdTypeManager.Instance, value, System.Xml.Linq.XName.Get("EntryItemPackage", ""));
+                                        this.EntryItemPackageField = Xml.Schema.Linq.XTypedList<EntryItemPackageType>.Initialize(this, LinqToXsdTypeManager.Instance, value, System.Xml.Linq.XName.Get("EntryItemPackage", ""));
                                     }
                                     else {
                                         Xml.Schema.Linq.XTypedServices.SetList(this.EntryItemPackageField, value);
@@ -320,7 +314,7 @@ namespace evlaVan {
                                         new Xml.Schema.Linq.NamedContentModelEntity(System.Xml.Linq.XName.Get("EntryItemPackage", ""))});
                         }
                         private static void BuildElementDictionary() {
-                            localElementDictionary.Add(System.Xml.Linq.XName.Get("EntryItemPackage", ""), typeof(GenerateStatementRequest3600RpmType_201409.EntryItemPackageType));
+                            localElementDictionary.Add(System.Xml.Linq.XName.Get("EntryItemPackage", ""), typeof(EntryItemPackageType));
                         }
                         Xml.Schema.Linq.ContentModelEntity Xml.Schema.Linq.IXMetaData.GetContentModel() {
                             return contentModel;
@@ -340,11 +334,11 @@ namespace evlaVan {
                         public Table10LocalType() {
                         }
                         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-                        private Xml.Schema.Linq.XTypedList<GenerateStatementRequest3600RpmType_201409.EntryItemPackageType> EntryItemPackageField;
-                        public System.Collections.Generic.IList<GenerateStatementRequest3600RpmType_201409.EntryItemPackageType> EntryItemPackage {
+                        private Xml.Schema.Linq.XTypedList<EntryItemPackageType> EntryItemPackageField;
+                        public System.Collections.Generic.IList<EntryItemPackageType> EntryItemPackage {
                             get {
                                 if ((this.EntryItemPackageField == null)) {
-                                    this.EntryItemPackageField = new Xml.Schema.Linq.XTypedList<GenerateStatementRequest3600RpmType_201409.EntryItemPackageType>(this, LinqToXsdTypeManager.Instance, System.Xml.Linq.XName.Get("EntryItemPackage", ""));
+                                    this.EntryItemPackageField = new Xml.Schema.Linq.XTypedList<EntryItemPackageType>(this, LinqToXsdTypeManager.Instance, System.Xml.Linq.XName.Get("EntryItemPackage", ""));
                                 }
                                 return this.EntryItemPackageField;
                             }
@@ -354,7 +348,7 @@ namespace evlaVan {
                                 }
                                 else {
                                     if ((this.EntryItemPackageField == null)) {
-                                        this.EntryItemPackageField = Xml.Schema.Linq.XTypedList<GenerateStatementRequest3600RpmType_201409.EntryItemPackageType>.Initialize(this, LinqToXsdTypeManager.Instance, value, System.Xml.Linq.XName.Get("EntryItemPackage", ""));
+                                        this.EntryItemPackageField = Xml.Schema.Linq.XTypedList<EntryItemPackageType>.Initialize(this, LinqToXsdTypeManager.Instance, value, System.Xml.Linq.XName.Get("EntryItemPackage", ""));
                                     }
                                     else {
                                         Xml.Schema.Linq.XTypedServices.SetList(this.EntryItemPackageField, value);
@@ -400,7 +394,7 @@ namespace evlaVan {
                                         new Xml.Schema.Linq.NamedContentModelEntity(System.Xml.Linq.XName.Get("EntryItemPackage", ""))});
                         }
                         private static void BuildElementDictionary() {
-                            localElementDictionary.Add(System.Xml.Linq.XName.Get("EntryItemPackage", ""), typeof(GenerateStatementRequest3600RpmType_201409.EntryItemPackageType));
+                            localElementDictionary.Add(System.Xml.Linq.XName.Get("EntryItemPackage", ""), typeof(EntryItemPackageType));
                         }
                         Xml.Schema.Linq.ContentModelEntity Xml.Schema.Linq.IXMetaData.GetContentModel() {
                             return contentModel;
@@ -420,11 +414,11 @@ namespace evlaVan {
                         public Table11LocalType() {
                         }
                         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-                        private Xml.Schema.Linq.XTypedList<GenerateStatementRequest3600RpmType_201409.EntryItemPackageType> EntryItemPackageField;
-                        public System.Collections.Generic.IList<GenerateStatementRequest3600RpmType_201409.EntryItemPackageType> EntryItemPackage {
+                        private Xml.Schema.Linq.XTypedList<EntryItemPackageType> EntryItemPackageField;
+                        public System.Collections.Generic.IList<EntryItemPackageType> EntryItemPackage {
                             get {
                                 if ((this.EntryItemPackageField == null)) {
-                                    this.EntryItemPackageField = new Xml.Schema.Linq.XTypedList<GenerateStatementRequest3600RpmType_201409.EntryItemPackageType>(this, LinqToXsdTypeManager.Instance, System.Xml.Linq.XName.Get("EntryItemPackage", ""));
+                                    this.EntryItemPackageField = new Xml.Schema.Linq.XTypedList<EntryItemPackageType>(this, LinqToXsdTypeManager.Instance, System.Xml.Linq.XName.Get("EntryItemPackage", ""));
                                 }
                                 return this.EntryItemPackageField;
                             }
@@ -434,7 +428,7 @@ namespace evlaVan {
                                 }
                                 else {
                                     if ((this.EntryItemPackageField == null)) {
-                                        this.EntryItemPackageField = Xml.Schema.Linq.XTypedList<GenerateStatementRequest3600RpmType_201409.EntryItemPackageType>.Initialize(this, LinqToXsdTypeManager.Instance, value, System.Xml.Linq.XName.Get("EntryItemPackage", ""));
+                                        this.EntryItemPackageField = Xml.Schema.Linq.XTypedList<EntryItemPackageType>.Initialize(this, LinqToXsdTypeManager.Instance, value, System.Xml.Linq.XName.Get("EntryItemPackage", ""));
                                     }
                                     else {
                                         Xml.Schema.Linq.XTypedServices.SetList(this.EntryItemPackageField, value);
@@ -480,7 +474,7 @@ namespace evlaVan {
                                         new Xml.Schema.Linq.NamedContentModelEntity(System.Xml.Linq.XName.Get("EntryItemPackage", ""))});
                         }
                         private static void BuildElementDictionary() {
-                            localElementDictionary.Add(System.Xml.Linq.XName.Get("EntryItemPackage", ""), typeof(GenerateStatementRequest3600RpmType_201409.EntryItemPackageType));
+                            localElementDictionary.Add(System.Xml.Linq.XName.Get("EntryItemPackage", ""), typeof(EntryItemPackageType));
                         }
                         Xml.Schema.Linq.ContentModelEntity Xml.Schema.Linq.IXMetaData.GetContentModel() {
                             return contentModel;

@@ -46,7 +46,7 @@ namespace evlaVan
                                     // The list is created lazily and bound to this element, so the
                                     // getter never returns null. The name is EntryItemPackage with
                                     // an empty namespace, matching the dictionary entry.
-                                    this.EntryItemPackageField = new Xml.Schema.Linq.XTypedList<evlaVan.EntryItemPackageType>(this, Xml.Schema.Linq.LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get("EntryItemPackage", ""));
+                                    this.EntryItemPackageField = new Xml.Schema.Linq.XTypedList<evlaVan.EntryItemPackageType>(this, LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get("EntryItemPackage", ""));
                                 }
                                 return this.EntryItemPackageField;
                             }
@@ -64,7 +64,7 @@ namespace evlaVan
                                     {
                                         // On the first assignment, the list is built from the
                                         // given items for this element.
-                                        this.EntryItemPackageField = Xml.Schema.Linq.XTypedList<evlaVan.EntryItemPackageType>.Initialize(this, Xml.Schema.Linq.LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get("EntryItemPackage", ""));
+                                        this.EntryItemPackageField = Xml.Schema.Linq.XTypedList<evlaVan.EntryItemPackageType>.Initialize(this, LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get("EntryItemPackage", ""));
                                     }
                                     else
                                     {
@@ -111,7 +111,7 @@ namespace evlaVan
                             get
                             {
                                 // This is the same type manager singleton that the list uses.
-                                return Xml.Schema.Linq.LinqToXsdTypeManager.Instance;
+                                return LinqToXsdTypeManager.Instance;
                             }
                         }
 
@@ -150,7 +150,7 @@ namespace evlaVan
                             // This cast wraps an XElement, for example one taken from a parsed
                             // request, as Table7LocalType through the shared type manager. Its
                             // EntryItemPackage children can then be read through the typed list.
-                            return Xml.Schema.Linq.XTypedServices.ToXTypedElement<GenerateStatementRequest3600RpmType_202307.AttachmentLocalType.PartsLocalType.PartLocalType.Table7LocalType>(xe, Xml.Schema.Linq.LinqToXsdTypeManager.Instance);
+                            return Xml.Schema.Linq.XTypedServices.ToXTypedElement<GenerateStatementRequest3600RpmType_202307.AttachmentLocalType.PartsLocalType.PartLocalType.Table7LocalType>(xe, LinqToXsdTypeManager.Instance);
                         }
 
                         /// <summary>
@@ -217,7 +217,7 @@ namespace evlaVan
                                     // The list is created on first access, so the getter never
                                     // returns null. Later calls return this same instance until
                                     // the setter clears it.
-                                    this.EntryItemPackageField = new Xml.Schema.Linq.XTypedList<evlaVan.EntryItemPackageType>(this, Xml.Schema.Linq.LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get("EntryItemPackage", ""));
+                                    this.EntryItemPackageField = new Xml.Schema.Linq.XTypedList<evlaVan.EntryItemPackageType>(this, LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get("EntryItemPackage", ""));
                                 }
                                 return this.EntryItemPackageField;
                             }
@@ -236,7 +236,7 @@ namespace evlaVan
                                         // On the first assignment, the list is built from the
                                         // given items and bound to this element under the
                                         // EntryItemPackage name.
-                                        this.EntryItemPackageField = Xml.Schema.Linq.XTypedList<evlaVan.EntryItemPackageType>.Initialize(this, Xml.Schema.Linq.LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get("EntryItemPackage", ""));
+                                        this.EntryItemPackageField = Xml.Schema.Linq.XTypedList<evlaVan.EntryItemPackageType>.Initialize(this, LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get("EntryItemPackage", ""));
                                     }
                                     else
                                     {
@@ -292,7 +292,7 @@ namespace evlaVan
                             {
                                 // This is the same singleton that the cast and the list use, so
                                 // every lookup for this type goes through one type manager.
-                                return Xml.Schema.Linq.LinqToXsdTypeManager.Instance;
+                                return LinqToXsdTypeManager.Instance;
                             }
                         }
 
@@ -332,7 +332,7 @@ namespace evlaVan
                         {
                             // This cast wraps an XElement as Table8LocalType, using the same type
                             // manager as the rest of the class.
-                            return Xml.Schema.Linq.XTypedServices.ToXTypedElement<GenerateStatementRequest3600RpmType_202307.AttachmentLocalType.PartsLocalType.PartLocalType.Table8LocalType>(xe, Xml.Schema.Linq.LinqToXsdTypeManager.Instance);
+                            return Xml.Schema.Linq.XTypedServices.ToXTypedElement<GenerateStatementRequest3600RpmType_202307.AttachmentLocalType.PartsLocalType.PartLocalType.Table8LocalType>(xe, LinqToXsdTypeManager.Instance);
                         }
 
                         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -373,7 +373,7 @@ namespace evlaVan
                                 {
                                     // The list is created lazily, so the getter never returns
                                     // null. Repeated gets return the same instance.
-                                    this.EntryItemPackageField = new Xml.Schema.Linq.XTypedList<evlaVan.EntryItemPackageType>(this, Xml.Schema.Linq.LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get("EntryItemPackage", ""));
+                                    this.EntryItemPackageField = new Xml.Schema.Linq.XTypedList<evlaVan.EntryItemPackageType>(this, LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get("EntryItemPackage", ""));
                                 }
                                 return this.EntryItemPackageField;
                             }
@@ -389,7 +389,7 @@ namespace evlaVan
                                 {
                                     if ((this.EntryItemPackageField == null))
                                     {
-                                        this.EntryItemPackageField = Xml.Schema.Linq.XTypedList<evlaVan.EntryItemPackageType>.Initialize(this, Xml.Schema.Linq.LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get("EntryItemPackage", ""));
+                                        this.EntryItemPackageField = Xml.Schema.Linq.XTypedList<evlaVan.EntryItemPackageType>.Initialize(this, LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get("EntryItemPackage", ""));
                                     }
                                     else
                                     {
@@ -435,7 +435,7 @@ namespace evlaVan
                         {
                             get
                             {
-                                return Xml.Schema.Linq.LinqToXsdTypeManager.Instance;
+                                return LinqToXsdTypeManager.Instance;
                             }
                         }
 
@@ -469,7 +469,7 @@ namespace evlaVan
                         {
                             // This cast wraps an XElement as Table9LocalType through the shared
                             // type manager.
-                            return Xml.Schema.Linq.XTypedServices.ToXTypedElement<GenerateStatementRequest3600RpmType_202307.AttachmentLocalType.PartsLocalType.PartLocalType.Table9LocalType>(xe, Xml.Schema.Linq.LinqToXsdTypeManager.Instance);
+                            return Xml.Schema.Linq.XTypedServices.ToXTypedElement<GenerateStatementRequest3600RpmType_202307.AttachmentLocalType.PartsLocalType.PartLocalType.Table9LocalType>(xe, LinqToXsdTypeManager.Instance);
                         }
 
                         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -510,7 +510,7 @@ namespace evlaVan
                                 {
                                     // The list is created lazily, so the getter never returns
                                     // null.
-                                    this.EntryItemPackageField = new Xml.Schema.Linq.XTypedList<evlaVan.EntryItemPackageType>(this, Xml.Schema.Linq.LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get("EntryItemPackage", ""));
+                                    this.EntryItemPackageField = new Xml.Schema.Linq.XTypedList<evlaVan.EntryItemPackageType>(this, LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get("EntryItemPackage", ""));
                                 }
                                 return this.EntryItemPackageField;
                             }
@@ -526,7 +526,7 @@ namespace evlaVan
                                 {
                                     if ((this.EntryItemPackageField == null))
                                     {
-                                        this.EntryItemPackageField = Xml.Schema.Linq.XTypedList<evlaVan.EntryItemPackageType>.Initialize(this, Xml.Schema.Linq.LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get("EntryItemPackage", ""));
+                                        this.EntryItemPackageField = Xml.Schema.Linq.XTypedList<evlaVan.EntryItemPackageType>.Initialize(this, LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get("EntryItemPackage", ""));
                                     }
                                     else
                                     {
@@ -572,7 +572,7 @@ namespace evlaVan
                         {
                             get
                             {
-                                return Xml.Schema.Linq.LinqToXsdTypeManager.Instance;
+                                return LinqToXsdTypeManager.Instance;
                             }
                         }
 
@@ -606,7 +606,7 @@ namespace evlaVan
                         {
                             // This cast wraps an XElement as Table10LocalType through the shared
                             // type manager.
-                            return Xml.Schema.Linq.XTypedServices.ToXTypedElement<GenerateStatementRequest3600RpmType_202307.AttachmentLocalType.PartsLocalType.PartLocalType.Table10LocalType>(xe, Xml.Schema.Linq.LinqToXsdTypeManager.Instance);
+                            return Xml.Schema.Linq.XTypedServices.ToXTypedElement<GenerateStatementRequest3600RpmType_202307.AttachmentLocalType.PartsLocalType.PartLocalType.Table10LocalType>(xe, LinqToXsdTypeManager.Instance);
                         }
 
                         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -646,7 +646,7 @@ namespace evlaVan
                                 {
                                     // The list is created on first access, so callers never
                                     // receive null.
-                                    this.EntryItemPackageField = new Xml.Schema.Linq.XTypedList<evlaVan.EntryItemPackageType>(this, Xml.Schema.Linq.LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get("EntryItemPackage", ""));
+                                    this.EntryItemPackageField = new Xml.Schema.Linq.XTypedList<evlaVan.EntryItemPackageType>(this, LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get("EntryItemPackage", ""));
                                 }
                                 return this.EntryItemPackageField;
                             }
@@ -660,7 +660,7 @@ namespace evlaVan
                                 {
                                     if ((this.EntryItemPackageField == null))
                                     {
-                                        this.EntryItemPackageField = Xml.Schema.Linq.XTypedList<evlaVan.EntryItemPackageType>.Initialize(this, Xml.Schema.Linq.LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get("EntryItemPackage", ""));
+                                        this.EntryItemPackageField = Xml.Schema.Linq.XTypedList<evlaVan.EntryItemPackageType>.Initialize(this, LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get("EntryItemPackage", ""));
                                     }
                                     else
                                     {
@@ -706,7 +706,7 @@ namespace evlaVan
                         {
                             get
                             {
-                                return Xml.Schema.Linq.LinqToXsdTypeManager.Instance;
+                                return LinqToXsdTypeManager.Instance;
                             }
                         }
 
@@ -740,7 +740,7 @@ namespace evlaVan
                         {
                             // This cast wraps an XElement as Table11LocalType through the shared
                             // type manager.
-                            return Xml.Schema.Linq.XTypedServices.ToXTypedElement<GenerateStatementRequest3600RpmType_202307.AttachmentLocalType.PartsLocalType.PartLocalType.Table11LocalType>(xe, Xml.Schema.Linq.LinqToXsdTypeManager.Instance);
+                            return Xml.Schema.Linq.XTypedServices.ToXTypedElement<GenerateStatementRequest3600RpmType_202307.AttachmentLocalType.PartsLocalType.PartLocalType.Table11LocalType>(xe, LinqToXsdTypeManager.Instance);
                         }
 
                         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -781,7 +781,7 @@ namespace evlaVan
                                 {
                                     // The list is created on first access. Repeated gets share one
                                     // instance until a null assignment.
-                                    this.EntryItemPackageField = new Xml.Schema.Linq.XTypedList<evlaVan.EntryItemPackageType>(this, Xml.Schema.Linq.LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get("EntryItemPackage", ""));
+                                    this.EntryItemPackageField = new Xml.Schema.Linq.XTypedList<evlaVan.EntryItemPackageType>(this, LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get("EntryItemPackage", ""));
                                 }
                                 return this.EntryItemPackageField;
                             }
@@ -795,7 +795,7 @@ namespace evlaVan
                                 {
                                     if ((this.EntryItemPackageField == null))
                                     {
-                                        this.EntryItemPackageField = Xml.Schema.Linq.XTypedList<evlaVan.EntryItemPackageType>.Initialize(this, Xml.Schema.Linq.LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get("EntryItemPackage", ""));
+                                        this.EntryItemPackageField = Xml.Schema.Linq.XTypedList<evlaVan.EntryItemPackageType>.Initialize(this, LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get("EntryItemPackage", ""));
                                     }
                                     else
                                     {
@@ -841,7 +841,7 @@ namespace evlaVan
                         {
                             get
                             {
-                                return Xml.Schema.Linq.LinqToXsdTypeManager.Instance;
+                                return LinqToXsdTypeManager.Instance;
                             }
                         }
 
@@ -875,7 +875,7 @@ namespace evlaVan
                         {
                             // This cast wraps an XElement as SubTotalLocalType, so the Total
                             // children can be read through the typed properties.
-                            return Xml.Schema.Linq.XTypedServices.ToXTypedElement<GenerateStatementRequest3600RpmType_202307.AttachmentLocalType.PartsLocalType.PartLocalType.SubTotalLocalType>(xe, Xml.Schema.Linq.LinqToXsdTypeManager.Instance);
+                            return Xml.Schema.Linq.XTypedServices.ToXTypedElement<GenerateStatementRequest3600RpmType_202307.AttachmentLocalType.PartsLocalType.PartLocalType.SubTotalLocalType>(xe, LinqToXsdTypeManager.Instance);
                         }
 
                         /// <summary>

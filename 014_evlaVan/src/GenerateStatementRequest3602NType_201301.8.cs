@@ -53,7 +53,7 @@ namespace evlaVan
 								// Every local type here resolves child types through the same
 								// LinqToXsdTypeManager singleton, so the element-to-type mappings
 								// stay consistent across the tree.
-								return global::LinqToXsdTypeManager.Instance;
+								return global::evlaVan.LinqToXsdTypeManager.Instance;
 							}
 						}
 
@@ -84,7 +84,7 @@ namespace evlaVan
 						/// </summary>
 						public static explicit operator global::evlaVan.GenerateStatementRequest3602NType_201301.AttachmentLocalType.PartsLocalType.PartLocalType.CartonLocalType(global::System.Xml.Linq.XElement xe)
 						{
-							return global::Xml.Schema.Linq.XTypedServices.ToXTypedElement<global::evlaVan.GenerateStatementRequest3602NType_201301.AttachmentLocalType.PartsLocalType.PartLocalType.CartonLocalType>(xe, global::LinqToXsdTypeManager.Instance);
+							return global::Xml.Schema.Linq.XTypedServices.ToXTypedElement<global::evlaVan.GenerateStatementRequest3602NType_201301.AttachmentLocalType.PartsLocalType.PartLocalType.CartonLocalType>(xe, global::evlaVan.LinqToXsdTypeManager.Instance);
 						}
 
 						/// <summary>
@@ -92,13 +92,13 @@ namespace evlaVan
 						/// EntryItemPackage name. Adding to it adds child elements rather than
 						/// filling a detached copy.
 						/// </summary>
-						public global::System.Collections.Generic.IList<global::EntryItemPackageType> EntryItemPackage
+						public global::System.Collections.Generic.IList<global::evlaVan.EntryItemPackageType> EntryItemPackage
 						{
 							get {
 								// The lazy check means repeated reads return the same list
 								// instance for as long as the field is not reset.
 								if ((this.EntryItemPackageField == null)) {
-									this.EntryItemPackageField = new global::Xml.Schema.Linq.XTypedList<global::EntryItemPackageType>(this, LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get("EntryItemPackage", ""));
+									this.EntryItemPackageField = new global::Xml.Schema.Linq.XTypedList<global::evlaVan.EntryItemPackageType>(this, LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get("EntryItemPackage", ""));
 								}
 								return this.EntryItemPackageField;
 							}
@@ -114,7 +114,7 @@ namespace evlaVan
 									// items. With a wrapper, SetList replaces its contents, so
 									// existing references to the list stay valid.
 									if ((this.EntryItemPackageField == null)) {
-										this.EntryItemPackageField = global::Xml.Schema.Linq.XTypedList<global::EntryItemPackageType>.Initialize(this, LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get("EntryItemPackage", ""));
+										this.EntryItemPackageField = global::Xml.Schema.Linq.XTypedList<global::evlaVan.EntryItemPackageType>.Initialize(this, LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get("EntryItemPackage", ""));
 									}
 									else {
 										global::Xml.Schema.Linq.XTypedServices.SetList(this.EntryItemPackageField, value);
@@ -136,7 +136,7 @@ namespace evlaVan
 						{
 							// Maps each EntryItemPackage child to EntryItemPackageType so list
 							// items come back typed, not as raw elements.
-							localElementDictionary.Add(global::System.Xml.Linq.XName.Get("EntryItemPackage", ""), typeof(global::EntryItemPackageType));
+							localElementDictionary.Add(global::System.Xml.Linq.XName.Get("EntryItemPackage", ""), typeof(global::evlaVan.EntryItemPackageType));
 						}
 
 						global::Xml.Schema.Linq.ContentModelEntity Xml.Schema.Linq.IXMetaData.GetContentModel()
@@ -175,12 +175,12 @@ namespace evlaVan
 						global::Xml.Schema.Linq.ILinqToXsdTypeManager Xml.Schema.Linq.IXMetaData.TypeManager
 						{
 							get {
-								return global::LinqToXsdTypeManager.Instance;
+								return global::evlaVan.LinqToXsdTypeManager.Instance;
 							}
 						}
 
 						[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-						private global::Xml.Schema.Linq.XTypedList<global::EntryItemPackageType> EntryItemPackageField;
+						private global::Xml.Schema.Linq.XTypedList<global::evlaVan.EntryItemPackageType> EntryItemPackageField;
 
 						[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 						private static System.Collections.Generic.Dictionary<global::System.Xml.Linq.XName, global::System.Type> localElementDictionary;
@@ -213,18 +213,18 @@ namespace evlaVan
 						/// </summary>
 						public static explicit operator global::evlaVan.GenerateStatementRequest3602NType_201301.AttachmentLocalType.PartsLocalType.PartLocalType.ExtraServicesLocalType(global::System.Xml.Linq.XElement xe)
 						{
-							return global::Xml.Schema.Linq.XTypedServices.ToXTypedElement<global::evlaVan.GenerateStatementRequest3602NType_201301.AttachmentLocalType.PartsLocalType.PartLocalType.ExtraServicesLocalType>(xe, global::LinqToXsdTypeManager.Instance);
+							return global::Xml.Schema.Linq.XTypedServices.ToXTypedElement<global::evlaVan.GenerateStatementRequest3602NType_201301.AttachmentLocalType.PartsLocalType.PartLocalType.ExtraServicesLocalType>(xe, global::evlaVan.LinqToXsdTypeManager.Instance);
 						}
 
 						/// <summary>
 						/// Same lazy, element-bound list as the carton's EntryItemPackage. Reads
 						/// and writes act on this element's children.
 						/// </summary>
-						public global::System.Collections.Generic.IList<global::EntryItemPackageType> EntryItemPackage
+						public global::System.Collections.Generic.IList<global::evlaVan.EntryItemPackageType> EntryItemPackage
 						{
 							get {
 								if ((this.EntryItemPackageField == null)) {
-									this.EntryItemPackageField = new global::Xml.Schema.Linq.XTypedList<global::EntryItemPackageType>(this, LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get("EntryItemPackage", ""));
+									this.EntryItemPackageField = new global::Xml.Schema.Linq.XTypedList<global::evlaVan.EntryItemPackageType>(this, LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get("EntryItemPackage", ""));
 								}
 								return this.EntryItemPackageField;
 							}
@@ -238,7 +238,7 @@ namespace evlaVan
 									// First assignment builds the wrapper from the value. Later
 									// assignments replace the wrapper's contents in place.
 									if ((this.EntryItemPackageField == null)) {
-										this.EntryItemPackageField = global::Xml.Schema.Linq.XTypedList<global::EntryItemPackageType>.Initialize(this, LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get("EntryItemPackage", ""));
+										this.EntryItemPackageField = global::Xml.Schema.Linq.XTypedList<global::evlaVan.EntryItemPackageType>.Initialize(this, LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get("EntryItemPackage", ""));
 									}
 									else {
 										global::Xml.Schema.Linq.XTypedServices.SetList(this.EntryItemPackageField, value);
@@ -254,7 +254,7 @@ namespace evlaVan
 
 						private static void BuildElementDictionary()
 						{
-							localElementDictionary.Add(global::System.Xml.Linq.XName.Get("EntryItemPackage", ""), typeof(global::EntryItemPackageType));
+							localElementDictionary.Add(global::System.Xml.Linq.XName.Get("EntryItemPackage", ""), typeof(global::evlaVan.EntryItemPackageType));
 						}
 
 						global::Xml.Schema.Linq.ContentModelEntity Xml.Schema.Linq.IXMetaData.GetContentModel()
@@ -293,7 +293,7 @@ namespace evlaVan
 						global::Xml.Schema.Linq.ILinqToXsdTypeManager Xml.Schema.Linq.IXMetaData.TypeManager
 						{
 							get {
-								return global::LinqToXsdTypeManager.Instance;
+								return global::evlaVan.LinqToXsdTypeManager.Instance;
 							}
 						}
 
@@ -322,7 +322,7 @@ namespace evlaVan
 						/// </summary>
 						public static explicit operator global::evlaVan.GenerateStatementRequest3602NType_201301.AttachmentLocalType.PartsLocalType.PartLocalType.SubTotalLocalType(global::System.Xml.Linq.XElement xe)
 						{
-							return global::Xml.Schema.Linq.XTypedServices.ToXTypedElement<global::evlaVan.GenerateStatementRequest3602NType_201301.AttachmentLocalType.PartsLocalType.PartLocalType.SubTotalLocalType>(xe, global::LinqToXsdTypeManager.Instance);
+							return global::Xml.Schema.Linq.XTypedServices.ToXTypedElement<global::evlaVan.GenerateStatementRequest3602NType_201301.AttachmentLocalType.PartsLocalType.PartLocalType.SubTotalLocalType>(xe, global::evlaVan.LinqToXsdTypeManager.Instance);
 						}
 
 						/// <summary>
@@ -388,7 +388,7 @@ namespace evlaVan
 						global::Xml.Schema.Linq.ILinqToXsdTypeManager Xml.Schema.Linq.IXMetaData.TypeManager
 						{
 							get {
-								return global::LinqToXsdTypeManager.Instance;
+								return global::evlaVan.LinqToXsdTypeManager.Instance;
 							}
 						}
 
@@ -420,7 +420,7 @@ namespace evlaVan
 						/// </summary>
 						public static explicit operator global::evlaVan.GenerateStatementRequest3602NType_201301.AttachmentLocalType.PartsLocalType.PartLocalType.OptionLocalType(global::System.Xml.Linq.XElement xe)
 						{
-							return global::Xml.Schema.Linq.XTypedServices.ToXTypedElement<global::evlaVan.GenerateStatementRequest3602NType_201301.AttachmentLocalType.PartsLocalType.PartLocalType.OptionLocalType>(xe, global::LinqToXsdTypeManager.Instance);
+							return global::Xml.Schema.Linq.XTypedServices.ToXTypedElement<global::evlaVan.GenerateStatementRequest3602NType_201301.AttachmentLocalType.PartsLocalType.PartLocalType.OptionLocalType>(xe, global::evlaVan.LinqToXsdTypeManager.Instance);
 						}
 
 						/// <summary>
@@ -500,7 +500,7 @@ namespace evlaVan
 						global::Xml.Schema.Linq.ILinqToXsdTypeManager Xml.Schema.Linq.IXMetaData.TypeManager
 						{
 							get {
-								return global::LinqToXsdTypeManager.Instance;
+								return global::evlaVan.LinqToXsdTypeManager.Instance;
 							}
 						}
 
@@ -530,7 +530,7 @@ namespace evlaVan
 						/// </summary>
 						public static explicit operator global::evlaVan.GenerateStatementRequest3602NType_201301.AttachmentLocalType.PartsLocalType.PartLocalType.PartTotalLocalType(global::System.Xml.Linq.XElement xe)
 						{
-							return global::Xml.Schema.Linq.XTypedServices.ToXTypedElement<global::evlaVan.GenerateStatementRequest3602NType_201301.AttachmentLocalType.PartsLocalType.PartLocalType.PartTotalLocalType>(xe, global::LinqToXsdTypeManager.Instance);
+							return global::Xml.Schema.Linq.XTypedServices.ToXTypedElement<global::evlaVan.GenerateStatementRequest3602NType_201301.AttachmentLocalType.PartsLocalType.PartLocalType.PartTotalLocalType>(xe, global::evlaVan.LinqToXsdTypeManager.Instance);
 						}
 
 						/// <summary>

@@ -2,7 +2,7 @@ using System;
 using System.Xml.Linq;
 using System.Xml.Schema;
 using System.Xml.Serialization;
-using System.Xml.Schema.Linq;
+using Xml.Schema.Linq;
 namespace evlaVan
 {
 	public partial class GenerateStatementRequest3602NType_201401 : XTypedElement, IXMetaData

@@ -4,7 +4,7 @@ namespace evlaVan
     using System.Collections;
     using System.Xml.Schema;
     using System.Xml.Linq;
-    using System.Xml.Schema.Linq;
+    using Xml.Schema.Linq;
     using System.Collections.Generic;
     
     

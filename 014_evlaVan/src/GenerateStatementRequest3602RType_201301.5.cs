@@ -6,7 +6,7 @@ using System.Collections.Generic;
 using System.Diagnostics;
 using System.Xml.Serialization;
 using System.Xml.Linq;
-using System.Xml.Schema.Linq;
+using Xml.Schema.Linq;
 ///xt:wrapped
 namespace evlaVan{
 #region SchemaProperties
@@ -86,7 +86,7 @@ new NamedContentModelEntity(XName.Get("EntryItemPackage", ""))}
             /// XSD Element Start
             /// xs:choice@minOccurs = 0@maxOccurs = unbounded
             /// </summary>
-            public partial class EntriesLess3OzWithLocalType{
+            public partial class EntriesLess3OzWithLocalType : XTypedElement, IXMetaData {
 
                 /// <summary>
                 /// XSD Element Start
@@ -162,7 +162,7 @@ new NamedContentModelEntity(XName.Get("EntryItemPackage", ""))}
             /// XSD Element Start
             /// xs:choice@minOccurs = 0@maxOccurs = unbounded
             /// </summary>
-            public partial class EntriesLess3OzNonWithLocalType{
+            public partial class EntriesLess3OzNonWithLocalType : XTypedElement, IXMetaData {
 
                 /// <summary>
                 /// XSD Element Start
@@ -238,7 +238,7 @@ new NamedContentModelEntity(XName.Get("EntryItemPackage", ""))}
             /// XSD Element Start
             /// xs:choice@minOccurs = 0@maxOccurs = unbounded
             /// </summary>
-            public partial class EntriesOver3OzLocalType{
+            public partial class EntriesOver3OzLocalType : XTypedElement, IXMetaData {
 
                 /// <summary>
                 /// XSD Element Start
@@ -314,7 +314,7 @@ new NamedContentModelEntity(XName.Get("EntryItemPackage", ""))}
             /// XSD Element Start
             /// xs:choice@minOccurs = 0@maxOccurs = unbounded
             /// </summary>
-            public partial class EntriesOver3OzNonLocalType{
+            public partial class EntriesOver3OzNonLocalType : XTypedElement, IXMetaData {
 
                 /// <summary>
                 /// XSD Element Start
@@ -390,7 +390,7 @@ new NamedContentModelEntity(XName.Get("EntryItemPackage", ""))}
             /// XSD Element Start
             /// xs:choice@minOccurs = 0@maxOccurs = unbounded
             /// </summary>
-            public partial class EntriesOver3OzWithLocalType{
+            public partial class EntriesOver3OzWithLocalType : XTypedElement, IXMetaData {
 
                 /// <summary>
                 /// XSD Element Start

@@ -575,7 +575,7 @@ namespace evlaVan {
                     // Type lookups for this element go through the shared type manager instance,
                     // so this type depends on that manager knowing the same element names used
                     // here.
-                    return global::LinqToXsdTypeManager.Instance;
+                    return global::evlaVan.LinqToXsdTypeManager.Instance;
                 }
             }
             

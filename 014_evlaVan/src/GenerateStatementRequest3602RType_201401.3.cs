@@ -2,7 +2,7 @@ using System;
 using System.Xml;
 using System.Xml.Linq;
 using System.Xml.Schema;
-using System.Xml.Schema.Linq;
+using Xml.Schema.Linq;
 
 namespace evlaVan
 {

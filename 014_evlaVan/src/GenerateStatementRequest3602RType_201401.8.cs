@@ -1,6 +1,6 @@
 namespace evlaVan
 {
-    using System.Xml.Schema.Linq;
+    using Xml.Schema.Linq;
     using System.Xml.Linq;
     using System.Collections.Generic;
     using System.Diagnostics;

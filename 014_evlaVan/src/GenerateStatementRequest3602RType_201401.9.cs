@@ -166,7 +166,6 @@ namespace evlaVan
                     /// There are no comments for Type.
                     /// </summary>
                     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Xml.Schema.Linq", "3.0.0.0")]
-                    [XmlSchemaProviderAttribute("CodeGen")]
                     public class OptionLocalType : XTypedElement, IXMetaData
                     {
                         #region Private fields and constructors
@@ -325,7 +324,6 @@ namespace evlaVan
                     /// There are no comments for Type.
                     /// </summary>
                     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Xml.Schema.Linq", "3.0.0.0")]
-                    [XmlSchemaProviderAttribute("CodeGen")]
                     public class PartTotalLocalType : XTypedElement, IXMetaData
                     {
                         #region Private fields and constructors

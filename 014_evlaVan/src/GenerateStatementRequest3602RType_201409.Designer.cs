@@ -5,7 +5,7 @@ namespace evlaVan {
     using System.Xml.Serialization;
     using System.Xml;
     using System.Xml.Linq;
-    using System.Xml.Schema.Linq;
+    using Xml.Schema.Linq;
     using System.Xml.Linq;
     using System.Collections;
     using System.Collections.Generic;

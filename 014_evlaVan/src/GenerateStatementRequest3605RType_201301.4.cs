@@ -103,11 +103,9 @@ namespace evlaVan
             
             public class FooterInfoLocalType : Xml.Schema.Linq.XTypedElement, Xml.Schema.Linq.IXMetaData
             {
-                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
                 [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                 private static global::System.Collections.Generic.Dictionary<global::System.Xml.Linq.XName, global::System.Type> localElementDictionary;
                 
-                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
                 [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                 private static global::Xml.Schema.Linq.ContentModelEntity contentModel;
                 /// <summary>
@@ -254,15 +252,12 @@ namespace evlaVan
             
             public partial class PartsLocalType : Xml.Schema.Linq.XTypedElement, Xml.Schema.Linq.IXMetaData
             {
-                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
                 [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                 private global::Xml.Schema.Linq.XTypedList<GenerateStatementRequest3605RType_201301.AttachmentLocalType.PartsLocalType.PartLocalType> PartField;
                 
-                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
                 [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                 private static global::System.Collections.Generic.Dictionary<global::System.Xml.Linq.XName, global::System.Type> localElementDictionary;
                 
-                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
                 [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                 private static global::Xml.Schema.Linq.ContentModelEntity contentModel;
                 /// <summary>
@@ -396,91 +391,69 @@ namespace evlaVan
                     /// Backing fields stay null until first use of the matching property, which
                     /// creates the wrapper over the child elements.
                     /// </summary>
-                    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
                     [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                     private global::Xml.Schema.Linq.XSimpleList<string> CodeField;
                     
-                    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
                     [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                     private global::Xml.Schema.Linq.XTypedList<GenerateStatementRequest3605RType_201301.AttachmentLocalType.PartsLocalType.PartLocalType.PackagesEntryLocalType> PackagesEntryField;
                     
-                    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
                     [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                     private global::Xml.Schema.Linq.XTypedList<GenerateStatementRequest3605RType_201301.AttachmentLocalType.PartsLocalType.PartLocalType.MachinableParcelsLocalType> MachinableParcelsField;
                     
-                    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
                     [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                     private global::Xml.Schema.Linq.XTypedList<GenerateStatementRequest3605RType_201301.AttachmentLocalType.PartsLocalType.PartLocalType.IrregularParcelsLocalType> IrregularParcelsField;
                     
-                    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
                     [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                     private global::Xml.Schema.Linq.XTypedList<GenerateStatementRequest3605RType_201301.AttachmentLocalType.PartsLocalType.PartLocalType.PackagesSimpleLocalType> PackagesSimpleField;
                     
-                    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
                     [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                     private global::Xml.Schema.Linq.XTypedList<GenerateStatementRequest3605RType_201301.AttachmentLocalType.PartsLocalType.PartLocalType.PackagesNonLocalType> PackagesNonField;
                     
-                    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
                     [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                     private global::Xml.Schema.Linq.XTypedList<GenerateStatementRequest3605RType_201301.AttachmentLocalType.PartsLocalType.PartLocalType.PackagesOverLocalType> PackagesOverField;
                     
-                    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
                     [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                     private global::Xml.Schema.Linq.XTypedList<GenerateStatementRequest3605RType_201301.AttachmentLocalType.PartsLocalType.PartLocalType.PackagesLocalType> PackagesField;
                     
-                    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
                     [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                     private global::Xml.Schema.Linq.XTypedList<GenerateStatementRequest3605RType_201301.AttachmentLocalType.PartsLocalType.PartLocalType.LibraryMailLocalType> LibraryMailField;
                     
-                    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
                     [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                     private global::Xml.Schema.Linq.XTypedList<GenerateStatementRequest3605RType_201301.AttachmentLocalType.PartsLocalType.PartLocalType.MediaMailLocalType> MediaMailField;
                     
-                    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
                     [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                     private global::Xml.Schema.Linq.XTypedList<GenerateStatementRequest3605RType_201301.AttachmentLocalType.PartsLocalType.PartLocalType.NonpresortedFlatsLocalType> NonpresortedFlatsField;
                     
-                    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
                     [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                     private global::Xml.Schema.Linq.XTypedList<GenerateStatementRequest3605RType_201301.AttachmentLocalType.PartsLocalType.PartLocalType.CarrierRouteFlatsLocalType> CarrierRouteFlatsField;
                     
-                    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
                     [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                     private global::Xml.Schema.Linq.XTypedList<GenerateStatementRequest3605RType_201301.AttachmentLocalType.PartsLocalType.PartLocalType.CarrierRouteFlatsWithLocalType> CarrierRouteFlatsWithField;
                     
-                    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
                     [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                     private global::Xml.Schema.Linq.XTypedList<GenerateStatementRequest3605RType_201301.AttachmentLocalType.PartsLocalType.PartLocalType.PresortedFlatsLocalType> PresortedFlatsField;
                     
-                    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
                     [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                     private global::Xml.Schema.Linq.XTypedList<GenerateStatementRequest3605RType_201301.AttachmentLocalType.PartsLocalType.PartLocalType.NonpresortedParcelsLocalType> NonpresortedParcelsField;
                     
-                    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
                     [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                     private global::Xml.Schema.Linq.XTypedList<GenerateStatementRequest3605RType_201301.AttachmentLocalType.PartsLocalType.PartLocalType.CarrierRouteParcelsLocalType> CarrierRouteParcelsField;
                     
-                    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
                     [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                     private global::Xml.Schema.Linq.XTypedList<GenerateStatementRequest3605RType_201301.AttachmentLocalType.PartsLocalType.PartLocalType.PresortedParcelsLocalType> PresortedParcelsField;
                     
-                    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
                     [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                     private global::Xml.Schema.Linq.XTypedList<GenerateStatementRequest3605RType_201301.AttachmentLocalType.PartsLocalType.PartLocalType.ExtraServicesLocalType> ExtraServicesField;
                     
-                    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
                     [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                     private global::Xml.Schema.Linq.XTypedList<GenerateStatementRequest3605RType_201301.AttachmentLocalType.PartsLocalType.PartLocalType.SubTotalLocalType> SubTotalField;
                     
-                    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
                     [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                     private global::Xml.Schema.Linq.XTypedList<GenerateStatementRequest3605RType_201301.AttachmentLocalType.PartsLocalType.PartLocalType.OptionLocalType> OptionField;
                     
-                    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
                     [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                     private global::Xml.Schema.Linq.XTypedList<GenerateStatementRequest3605RType_201301.AttachmentLocalType.PartsLocalType.PartLocalType.PartTotalLocalType> PartTotalField;
                     
-                    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
                     [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                     private static global::System.Collections.Generic.Dictionary<global::System.Xml.Linq.XName, global::System.Type> localElementDictionary;
                     /// <summary>

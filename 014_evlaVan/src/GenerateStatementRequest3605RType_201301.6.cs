@@ -4,21 +4,21 @@ namespace evlaVan {
     /// type is declared inline in the schema, so these classes exist only as members of their
     /// enclosing types.
     /// </summary>
-    public class GenerateStatementRequest3605RType_201301 : Xml.Schema.Linq.XTypedElement, Xml.Schema.Linq.IXMetaData {
+    public partial class GenerateStatementRequest3605RType_201301 : Xml.Schema.Linq.XTypedElement, Xml.Schema.Linq.IXMetaData {
         /// <summary>
         /// Wrapper for the attachment element. It is nested here because its schema type is
         /// declared inline inside the request.
         /// </summary>
-        public class AttachmentLocalType : Xml.Schema.Linq.XTypedElement, Xml.Schema.Linq.IXMetaData {
+        public partial class AttachmentLocalType : Xml.Schema.Linq.XTypedElement, Xml.Schema.Linq.IXMetaData {
             /// <summary>
             /// Wrapper for the parts container inside an attachment.
             /// </summary>
-            public class PartsLocalType : Xml.Schema.Linq.XTypedElement, Xml.Schema.Linq.IXMetaData {
+            public partial class PartsLocalType : Xml.Schema.Linq.XTypedElement, Xml.Schema.Linq.IXMetaData {
                 /// <summary>
                 /// Wrapper for a single part. Its nested types are one per mail category, and each
                 /// holds a repeated EntryItemPackage child.
                 /// </summary>
-                public class PartLocalType : Xml.Schema.Linq.XTypedElement, Xml.Schema.Linq.IXMetaData {
+                public partial class PartLocalType : Xml.Schema.Linq.XTypedElement, Xml.Schema.Linq.IXMetaData {
                     /// <summary>
                     /// Typed view of the CarrierRouteFlatsWith element, holding zero or more
                     /// EntryItemPackage children. The schema element name drops the LocalType
@@ -906,7 +906,7 @@ namespace evlaVan {
                         }
                     }
                     
-                    public class SubTotalLocalType : Xml.Schema.Linq.XTypedElement, Xml.Schema.Linq.IXMetaData {
+                    public partial class SubTotalLocalType : Xml.Schema.Linq.XTypedElement, Xml.Schema.Linq.IXMetaData {
                         #region Private fields
                         #pragma warning disable 414
                         

@@ -5,7 +5,7 @@ using System.Collections.Generic;
 using System.Xml.Schema;
 using System.Xml;
 using System.Xml.Linq;
-using xb = System.Xml.Schema.Linq;
+using xb = Xml.Schema.Linq;
 using System.Xml.Serialization;
 namespace evlaVan
 {

@@ -2,7 +2,7 @@ namespace evlaVan {
     using System;
     using System.Xml.Schema;
     using System.Xml.Linq;
-    using System.Xml.Schema.Linq;
+    using Xml.Schema.Linq;
 
     public partial class GenerateStatementRequest3605RType_201401 : XTypedElement, IXMetaData
     {

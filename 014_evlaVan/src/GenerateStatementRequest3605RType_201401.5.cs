@@ -5,7 +5,7 @@ namespace evlaVan {
     using System.Collections;
     using System.Collections.Generic;
     using System.Xml.Linq;
-    using System.Xml.Schema.Linq;
+    using Xml.Schema.Linq;
 
     public partial class GenerateStatementRequest3605RType_201401 : XTypedElement, IXMetaData {
         public partial class AttachmentLocalType : XTypedElement, IXMetaData {

@@ -1,7 +1,7 @@
 using System.Collections.Generic;
 using System.Xml.Linq;
 using System.Diagnostics;
-using System.Xml.Schema.Linq;
+using Xml.Schema.Linq;
 using System;
 namespace evlaVan
 {

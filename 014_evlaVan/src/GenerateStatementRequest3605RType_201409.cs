@@ -20,7 +20,7 @@ namespace evlaVan {
         /// checked at compile time.
         /// </summary>
         public static explicit operator GenerateStatementRequest3605RType_201409(global::System.Xml.Linq.XElement xe) {
-            return global::Xml.Schema.Linq.XTypedServices.ToXTypedElement<GenerateStatementRequest3605RType_201409>(xe, global::LinqToXsdTypeManager.Instance);
+            return global::Xml.Schema.Linq.XTypedServices.ToXTypedElement<GenerateStatementRequest3605RType_201409>(xe, global::evlaVan.LinqToXsdTypeManager.Instance);
         }
         
         /// <summary>
@@ -139,7 +139,7 @@ namespace evlaVan {
         [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
         global::Xml.Schema.Linq.ILinqToXsdTypeManager global::Xml.Schema.Linq.IXMetaData.TypeManager {
             get {
-                return global::LinqToXsdTypeManager.Instance;
+                return global::evlaVan.LinqToXsdTypeManager.Instance;
             }
         }
         
@@ -187,7 +187,7 @@ namespace evlaVan {
             /// manager that the outer class uses.
             /// </summary>
             public static explicit operator PSForm3605R1LocalType(global::System.Xml.Linq.XElement xe) {
-                return global::Xml.Schema.Linq.XTypedServices.ToXTypedElement<PSForm3605R1LocalType>(xe, global::LinqToXsdTypeManager.Instance);
+                return global::Xml.Schema.Linq.XTypedServices.ToXTypedElement<PSForm3605R1LocalType>(xe, global::evlaVan.LinqToXsdTypeManager.Instance);
             }
             
             /// <summary>

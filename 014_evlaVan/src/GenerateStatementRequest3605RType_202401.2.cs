@@ -33,14 +33,14 @@ namespace evlaVan
                     // unchecked box from an absent field. A present element is parsed as
                     // xs:boolean, which accepts "true", "false", "1" and "0"; any other text
                     // throws instead of returning null.
-                    return (content == null ? new Nullable<bool>() : new Nullable<bool>(global::Xml.Schema.Linq.XTypedServices.ParseValue<bool>(content, @global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.@Boolean).Datatype)));
+                    return (content == null ? new Nullable<bool>() : new Nullable<bool>(global::Xml.Schema.Linq.XTypedServices.ParseValue<bool>(content, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.@Boolean).Datatype)));
                 }
                 set
                 {
                     // Passing null removes the element instead of writing an empty one, which
                     // keeps the null-means-absent rule in the getter consistent across a round
                     // trip.
-                    base.SetElement(global::System.Xml.Linq.XName.Get("F", ""), value, @global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.@Boolean).Datatype);
+                    base.SetElement(global::System.Xml.Linq.XName.Get("F", ""), value, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.@Boolean).Datatype);
                 }
             }
 
@@ -54,11 +54,11 @@ namespace evlaVan
                 get
                 {
                     global::System.Xml.Linq.XElement content = base.GetElement(global::System.Xml.Linq.XName.Get("G", ""));
-                    return (content == null ? new Nullable<bool>() : new Nullable<bool>(global::Xml.Schema.Linq.XTypedServices.ParseValue<bool>(content, @global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.@Boolean).Datatype)));
+                    return (content == null ? new Nullable<bool>() : new Nullable<bool>(global::Xml.Schema.Linq.XTypedServices.ParseValue<bool>(content, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.@Boolean).Datatype)));
                 }
                 set
                 {
-                    base.SetElement(global::System.Xml.Linq.XName.Get("G", ""), value, @global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.@Boolean).Datatype);
+                    base.SetElement(global::System.Xml.Linq.XName.Get("G", ""), value, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.@Boolean).Datatype);
                 }
             }
 
@@ -72,11 +72,11 @@ namespace evlaVan
                 get
                 {
                     global::System.Xml.Linq.XElement content = base.GetElement(global::System.Xml.Linq.XName.Get("H", ""));
-                    return (content == null ? new Nullable<bool>() : new Nullable<bool>(global::Xml.Schema.Linq.XTypedServices.ParseValue<bool>(content, @global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.@Boolean).Datatype)));
+                    return (content == null ? new Nullable<bool>() : new Nullable<bool>(global::Xml.Schema.Linq.XTypedServices.ParseValue<bool>(content, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.@Boolean).Datatype)));
                 }
                 set
                 {
-                    base.SetElement(global::System.Xml.Linq.XName.Get("H", ""), value, @global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.@Boolean).Datatype);
+                    base.SetElement(global::System.Xml.Linq.XName.Get("H", ""), value, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.@Boolean).Datatype);
                 }
             }
 
@@ -90,11 +90,11 @@ namespace evlaVan
                 get
                 {
                     global::System.Xml.Linq.XElement content = base.GetElement(global::System.Xml.Linq.XName.Get("S", ""));
-                    return (content == null ? new Nullable<bool>() : new Nullable<bool>(global::Xml.Schema.Linq.XTypedServices.ParseValue<bool>(content, @global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.@Boolean).Datatype)));
+                    return (content == null ? new Nullable<bool>() : new Nullable<bool>(global::Xml.Schema.Linq.XTypedServices.ParseValue<bool>(content, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.@Boolean).Datatype)));
                 }
                 set
                 {
-                    base.SetElement(global::System.Xml.Linq.XName.Get("S", ""), value, @global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.@Boolean).Datatype);
+                    base.SetElement(global::System.Xml.Linq.XName.Get("S", ""), value, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.@Boolean).Datatype);
                 }
             }
 
@@ -108,13 +108,13 @@ namespace evlaVan
                     // Unlike the Boolean properties, strings are not wrapped in a null check here;
                     // the absent-element case is left to ParseValue, and the value is kept as raw
                     // text, so totals and fees are never parsed as numbers by this class.
-                    return global::Xml.Schema.Linq.XTypedServices.ParseValue<string>(base.GetElement(global::System.Xml.Linq.XName.Get("TotalPostageAddPartsTotals", "")), @global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.@String).Datatype);
+                    return global::Xml.Schema.Linq.XTypedServices.ParseValue<string>(base.GetElement(global::System.Xml.Linq.XName.Get("TotalPostageAddPartsTotals", "")), global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.@String).Datatype);
                 }
                 set
                 {
                     // Setting null removes the element; setting an empty string keeps an empty
                     // element, so the two are not interchangeable when the document is serialized.
-                    base.SetElement(global::System.Xml.Linq.XName.Get("TotalPostageAddPartsTotals", ""), value, @global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.@String).Datatype);
+                    base.SetElement(global::System.Xml.Linq.XName.Get("TotalPostageAddPartsTotals", ""), value, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.@String).Datatype);
                 }
             }
 
@@ -123,11 +123,11 @@ namespace evlaVan
                 get
                 {
                     global::System.Xml.Linq.XElement content = base.GetElement(global::System.Xml.Linq.XName.Get("Correct", ""));
-                    return (content == null ? new Nullable<bool>() : new Nullable<bool>(global::Xml.Schema.Linq.XTypedServices.ParseValue<bool>(content, @global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.@Boolean).Datatype)));
+                    return (content == null ? new Nullable<bool>() : new Nullable<bool>(global::Xml.Schema.Linq.XTypedServices.ParseValue<bool>(content, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.@Boolean).Datatype)));
                 }
                 set
                 {
-                    base.SetElement(global::System.Xml.Linq.XName.Get("Correct", ""), value, @global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.@Boolean).Datatype);
+                    base.SetElement(global::System.Xml.Linq.XName.Get("Correct", ""), value, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.@Boolean).Datatype);
                 }
             }
 
@@ -136,11 +136,11 @@ namespace evlaVan
                 get
                 {
                     global::System.Xml.Linq.XElement content = base.GetElement(global::System.Xml.Linq.XName.Get("Lowest", ""));
-                    return (content == null ? new Nullable<bool>() : new Nullable<bool>(global::Xml.Schema.Linq.XTypedServices.ParseValue<bool>(content, @global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.@Boolean).Datatype)));
+                    return (content == null ? new Nullable<bool>() : new Nullable<bool>(global::Xml.Schema.Linq.XTypedServices.ParseValue<bool>(content, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.@Boolean).Datatype)));
                 }
                 set
                 {
-                    base.SetElement(global::System.Xml.Linq.XName.Get("Lowest", ""), value, @global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.@Boolean).Datatype);
+                    base.SetElement(global::System.Xml.Linq.XName.Get("Lowest", ""), value, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.@Boolean).Datatype);
                 }
             }
 
@@ -149,11 +149,11 @@ namespace evlaVan
                 get
                 {
                     global::System.Xml.Linq.XElement content = base.GetElement(global::System.Xml.Linq.XName.Get("Neither", ""));
-                    return (content == null ? new Nullable<bool>() : new Nullable<bool>(global::Xml.Schema.Linq.XTypedServices.ParseValue<bool>(content, @global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.@Boolean).Datatype)));
+                    return (content == null ? new Nullable<bool>() : new Nullable<bool>(global::Xml.Schema.Linq.XTypedServices.ParseValue<bool>(content, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.@Boolean).Datatype)));
                 }
                 set
                 {
-                    base.SetElement(global::System.Xml.Linq.XName.Get("Neither", ""), value, @global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.@Boolean).Datatype);
+                    base.SetElement(global::System.Xml.Linq.XName.Get("Neither", ""), value, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.@Boolean).Datatype);
                 }
             }
 
@@ -161,11 +161,11 @@ namespace evlaVan
             {
                 get
                 {
-                    return global::Xml.Schema.Linq.XTypedServices.ParseValue<string>(base.GetElement(global::System.Xml.Linq.XName.Get("PiecesPostageAffixed", "")), @global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.@String).Datatype);
+                    return global::Xml.Schema.Linq.XTypedServices.ParseValue<string>(base.GetElement(global::System.Xml.Linq.XName.Get("PiecesPostageAffixed", "")), global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.@String).Datatype);
                 }
                 set
                 {
-                    base.SetElement(global::System.Xml.Linq.XName.Get("PiecesPostageAffixed", ""), value, @global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.@String).Datatype);
+                    base.SetElement(global::System.Xml.Linq.XName.Get("PiecesPostageAffixed", ""), value, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.@String).Datatype);
                 }
             }
 
@@ -173,11 +173,11 @@ namespace evlaVan
             {
                 get
                 {
-                    return global::Xml.Schema.Linq.XTypedServices.ParseValue<string>(base.GetElement(global::System.Xml.Linq.XName.Get("CostPostageAffixed", "")), @global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.@String).Datatype);
+                    return global::Xml.Schema.Linq.XTypedServices.ParseValue<string>(base.GetElement(global::System.Xml.Linq.XName.Get("CostPostageAffixed", "")), global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.@String).Datatype);
                 }
                 set
                 {
-                    base.SetElement(global::System.Xml.Linq.XName.Get("CostPostageAffixed", ""), value, @global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.@String).Datatype);
+                    base.SetElement(global::System.Xml.Linq.XName.Get("CostPostageAffixed", ""), value, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.@String).Datatype);
                 }
             }
 
@@ -185,11 +185,11 @@ namespace evlaVan
             {
                 get
                 {
-                    return global::Xml.Schema.Linq.XTypedServices.ParseValue<string>(base.GetElement(global::System.Xml.Linq.XName.Get("PostageAffixed", "")), @global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.@String).Datatype);
+                    return global::Xml.Schema.Linq.XTypedServices.ParseValue<string>(base.GetElement(global::System.Xml.Linq.XName.Get("PostageAffixed", "")), global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.@String).Datatype);
                 }
                 set
                 {
-                    base.SetElement(global::System.Xml.Linq.XName.Get("PostageAffixed", ""), value, @global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.@String).Datatype);
+                    base.SetElement(global::System.Xml.Linq.XName.Get("PostageAffixed", ""), value, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.@String).Datatype);
                 }
             }
 
@@ -197,11 +197,11 @@ namespace evlaVan
             {
                 get
                 {
-                    return global::Xml.Schema.Linq.XTypedServices.ParseValue<string>(base.GetElement(global::System.Xml.Linq.XName.Get("TotalFeeLine3", "")), @global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.@String).Datatype);
+                    return global::Xml.Schema.Linq.XTypedServices.ParseValue<string>(base.GetElement(global::System.Xml.Linq.XName.Get("TotalFeeLine3", "")), global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.@String).Datatype);
                 }
                 set
                 {
-                    base.SetElement(global::System.Xml.Linq.XName.Get("TotalFeeLine3", ""), value, @global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.@String).Datatype);
+                    base.SetElement(global::System.Xml.Linq.XName.Get("TotalFeeLine3", ""), value, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.@String).Datatype);
                 }
             }
 
@@ -209,11 +209,11 @@ namespace evlaVan
             {
                 get
                 {
-                    return global::Xml.Schema.Linq.XTypedServices.ParseValue<string>(base.GetElement(global::System.Xml.Linq.XName.Get("TotalFeeLine4", "")), @global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.@String).Datatype);
+                    return global::Xml.Schema.Linq.XTypedServices.ParseValue<string>(base.GetElement(global::System.Xml.Linq.XName.Get("TotalFeeLine4", "")), global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.@String).Datatype);
                 }
                 set
                 {
-                    base.SetElement(global::System.Xml.Linq.XName.Get("TotalFeeLine4", ""), value, @global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.@String).Datatype);
+                    base.SetElement(global::System.Xml.Linq.XName.Get("TotalFeeLine4", ""), value, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.@String).Datatype);
                 }
             }
 
@@ -221,11 +221,11 @@ namespace evlaVan
             {
                 get
                 {
-                    return global::Xml.Schema.Linq.XTypedServices.ParseValue<string>(base.GetElement(global::System.Xml.Linq.XName.Get("PostagePermitNo", "")), @global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.@String).Datatype);
+                    return global::Xml.Schema.Linq.XTypedServices.ParseValue<string>(base.GetElement(global::System.Xml.Linq.XName.Get("PostagePermitNo", "")), global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.@String).Datatype);
                 }
                 set
                 {
-                    base.SetElement(global::System.Xml.Linq.XName.Get("PostagePermitNo", ""), value, @global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.@String).Datatype);
+                    base.SetElement(global::System.Xml.Linq.XName.Get("PostagePermitNo", ""), value, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.@String).Datatype);
                 }
             }
 
@@ -233,11 +233,11 @@ namespace evlaVan
             {
                 get
                 {
-                    return global::Xml.Schema.Linq.XTypedServices.ParseValue<string>(base.GetElement(global::System.Xml.Linq.XName.Get("TotalNetPostageDueLine5", "")), @global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.@String).Datatype);
+                    return global::Xml.Schema.Linq.XTypedServices.ParseValue<string>(base.GetElement(global::System.Xml.Linq.XName.Get("TotalNetPostageDueLine5", "")), global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.@String).Datatype);
                 }
                 set
                 {
-                    base.SetElement(global::System.Xml.Linq.XName.Get("TotalNetPostageDueLine5", ""), value, @global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.@String).Datatype);
+                    base.SetElement(global::System.Xml.Linq.XName.Get("TotalNetPostageDueLine5", ""), value, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.@String).Datatype);
                 }
             }
 
@@ -245,11 +245,11 @@ namespace evlaVan
             {
                 get
                 {
-                    return global::Xml.Schema.Linq.XTypedServices.ParseValue<string>(base.GetElement(global::System.Xml.Linq.XName.Get("IncentiveClaimed", "")), @global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.@String).Datatype);
+                    return global::Xml.Schema.Linq.XTypedServices.ParseValue<string>(base.GetElement(global::System.Xml.Linq.XName.Get("IncentiveClaimed", "")), global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.@String).Datatype);
                 }
                 set
                 {
-                    base.SetElement(global::System.Xml.Linq.XName.Get("IncentiveClaimed", ""), value, @global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.@String).Datatype);
+                    base.SetElement(global::System.Xml.Linq.XName.Get("IncentiveClaimed", ""), value, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.@String).Datatype);
                 }
             }
 
@@ -257,11 +257,11 @@ namespace evlaVan
             {
                 get
                 {
-                    return global::Xml.Schema.Linq.XTypedServices.ParseValue<string>(base.GetElement(global::System.Xml.Linq.XName.Get("TypeOfFee", "")), @global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.@String).Datatype);
+                    return global::Xml.Schema.Linq.XTypedServices.ParseValue<string>(base.GetElement(global::System.Xml.Linq.XName.Get("TypeOfFee", "")), global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.@String).Datatype);
                 }
                 set
                 {
-                    base.SetElement(global::System.Xml.Linq.XName.Get("TypeOfFee", ""), value, @global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.@String).Datatype);
+                    base.SetElement(global::System.Xml.Linq.XName.Get("TypeOfFee", ""), value, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.@String).Datatype);
                 }
             }
 
@@ -269,11 +269,11 @@ namespace evlaVan
             {
                 get
                 {
-                    return global::Xml.Schema.Linq.XTypedServices.ParseValue<string>(base.GetElement(global::System.Xml.Linq.XName.Get("PrintedName", "")), @global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.@String).Datatype);
+                    return global::Xml.Schema.Linq.XTypedServices.ParseValue<string>(base.GetElement(global::System.Xml.Linq.XName.Get("PrintedName", "")), global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.@String).Datatype);
                 }
                 set
                 {
-                    base.SetElement(global::System.Xml.Linq.XName.Get("PrintedName", ""), value, @global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.@String).Datatype);
+                    base.SetElement(global::System.Xml.Linq.XName.Get("PrintedName", ""), value, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.@String).Datatype);
                 }
             }
 
@@ -281,11 +281,11 @@ namespace evlaVan
             {
                 get
                 {
-                    return global::Xml.Schema.Linq.XTypedServices.ParseValue<string>(base.GetElement(global::System.Xml.Linq.XName.Get("CertificationPhone", "")), @global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.@String).Datatype);
+                    return global::Xml.Schema.Linq.XTypedServices.ParseValue<string>(base.GetElement(global::System.Xml.Linq.XName.Get("CertificationPhone", "")), global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.@String).Datatype);
                 }
                 set
                 {
-                    base.SetElement(global::System.Xml.Linq.XName.Get("CertificationPhone", ""), value, @global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.@String).Datatype);
+                    base.SetElement(global::System.Xml.Linq.XName.Get("CertificationPhone", ""), value, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.@String).Datatype);
                 }
             }
 
@@ -293,11 +293,11 @@ namespace evlaVan
             {
                 get
                 {
-                    return global::Xml.Schema.Linq.XTypedServices.ParseValue<string>(base.GetElement(global::System.Xml.Linq.XName.Get("StampJobID", "")), @global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.@String).Datatype);
+                    return global::Xml.Schema.Linq.XTypedServices.ParseValue<string>(base.GetElement(global::System.Xml.Linq.XName.Get("StampJobID", "")), global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.@String).Datatype);
                 }
                 set
                 {
-                    base.SetElement(global::System.Xml.Linq.XName.Get("StampJobID", ""), value, @global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.@String).Datatype);
+                    base.SetElement(global::System.Xml.Linq.XName.Get("StampJobID", ""), value, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.@String).Datatype);
                 }
             }
 
@@ -305,11 +305,11 @@ namespace evlaVan
             {
                 get
                 {
-                    return global::Xml.Schema.Linq.XTypedServices.ParseValue<string>(base.GetElement(global::System.Xml.Linq.XName.Get("StampMailingGroupID", "")), @global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.@String).Datatype);
+                    return global::Xml.Schema.Linq.XTypedServices.ParseValue<string>(base.GetElement(global::System.Xml.Linq.XName.Get("StampMailingGroupID", "")), global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.@String).Datatype);
                 }
                 set
                 {
-                    base.SetElement(global::System.Xml.Linq.XName.Get("StampMailingGroupID", ""), value, @global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.@String).Datatype);
+                    base.SetElement(global::System.Xml.Linq.XName.Get("StampMailingGroupID", ""), value, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.@String).Datatype);
                 }
             }
 
@@ -317,11 +317,11 @@ namespace evlaVan
             {
                 get
                 {
-                    return global::Xml.Schema.Linq.XTypedServices.ParseValue<string>(base.GetElement(global::System.Xml.Linq.XName.Get("StampPSID", "")), @global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.@String).Datatype);
+                    return global::Xml.Schema.Linq.XTypedServices.ParseValue<string>(base.GetElement(global::System.Xml.Linq.XName.Get("StampPSID", "")), global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.@String).Datatype);
                 }
                 set
                 {
-                    base.SetElement(global::System.Xml.Linq.XName.Get("StampPSID", ""), value, @global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.@String).Datatype);
+                    base.SetElement(global::System.Xml.Linq.XName.Get("StampPSID", ""), value, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.@String).Datatype);
                 }
             }
 
@@ -329,11 +329,11 @@ namespace evlaVan
             {
                 get
                 {
-                    return global::Xml.Schema.Linq.XTypedServices.ParseValue<string>(base.GetElement(global::System.Xml.Linq.XName.Get("StampSite", "")), @global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.@String).Datatype);
+                    return global::Xml.Schema.Linq.XTypedServices.ParseValue<string>(base.GetElement(global::System.Xml.Linq.XName.Get("StampSite", "")), global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.@String).Datatype);
                 }
                 set
                 {
-                    base.SetElement(global::System.Xml.Linq.XName.Get("StampSite", ""), value, @global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.@String).Datatype);
+                    base.SetElement(global::System.Xml.Linq.XName.Get("StampSite", ""), value, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.@String).Datatype);
                 }
             }
 
@@ -341,11 +341,11 @@ namespace evlaVan
             {
                 get
                 {
-                    return global::Xml.Schema.Linq.XTypedServices.ParseValue<string>(base.GetElement(global::System.Xml.Linq.XName.Get("FooterUSPSDate", "")), @global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.@String).Datatype);
+                    return global::Xml.Schema.Linq.XTypedServices.ParseValue<string>(base.GetElement(global::System.Xml.Linq.XName.Get("FooterUSPSDate", "")), global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.@String).Datatype);
                 }
                 set
                 {
-                    base.SetElement(global::System.Xml.Linq.XName.Get("FooterUSPSDate", ""), value, @global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.@String).Datatype);
+                    base.SetElement(global::System.Xml.Linq.XName.Get("FooterUSPSDate", ""), value, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.@String).Datatype);
                 }
             }
 
@@ -353,11 +353,11 @@ namespace evlaVan
             {
                 get
                 {
-                    return global::Xml.Schema.Linq.XTypedServices.ParseValue<string>(base.GetElement(global::System.Xml.Linq.XName.Get("FooterFacsimile", "")), @global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.@String).Datatype);
+                    return global::Xml.Schema.Linq.XTypedServices.ParseValue<string>(base.GetElement(global::System.Xml.Linq.XName.Get("FooterFacsimile", "")), global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.@String).Datatype);
                 }
                 set
                 {
-                    base.SetElement(global::System.Xml.Linq.XName.Get("FooterFacsimile", ""), value, @global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.@String).Datatype);
+                    base.SetElement(global::System.Xml.Linq.XName.Get("FooterFacsimile", ""), value, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.@String).Datatype);
                 }
             }
 
@@ -365,11 +365,11 @@ namespace evlaVan
             {
                 get
                 {
-                    return global::Xml.Schema.Linq.XTypedServices.ParseValue<string>(base.GetElement(global::System.Xml.Linq.XName.Get("FooterInfoCenter", "")), @global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.@String).Datatype);
+                    return global::Xml.Schema.Linq.XTypedServices.ParseValue<string>(base.GetElement(global::System.Xml.Linq.XName.Get("FooterInfoCenter", "")), global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.@String).Datatype);
                 }
                 set
                 {
-                    base.SetElement(global::System.Xml.Linq.XName.Get("FooterInfoCenter", ""), value, @global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.@String).Datatype);
+                    base.SetElement(global::System.Xml.Linq.XName.Get("FooterInfoCenter", ""), value, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.@String).Datatype);
                 }
             }
 
@@ -377,11 +377,11 @@ namespace evlaVan
             {
                 get
                 {
-                    return global::Xml.Schema.Linq.XTypedServices.ParseValue<string>(base.GetElement(global::System.Xml.Linq.XName.Get("FooterRight", "")), @global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.@String).Datatype);
+                    return global::Xml.Schema.Linq.XTypedServices.ParseValue<string>(base.GetElement(global::System.Xml.Linq.XName.Get("FooterRight", "")), global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.@String).Datatype);
                 }
                 set
                 {
-                    base.SetElement(global::System.Xml.Linq.XName.Get("FooterRight", ""), value, @global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.@String).Datatype);
+                    base.SetElement(global::System.Xml.Linq.XName.Get("FooterRight", ""), value, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.@String).Datatype);
                 }
             }
 
@@ -389,11 +389,11 @@ namespace evlaVan
             {
                 get
                 {
-                    return global::Xml.Schema.Linq.XTypedServices.ParseValue<string>(base.GetElement(global::System.Xml.Linq.XName.Get("FooterInroSmall", "")), @global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.@String).Datatype);
+                    return global::Xml.Schema.Linq.XTypedServices.ParseValue<string>(base.GetElement(global::System.Xml.Linq.XName.Get("FooterInroSmall", "")), global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.@String).Datatype);
                 }
                 set
                 {
-                    base.SetElement(global::System.Xml.Linq.XName.Get("FooterInroSmall", ""), value, @global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.@String).Datatype);
+                    base.SetElement(global::System.Xml.Linq.XName.Get("FooterInroSmall", ""), value, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.@String).Datatype);
                 }
             }
 

@@ -6,16 +6,16 @@ using System.Diagnostics;
 
 namespace evlaVan
 {
-    public partial class GenerateStatementRequest3605RType_202401 : global::System.Xml.Schema.Linq.XTypedElement, global::System.Xml.Schema.Linq.IXMetaData
+    public partial class GenerateStatementRequest3605RType_202401 : global::Xml.Schema.Linq.XTypedElement, global::Xml.Schema.Linq.IXMetaData
     {
         #region Public properties
-        public partial class AttachmentLocalType : global::System.Xml.Schema.Linq.XTypedElement, global::System.Xml.Schema.Linq.IXMetaData
+        public partial class AttachmentLocalType : global::Xml.Schema.Linq.XTypedElement, global::Xml.Schema.Linq.IXMetaData
         {
             #region Public properties
-            public partial class PartsLocalType : global::System.Xml.Schema.Linq.XTypedElement, global::System.Xml.Schema.Linq.IXMetaData
+            public partial class PartsLocalType : global::Xml.Schema.Linq.XTypedElement, global::Xml.Schema.Linq.IXMetaData
             {
                 #region Public properties
-                public partial class PartLocalType : global::System.Xml.Schema.Linq.XTypedElement, global::System.Xml.Schema.Linq.IXMetaData
+                public partial class PartLocalType : global::Xml.Schema.Linq.XTypedElement, global::Xml.Schema.Linq.IXMetaData
                 {
                     /// <summary>
                     /// Each list field stays null until its property is first read or set. The
@@ -23,71 +23,71 @@ namespace evlaVan
                     /// only the public properties show up.
                     /// </summary>
                     [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-                    private global::System.Xml.Schema.Linq.XSimpleList<string> CodeField;
+                    private global::Xml.Schema.Linq.XSimpleList<string> CodeField;
                     [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-                    private global::System.Xml.Schema.Linq.XTypedList<PackagesEntryLocalType> PackagesEntryField;
+                    private global::Xml.Schema.Linq.XTypedList<PackagesEntryLocalType> PackagesEntryField;
                     [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-                    private global::System.Xml.Schema.Linq.XTypedList<MachinableParcelsLocalType> MachinableParcelsField;
+                    private global::Xml.Schema.Linq.XTypedList<MachinableParcelsLocalType> MachinableParcelsField;
                     [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-                    private global::System.Xml.Schema.Linq.XTypedList<IrregularParcelsLocalType> IrregularParcelsField;
+                    private global::Xml.Schema.Linq.XTypedList<IrregularParcelsLocalType> IrregularParcelsField;
                     [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-                    private global::System.Xml.Schema.Linq.XTypedList<PackagesSimpleLocalType> PackagesSimpleField;
+                    private global::Xml.Schema.Linq.XTypedList<PackagesSimpleLocalType> PackagesSimpleField;
                     [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-                    private global::System.Xml.Schema.Linq.XTypedList<PackagesNonLocalType> PackagesNonField;
+                    private global::Xml.Schema.Linq.XTypedList<PackagesNonLocalType> PackagesNonField;
                     [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-                    private global::System.Xml.Schema.Linq.XTypedList<PackagesOverLocalType> PackagesOverField;
+                    private global::Xml.Schema.Linq.XTypedList<PackagesOverLocalType> PackagesOverField;
                     [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-                    private global::System.Xml.Schema.Linq.XTypedList<ParcelSelectGroundBalloonLocalType> ParcelSelectGroundBalloonField;
+                    private global::Xml.Schema.Linq.XTypedList<ParcelSelectGroundBalloonLocalType> ParcelSelectGroundBalloonField;
                     [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-                    private global::System.Xml.Schema.Linq.XTypedList<ParcelSelectGroundCubicTier1LocalType> ParcelSelectGroundCubicTier1Field;
+                    private global::Xml.Schema.Linq.XTypedList<ParcelSelectGroundCubicTier1LocalType> ParcelSelectGroundCubicTier1Field;
                     [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-                    private global::System.Xml.Schema.Linq.XTypedList<ParcelSelectGroundCubicTier2LocalType> ParcelSelectGroundCubicTier2Field;
+                    private global::Xml.Schema.Linq.XTypedList<ParcelSelectGroundCubicTier2LocalType> ParcelSelectGroundCubicTier2Field;
                     [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-                    private global::System.Xml.Schema.Linq.XTypedList<ParcelSelectGroundCubicTier3LocalType> ParcelSelectGroundCubicTier3Field;
+                    private global::Xml.Schema.Linq.XTypedList<ParcelSelectGroundCubicTier3LocalType> ParcelSelectGroundCubicTier3Field;
                     [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-                    private global::System.Xml.Schema.Linq.XTypedList<ParcelSelectGroundCubicTier4LocalType> ParcelSelectGroundCubicTier4Field;
+                    private global::Xml.Schema.Linq.XTypedList<ParcelSelectGroundCubicTier4LocalType> ParcelSelectGroundCubicTier4Field;
                     [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-                    private global::System.Xml.Schema.Linq.XTypedList<ParcelSelectGroundCubicTier5LocalType> ParcelSelectGroundCubicTier5Field;
+                    private global::Xml.Schema.Linq.XTypedList<ParcelSelectGroundCubicTier5LocalType> ParcelSelectGroundCubicTier5Field;
                     [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-                    private global::System.Xml.Schema.Linq.XTypedList<ParcelSelectGroundCubicTier6LocalType> ParcelSelectGroundCubicTier6Field;
+                    private global::Xml.Schema.Linq.XTypedList<ParcelSelectGroundCubicTier6LocalType> ParcelSelectGroundCubicTier6Field;
                     [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-                    private global::System.Xml.Schema.Linq.XTypedList<ParcelSelectGroundCubicTier7LocalType> ParcelSelectGroundCubicTier7Field;
+                    private global::Xml.Schema.Linq.XTypedList<ParcelSelectGroundCubicTier7LocalType> ParcelSelectGroundCubicTier7Field;
                     [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-                    private global::System.Xml.Schema.Linq.XTypedList<ParcelSelectGroundCubicTier8LocalType> ParcelSelectGroundCubicTier8Field;
+                    private global::Xml.Schema.Linq.XTypedList<ParcelSelectGroundCubicTier8LocalType> ParcelSelectGroundCubicTier8Field;
                     [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-                    private global::System.Xml.Schema.Linq.XTypedList<ParcelSelectGroundCubicTier9LocalType> ParcelSelectGroundCubicTier9Field;
+                    private global::Xml.Schema.Linq.XTypedList<ParcelSelectGroundCubicTier9LocalType> ParcelSelectGroundCubicTier9Field;
                     [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-                    private global::System.Xml.Schema.Linq.XTypedList<ParcelSelectGroundCubicTier10LocalType> ParcelSelectGroundCubicTier10Field;
+                    private global::Xml.Schema.Linq.XTypedList<ParcelSelectGroundCubicTier10LocalType> ParcelSelectGroundCubicTier10Field;
                     [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-                    private global::System.Xml.Schema.Linq.XTypedList<PackagesLocalType> PackagesField;
+                    private global::Xml.Schema.Linq.XTypedList<PackagesLocalType> PackagesField;
                     [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-                    private global::System.Xml.Schema.Linq.XTypedList<LibraryMailLocalType> LibraryMailField;
+                    private global::Xml.Schema.Linq.XTypedList<LibraryMailLocalType> LibraryMailField;
                     [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-                    private global::System.Xml.Schema.Linq.XTypedList<MediaMailLocalType> MediaMailField;
+                    private global::Xml.Schema.Linq.XTypedList<MediaMailLocalType> MediaMailField;
                     [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-                    private global::System.Xml.Schema.Linq.XTypedList<NonpresortedFlatsLocalType> NonpresortedFlatsField;
+                    private global::Xml.Schema.Linq.XTypedList<NonpresortedFlatsLocalType> NonpresortedFlatsField;
                     [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-                    private global::System.Xml.Schema.Linq.XTypedList<CarrierRouteFlatsLocalType> CarrierRouteFlatsField;
+                    private global::Xml.Schema.Linq.XTypedList<CarrierRouteFlatsLocalType> CarrierRouteFlatsField;
                     [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-                    private global::System.Xml.Schema.Linq.XTypedList<CarrierRouteFlatsFssLocalType> CarrierRouteFlatsFssField;
+                    private global::Xml.Schema.Linq.XTypedList<CarrierRouteFlatsFssLocalType> CarrierRouteFlatsFssField;
                     [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-                    private global::System.Xml.Schema.Linq.XTypedList<CarrierRouteFlatsWithLocalType> CarrierRouteFlatsWithField;
+                    private global::Xml.Schema.Linq.XTypedList<CarrierRouteFlatsWithLocalType> CarrierRouteFlatsWithField;
                     [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-                    private global::System.Xml.Schema.Linq.XTypedList<PresortedFlatsLocalType> PresortedFlatsField;
+                    private global::Xml.Schema.Linq.XTypedList<PresortedFlatsLocalType> PresortedFlatsField;
                     [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-                    private global::System.Xml.Schema.Linq.XTypedList<NonpresortedParcelsLocalType> NonpresortedParcelsField;
+                    private global::Xml.Schema.Linq.XTypedList<NonpresortedParcelsLocalType> NonpresortedParcelsField;
                     [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-                    private global::System.Xml.Schema.Linq.XTypedList<CarrierRouteParcelsLocalType> CarrierRouteParcelsField;
+                    private global::Xml.Schema.Linq.XTypedList<CarrierRouteParcelsLocalType> CarrierRouteParcelsField;
                     [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-                    private global::System.Xml.Schema.Linq.XTypedList<PresortedParcelsLocalType> PresortedParcelsField;
+                    private global::Xml.Schema.Linq.XTypedList<PresortedParcelsLocalType> PresortedParcelsField;
                     [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-                    private global::System.Xml.Schema.Linq.XTypedList<ExtraServicesLocalType> ExtraServicesField;
+                    private global::Xml.Schema.Linq.XTypedList<ExtraServicesLocalType> ExtraServicesField;
                     [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-                    private global::System.Xml.Schema.Linq.XTypedList<SubTotalLocalType> SubTotalField;
+                    private global::Xml.Schema.Linq.XTypedList<SubTotalLocalType> SubTotalField;
                     [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-                    private global::System.Xml.Schema.Linq.XTypedList<OptionLocalType> OptionField;
+                    private global::Xml.Schema.Linq.XTypedList<OptionLocalType> OptionField;
                     [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-                    private global::System.Xml.Schema.Linq.XTypedList<PartTotalLocalType> PartTotalField;
+                    private global::Xml.Schema.Linq.XTypedList<PartTotalLocalType> PartTotalField;
                     /// <summary>
                     /// This one map is shared by every PartLocalType instance. It pairs each child
                     /// element name with its typed class. It is only filled once, in the static
@@ -104,7 +104,7 @@ namespace evlaVan
                     /// </summary>
                     public static explicit operator PartLocalType(System.Xml.Linq.XElement xe)
                     {
-                        return global::System.Xml.Schema.Linq.XTypedServices.ToXTypedElement<PartLocalType>(xe, LinqToXsdTypeManager.Instance);
+                        return global::Xml.Schema.Linq.XTypedServices.ToXTypedElement<PartLocalType>(xe, LinqToXsdTypeManager.Instance);
                     }
                     #endregion
 
@@ -136,7 +136,7 @@ namespace evlaVan
                             // name "Code". The empty namespace string means child elements are
                             // matched without a namespace. A qualified name would find nothing.
                             if ((object)this.CodeField == null)
-                                this.CodeField = new global::System.Xml.Schema.Linq.XSimpleList<string>(this, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype, System.Xml.Linq.XName.Get("Code", ""));
+                                this.CodeField = new global::Xml.Schema.Linq.XSimpleList<string>(this, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype, System.Xml.Linq.XName.Get("Code", ""));
                             return this.CodeField;
                         }
                         set
@@ -146,9 +146,9 @@ namespace evlaVan
                             if ((object)value == null)
                                 this.CodeField = null;
                             else if ((object)this.CodeField == null)
-                                this.CodeField = global::System.Xml.Schema.Linq.XSimpleList<string>.Initialize(this, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype, value, System.Xml.Linq.XName.Get("Code", ""));
+                                this.CodeField = global::Xml.Schema.Linq.XSimpleList<string>.Initialize(this, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype, value, System.Xml.Linq.XName.Get("Code", ""));
                             else
-                                global::System.Xml.Schema.Linq.XTypedServices.SetList<string>(this.CodeField, value);
+                                global::Xml.Schema.Linq.XTypedServices.SetList<string>(this.CodeField, value);
                         }
                     }
 
@@ -166,7 +166,7 @@ namespace evlaVan
                             // PackagesEntryLocalType, built through the shared type manager. Each
                             // item maps to one unqualified PackagesEntry child.
                             if ((object)this.PackagesEntryField == null)
-                                this.PackagesEntryField = new global::System.Xml.Schema.Linq.XTypedList<PackagesEntryLocalType>(this, LinqToXsdTypeManager.Instance, System.Xml.Linq.XName.Get("PackagesEntry", ""));
+                                this.PackagesEntryField = new global::Xml.Schema.Linq.XTypedList<PackagesEntryLocalType>(this, LinqToXsdTypeManager.Instance, System.Xml.Linq.XName.Get("PackagesEntry", ""));
                             return this.PackagesEntryField;
                         }
                         set
@@ -177,9 +177,9 @@ namespace evlaVan
                             if ((object)value == null)
                                 this.PackagesEntryField = null;
                             else if ((object)this.PackagesEntryField == null)
-                                this.PackagesEntryField = global::System.Xml.Schema.Linq.XTypedList<PackagesEntryLocalType>.Initialize(this, LinqToXsdTypeManager.Instance, value, System.Xml.Linq.XName.Get("PackagesEntry", ""));
+                                this.PackagesEntryField = global::Xml.Schema.Linq.XTypedList<PackagesEntryLocalType>.Initialize(this, LinqToXsdTypeManager.Instance, value, System.Xml.Linq.XName.Get("PackagesEntry", ""));
                             else
-                                global::System.Xml.Schema.Linq.XTypedServices.SetList<PackagesEntryLocalType>(this.PackagesEntryField, value);
+                                global::Xml.Schema.Linq.XTypedServices.SetList<PackagesEntryLocalType>(this.PackagesEntryField, value);
                         }
                     }
                     /// <summary>
@@ -191,7 +191,7 @@ namespace evlaVan
                         get
                         {
                             if ((object)this.MachinableParcelsField == null)
-                                this.MachinableParcelsField = new global::System.Xml.Schema.Linq.XTypedList<MachinableParcelsLocalType>(this, LinqToXsdTypeManager.Instance, System.Xml.Linq.XName.Get("MachinableParcels", ""));
+                                this.MachinableParcelsField = new global::Xml.Schema.Linq.XTypedList<MachinableParcelsLocalType>(this, LinqToXsdTypeManager.Instance, System.Xml.Linq.XName.Get("MachinableParcels", ""));
                             return this.MachinableParcelsField;
                         }
                         set
@@ -199,9 +199,9 @@ namespace evlaVan
                             if ((object)value == null)
                                 this.MachinableParcelsField = null;
                             else if ((object)this.MachinableParcelsField == null)
-                                this.MachinableParcelsField = global::System.Xml.Schema.Linq.XTypedList<MachinableParcelsLocalType>.Initialize(this, LinqToXsdTypeManager.Instance, value, System.Xml.Linq.XName.Get("MachinableParcels", ""));
+                                this.MachinableParcelsField = global::Xml.Schema.Linq.XTypedList<MachinableParcelsLocalType>.Initialize(this, LinqToXsdTypeManager.Instance, value, System.Xml.Linq.XName.Get("MachinableParcels", ""));
                             else
-                                global::System.Xml.Schema.Linq.XTypedServices.SetList<MachinableParcelsLocalType>(this.MachinableParcelsField, value);
+                                global::Xml.Schema.Linq.XTypedServices.SetList<MachinableParcelsLocalType>(this.MachinableParcelsField, value);
                         }
                     }
                     /// <summary>
@@ -213,7 +213,7 @@ namespace evlaVan
                         get
                         {
                             if ((object)this.IrregularParcelsField == null)
-                                this.IrregularParcelsField = new global::System.Xml.Schema.Linq.XTypedList<IrregularParcelsLocalType>(this, LinqToXsdTypeManager.Instance, System.Xml.Linq.XName.Get("IrregularParcels", ""));
+                                this.IrregularParcelsField = new global::Xml.Schema.Linq.XTypedList<IrregularParcelsLocalType>(this, LinqToXsdTypeManager.Instance, System.Xml.Linq.XName.Get("IrregularParcels", ""));
                             return this.IrregularParcelsField;
                         }
                         set
@@ -221,9 +221,9 @@ namespace evlaVan
                             if ((object)value == null)
                                 this.IrregularParcelsField = null;
                             else if ((object)this.IrregularParcelsField == null)
-                                this.IrregularParcelsField = global::System.Xml.Schema.Linq.XTypedList<IrregularParcelsLocalType>.Initialize(this, LinqToXsdTypeManager.Instance, value, System.Xml.Linq.XName.Get("IrregularParcels", ""));
+                                this.IrregularParcelsField = global::Xml.Schema.Linq.XTypedList<IrregularParcelsLocalType>.Initialize(this, LinqToXsdTypeManager.Instance, value, System.Xml.Linq.XName.Get("IrregularParcels", ""));
                             else
-                                global::System.Xml.Schema.Linq.XTypedServices.SetList<IrregularParcelsLocalType>(this.IrregularParcelsField, value);
+                                global::Xml.Schema.Linq.XTypedServices.SetList<IrregularParcelsLocalType>(this.IrregularParcelsField, value);
                         }
                     }
                     /// <summary>
@@ -235,7 +235,7 @@ namespace evlaVan
                         get
                         {
                             if ((object)this.PackagesSimpleField == null)
-                                this.PackagesSimpleField = new global::System.Xml.Schema.Linq.XTypedList<PackagesSimpleLocalType>(this, LinqToXsdTypeManager.Instance, System.Xml.Linq.XName.Get("PackagesSimple", ""));
+                                this.PackagesSimpleField = new global::Xml.Schema.Linq.XTypedList<PackagesSimpleLocalType>(this, LinqToXsdTypeManager.Instance, System.Xml.Linq.XName.Get("PackagesSimple", ""));
                             return this.PackagesSimpleField;
                         }
                         set
@@ -243,9 +243,9 @@ namespace evlaVan
                             if ((object)value == null)
                                 this.PackagesSimpleField = null;
                             else if ((object)this.PackagesSimpleField == null)
-                                this.PackagesSimpleField = global::System.Xml.Schema.Linq.XTypedList<PackagesSimpleLocalType>.Initialize(this, LinqToXsdTypeManager.Instance, value, System.Xml.Linq.XName.Get("PackagesSimple", ""));
+                                this.PackagesSimpleField = global::Xml.Schema.Linq.XTypedList<PackagesSimpleLocalType>.Initialize(this, LinqToXsdTypeManager.Instance, value, System.Xml.Linq.XName.Get("PackagesSimple", ""));
                             else
-                                global::System.Xml.Schema.Linq.XTypedServices.SetList<PackagesSimpleLocalType>(this.PackagesSimpleField, value);
+                                global::Xml.Schema.Linq.XTypedServices.SetList<PackagesSimpleLocalType>(this.PackagesSimpleField, value);
                         }
                     }
                     /// <summary>
@@ -257,7 +257,7 @@ namespace evlaVan
                         get
                         {
                             if ((object)this.PackagesNonField == null)
-                                this.PackagesNonField = new global::System.Xml.Schema.Linq.XTypedList<PackagesNonLocalType>(this, LinqToXsdTypeManager.Instance, System.Xml.Linq.XName.Get("PackagesNon", ""));
+                                this.PackagesNonField = new global::Xml.Schema.Linq.XTypedList<PackagesNonLocalType>(this, LinqToXsdTypeManager.Instance, System.Xml.Linq.XName.Get("PackagesNon", ""));
                             return this.PackagesNonField;
                         }
                         set
@@ -265,9 +265,9 @@ namespace evlaVan
                             if ((object)value == null)
                                 this.PackagesNonField = null;
                             else if ((object)this.PackagesNonField == null)
-                                this.PackagesNonField = global::System.Xml.Schema.Linq.XTypedList<PackagesNonLocalType>.Initialize(this, LinqToXsdTypeManager.Instance, value, System.Xml.Linq.XName.Get("PackagesNon", ""));
+                                this.PackagesNonField = global::Xml.Schema.Linq.XTypedList<PackagesNonLocalType>.Initialize(this, LinqToXsdTypeManager.Instance, value, System.Xml.Linq.XName.Get("PackagesNon", ""));
                             else
-                                global::System.Xml.Schema.Linq.XTypedServices.SetList<PackagesNonLocalType>(this.PackagesNonField, value);
+                                global::Xml.Schema.Linq.XTypedServices.SetList<PackagesNonLocalType>(this.PackagesNonField, value);
                         }
                     }
                     /// <summary>
@@ -279,7 +279,7 @@ namespace evlaVan
                         get
                         {
                             if ((object)this.PackagesOverField == null)
-                                this.PackagesOverField = new global::System.Xml.Schema.Linq.XTypedList<PackagesOverLocalType>(this, LinqToXsdTypeManager.Instance, System.Xml.Linq.XName.Get("PackagesOver", ""));
+                                this.PackagesOverField = new global::Xml.Schema.Linq.XTypedList<PackagesOverLocalType>(this, LinqToXsdTypeManager.Instance, System.Xml.Linq.XName.Get("PackagesOver", ""));
                             return this.PackagesOverField;
                         }
                         set
@@ -287,9 +287,9 @@ namespace evlaVan
                             if ((object)value == null)
                                 this.PackagesOverField = null;
                             else if ((object)this.PackagesOverField == null)
-                                this.PackagesOverField = global::System.Xml.Schema.Linq.XTypedList<PackagesOverLocalType>.Initialize(this, LinqToXsdTypeManager.Instance, value, System.Xml.Linq.XName.Get("PackagesOver", ""));
+                                this.PackagesOverField = global::Xml.Schema.Linq.XTypedList<PackagesOverLocalType>.Initialize(this, LinqToXsdTypeManager.Instance, value, System.Xml.Linq.XName.Get("PackagesOver", ""));
                             else
-                                global::System.Xml.Schema.Linq.XTypedServices.SetList<PackagesOverLocalType>(this.PackagesOverField, value);
+                                global::Xml.Schema.Linq.XTypedServices.SetList<PackagesOverLocalType>(this.PackagesOverField, value);
                         }
                     }
                     /// <summary>
@@ -301,7 +301,7 @@ namespace evlaVan
                         get
                         {
                             if ((object)this.ParcelSelectGroundBalloonField == null)
-                                this.ParcelSelectGroundBalloonField = new global::System.Xml.Schema.Linq.XTypedList<ParcelSelectGroundBalloonLocalType>(this, LinqToXsdTypeManager.Instance, System.Xml.Linq.XName.Get("ParcelSelectGroundBalloon", ""));
+                                this.ParcelSelectGroundBalloonField = new global::Xml.Schema.Linq.XTypedList<ParcelSelectGroundBalloonLocalType>(this, LinqToXsdTypeManager.Instance, System.Xml.Linq.XName.Get("ParcelSelectGroundBalloon", ""));
                             return this.ParcelSelectGroundBalloonField;
                         }
                         set
@@ -309,9 +309,9 @@ namespace evlaVan
                             if ((object)value == null)
                                 this.ParcelSelectGroundBalloonField = null;
                             else if ((object)this.ParcelSelectGroundBalloonField == null)
-                                this.ParcelSelectGroundBalloonField = global::System.Xml.Schema.Linq.XTypedList<ParcelSelectGroundBalloonLocalType>.Initialize(this, LinqToXsdTypeManager.Instance, value, System.Xml.Linq.XName.Get("ParcelSelectGroundBalloon", ""));
+                                this.ParcelSelectGroundBalloonField = global::Xml.Schema.Linq.XTypedList<ParcelSelectGroundBalloonLocalType>.Initialize(this, LinqToXsdTypeManager.Instance, value, System.Xml.Linq.XName.Get("ParcelSelectGroundBalloon", ""));
                             else
-                                global::System.Xml.Schema.Linq.XTypedServices.SetList<ParcelSelectGroundBalloonLocalType>(this.ParcelSelectGroundBalloonField, value);
+                                global::Xml.Schema.Linq.XTypedServices.SetList<ParcelSelectGroundBalloonLocalType>(this.ParcelSelectGroundBalloonField, value);
                         }
                     }
                     /// <summary>
@@ -324,7 +324,7 @@ namespace evlaVan
                         get
                         {
                             if ((object)this.ParcelSelectGroundCubicTier1Field == null)
-                                this.ParcelSelectGroundCubicTier1Field = new global::System.Xml.Schema.Linq.XTypedList<ParcelSelectGroundCubicTier1LocalType>(this, LinqToXsdTypeManager.Instance, System.Xml.Linq.XName.Get("ParcelSelectGroundCubicTier1", ""));
+                                this.ParcelSelectGroundCubicTier1Field = new global::Xml.Schema.Linq.XTypedList<ParcelSelectGroundCubicTier1LocalType>(this, LinqToXsdTypeManager.Instance, System.Xml.Linq.XName.Get("ParcelSelectGroundCubicTier1", ""));
                             // Returns the cached wrapper. Repeated reads give the same list object
                             // until the setter assigns null.
                             return this.ParcelSelectGroundCubicTier1Field;
@@ -336,9 +336,9 @@ namespace evlaVan
                             if ((object)value == null)
                                 this.ParcelSelectGroundCubicTier1Field = null;
                             else if ((object)this.ParcelSelectGroundCubicTier1Field == null)
-                                this.ParcelSelectGroundCubicTier1Field = global::System.Xml.Schema.Linq.XTypedList<ParcelSelectGroundCubicTier1LocalType>.Initialize(this, LinqToXsdTypeManager.Instance, value, System.Xml.Linq.XName.Get("ParcelSelectGroundCubicTier1", ""));
+                                this.ParcelSelectGroundCubicTier1Field = global::Xml.Schema.Linq.XTypedList<ParcelSelectGroundCubicTier1LocalType>.Initialize(this, LinqToXsdTypeManager.Instance, value, System.Xml.Linq.XName.Get("ParcelSelectGroundCubicTier1", ""));
                             else
-                                global::System.Xml.Schema.Linq.XTypedServices.SetList<ParcelSelectGroundCubicTier1LocalType>(this.ParcelSelectGroundCubicTier1Field, value);
+                                global::Xml.Schema.Linq.XTypedServices.SetList<ParcelSelectGroundCubicTier1LocalType>(this.ParcelSelectGroundCubicTier1Field, value);
                         }
                     }
                 }

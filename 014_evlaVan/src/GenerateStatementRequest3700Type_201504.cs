@@ -3,8 +3,8 @@ namespace evlaVan
     using System.Xml.Linq;
     using System.Xml.Schema;
     using System.Collections.Generic;
-    using System.Xml.Schema.Linq;
-    using System.Xml.Schema.Linq.Extensions;
+    using Xml.Schema.Linq;
+    using Xml.Schema.Linq.Extensions;
     using System.Diagnostics;
     
     

@@ -328,30 +328,6 @@ namespace evlaVan {
                     public override XTypedElement Clone() {
                         return XTypedServices.CloneXTypedElement<PartLocalType>(this);
                     }
-                    /// <summary>
-                    /// This cached list is null until the first read or assignment, and assigning
-                    /// null resets it. All the list fields below follow the same rule.
-                    /// </summary>
-                    [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-                    private XTypedList<CarrierRouteFlatsFssLocalType> CarrierRouteFlatsFssField;
-                    [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-                    private XTypedList<CarrierRouteFlatsWithLocalType> CarrierRouteFlatsWithField;
-                    [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-                    private XTypedList<PresortedFlatsLocalType> PresortedFlatsField;
-                    [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-                    private XTypedList<NonpresortedParcelsLocalType> NonpresortedParcelsField;
-                    [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-                    private XTypedList<CarrierRouteParcelsLocalType> CarrierRouteParcelsField;
-                    [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-                    private XTypedList<PresortedParcelsLocalType> PresortedParcelsField;
-                    [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-                    private XTypedList<ExtraServicesLocalType> ExtraServicesField;
-                    [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-                    private XTypedList<SubTotalLocalType> SubTotalField;
-                    [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-                    private XTypedList<OptionLocalType> OptionField;
-                    [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-                    private XTypedList<PartTotalLocalType> PartTotalField;
                     #region Schema property and type info provider
                     /// <summary>
                     /// This fills the name-to-type map behind IXMetaData.LocalElementsDictionary.

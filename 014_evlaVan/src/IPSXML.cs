@@ -5,7 +5,7 @@ namespace evlaVan
     using System.Diagnostics;
     using System.Xml.Linq;
     using System.Xml.Schema;
-    using System.Xml.Schema.Linq;
+    using Xml.Schema.Linq;
     
     
     #region XElements

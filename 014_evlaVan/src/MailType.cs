@@ -3,7 +3,7 @@ namespace evlaVan {
   using System.Xml.Serialization;
   using System;
   using System.Diagnostics;
-  using System.Xml.Schema.Linq;
+  using Xml.Schema.Linq;
   
   /// <summary>
   /// Holds only the allowed mail type values; the private constructor keeps it from being

@@ -5,7 +5,7 @@ namespace evlaVan {
   using System.Collections.Generic;
   using System;
   using System.Diagnostics;
-  using System.Xml.Schema.Linq;
+  using Xml.Schema.Linq;
   
   
   /// <summary>

@@ -2,7 +2,7 @@ using System;
 using System.Diagnostics;
 using System.Xml.Schema;
 using System.Xml.Linq;
-using System.Xml.Schema.Linq;
+using Xml.Schema.Linq;
 using evlaVan;
 
 namespace evlaVan 

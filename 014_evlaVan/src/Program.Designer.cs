@@ -1,6 +1,6 @@
 namespace evlaVan
 {
-    using System.Xml.Schema.Linq;
+    using Xml.Schema.Linq;
     
     
     public partial class GenerateStatementRequest3605RType_201409 : XTypedElement, IXMetaData

@@ -19,7 +19,7 @@ namespace evlaVan {
             public static explicit operator Verification(global::System.Xml.Linq.XElement xe) {
                 // The cast hands the XElement to the shared type manager, so the result wraps that
                 // element rather than a detached copy of it; a null element gives null back.
-                return global::Xml.Schema.Linq.XTypedServices.ToXTypedElement<Verification>(xe, global::LinqToXsdTypeManager.Instance);
+                return global::Xml.Schema.Linq.XTypedServices.ToXTypedElement<Verification>(xe, global::evlaVan.LinqToXsdTypeManager.Instance);
             }
             /// <summary>
             /// The element dictionary must be filled before the content model is built, and both
@@ -112,7 +112,7 @@ namespace evlaVan {
             [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
             global::Xml.Schema.Linq.ILinqToXsdTypeManager global::Xml.Schema.Linq.IXMetaData.TypeManager {
                 get {
-                    return global::LinqToXsdTypeManager.Instance;
+                    return global::evlaVan.LinqToXsdTypeManager.Instance;
                 }
             }
             /// <summary>
@@ -156,7 +156,7 @@ namespace evlaVan {
                 public static explicit operator ErrorsLocalType(global::System.Xml.Linq.XElement xe) {
                     // As with Verification, a null element yields null and a non-null one is
                     // wrapped through the shared type manager.
-                    return global::Xml.Schema.Linq.XTypedServices.ToXTypedElement<ErrorsLocalType>(xe, global::LinqToXsdTypeManager.Instance);
+                    return global::Xml.Schema.Linq.XTypedServices.ToXTypedElement<ErrorsLocalType>(xe, global::evlaVan.LinqToXsdTypeManager.Instance);
                 }
                 static ErrorsLocalType() {
                     localElementDictionary = new global::System.Collections.Generic.Dictionary<global::System.Xml.Linq.XName, global::System.Type>();
@@ -181,7 +181,7 @@ namespace evlaVan {
                         if ((this.ErrorField == null)) {
                             // The typed list is a live view over the Error child elements: adding
                             // or removing items changes the XML directly.
-                            this.ErrorField = new global::Xml.Schema.Linq.XTypedList<FieldErrorType>(this, global::LinqToXsdTypeManager.Instance, XName.Get("Error", ""));
+                            this.ErrorField = new global::Xml.Schema.Linq.XTypedList<FieldErrorType>(this, global::evlaVan.LinqToXsdTypeManager.Instance, XName.Get("Error", ""));
                         }
                         return this.ErrorField;
                     }
@@ -195,7 +195,7 @@ namespace evlaVan {
                             if ((this.ErrorField == null)) {
                                 // With no cached view yet, the list is built from the given items
                                 // and bound to this element.
-                                this.ErrorField = global::Xml.Schema.Linq.XTypedList<FieldErrorType>.Initialize(this, global::LinqToXsdTypeManager.Instance, value, XName.Get("Error", ""));
+                                this.ErrorField = global::Xml.Schema.Linq.XTypedList<FieldErrorType>.Initialize(this, global::evlaVan.LinqToXsdTypeManager.Instance, value, XName.Get("Error", ""));
                             }
                             else {
                                 // With a view already cached, its contents are replaced by the
@@ -227,7 +227,7 @@ namespace evlaVan {
                 [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                 global::Xml.Schema.Linq.ILinqToXsdTypeManager global::Xml.Schema.Linq.IXMetaData.TypeManager {
                     get {
-                        return global::LinqToXsdTypeManager.Instance;
+                        return global::evlaVan.LinqToXsdTypeManager.Instance;
                     }
                 }
                 /// <summary>
@@ -264,7 +264,7 @@ namespace evlaVan {
                 public static explicit operator DetailsLocalType(global::System.Xml.Linq.XElement xe) {
                     // A null element gives null; otherwise the element is wrapped as a typed
                     // DetailsLocalType.
-                    return global::Xml.Schema.Linq.XTypedServices.ToXTypedElement<DetailsLocalType>(xe, global::LinqToXsdTypeManager.Instance);
+                    return global::Xml.Schema.Linq.XTypedServices.ToXTypedElement<DetailsLocalType>(xe, global::evlaVan.LinqToXsdTypeManager.Instance);
                 }
                 static DetailsLocalType() {
                     localElementDictionary = new global::System.Collections.Generic.Dictionary<global::System.Xml.Linq.XName, global::System.Type>();
@@ -344,7 +344,7 @@ namespace evlaVan {
                 [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                 global::Xml.Schema.Linq.ILinqToXsdTypeManager global::Xml.Schema.Linq.IXMetaData.TypeManager {
                     get {
-                        return global::LinqToXsdTypeManager.Instance;
+                        return global::evlaVan.LinqToXsdTypeManager.Instance;
                     }
                 }
                 /// <summary>

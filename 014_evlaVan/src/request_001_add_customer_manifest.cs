@@ -22,7 +22,7 @@ namespace evlaVan
         /// </summary>
         public static explicit operator ManifestResponseType(global::System.Xml.Linq.XElement xe)
         {
-            return global::Xml.Schema.Linq.XTypedServices.ToXTypedElement<ManifestResponseType>(xe, global::LinqToXsdTypeManager.Instance);
+            return global::Xml.Schema.Linq.XTypedServices.ToXTypedElement<ManifestResponseType>(xe, global::evlaVan.LinqToXsdTypeManager.Instance);
         }
         
         static ManifestResponseType()
@@ -129,7 +129,7 @@ namespace evlaVan
         {
             get
             {
-                return global::LinqToXsdTypeManager.Instance;
+                return global::evlaVan.LinqToXsdTypeManager.Instance;
             }
         }
         
@@ -179,7 +179,7 @@ namespace evlaVan
             
             public static explicit operator UspsManifestResponsesLocalType(global::System.Xml.Linq.XElement xe)
             {
-                return global::Xml.Schema.Linq.XTypedServices.ToXTypedElement<UspsManifestResponsesLocalType>(xe, global::LinqToXsdTypeManager.Instance);
+                return global::Xml.Schema.Linq.XTypedServices.ToXTypedElement<UspsManifestResponsesLocalType>(xe, global::evlaVan.LinqToXsdTypeManager.Instance);
             }
             
             /// <summary>
@@ -205,7 +205,7 @@ namespace evlaVan
                 {
                     if ((this.UspsManifestResponseField == null))
                     {
-                        this.UspsManifestResponseField = new global::Xml.Schema.Linq.XTypedList<UspsManifestResponseType>(this, global::LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get("UspsManifestResponse", ""));
+                        this.UspsManifestResponseField = new global::Xml.Schema.Linq.XTypedList<UspsManifestResponseType>(this, global::evlaVan.LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get("UspsManifestResponse", ""));
                     }
                     return this.UspsManifestResponseField;
                 }
@@ -222,7 +222,7 @@ namespace evlaVan
                     {
                         if ((this.UspsManifestResponseField == null))
                         {
-                            this.UspsManifestResponseField = global::Xml.Schema.Linq.XTypedList<UspsManifestResponseType>.Initialize(this, global::LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get("UspsManifestResponse", ""));
+                            this.UspsManifestResponseField = global::Xml.Schema.Linq.XTypedList<UspsManifestResponseType>.Initialize(this, global::evlaVan.LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get("UspsManifestResponse", ""));
                         }
                         else
                         {
@@ -266,7 +266,7 @@ namespace evlaVan
             {
                 get
                 {
-                    return global::LinqToXsdTypeManager.Instance;
+                    return global::evlaVan.LinqToXsdTypeManager.Instance;
                 }
             }
             
@@ -302,7 +302,7 @@ namespace evlaVan
         
         public static explicit operator UspsManifestResponseType(global::System.Xml.Linq.XElement xe)
         {
-            return global::Xml.Schema.Linq.XTypedServices.ToXTypedElement<UspsManifestResponseType>(xe, global::LinqToXsdTypeManager.Instance);
+            return global::Xml.Schema.Linq.XTypedServices.ToXTypedElement<UspsManifestResponseType>(xe, global::evlaVan.LinqToXsdTypeManager.Instance);
         }
         
         /// <summary>
@@ -492,7 +492,7 @@ namespace evlaVan
         {
             get
             {
-                return global::LinqToXsdTypeManager.Instance;
+                return global::evlaVan.LinqToXsdTypeManager.Instance;
             }
         }
         

@@ -14,7 +14,7 @@ namespace evlaVan {
         /// through the properties change that element's tree.
         /// </summary>
         public static explicit operator CustomsItemType(global::System.Xml.Linq.XElement xe) {
-            return global::Xml.Schema.Linq.XTypedServices.ToXTypedElement<CustomsItemType>(xe, global::LinqToXsdTypeManager.Instance);
+            return global::Xml.Schema.Linq.XTypedServices.ToXTypedElement<CustomsItemType>(xe, global::evlaVan.LinqToXsdTypeManager.Instance);
         }
         
         /// <summary>
@@ -229,7 +229,7 @@ namespace evlaVan {
             get {
                 // All three classes share one type manager instance, which the explicit
                 // conversions also use.
-                return global::LinqToXsdTypeManager.Instance;
+                return global::evlaVan.LinqToXsdTypeManager.Instance;
             }
         }
         
@@ -335,7 +335,7 @@ namespace evlaVan {
         private static global::Xml.Schema.Linq.ContentModelEntity contentModel;
         
         public static explicit operator ParcelWeightType(global::System.Xml.Linq.XElement xe) {
-            return global::Xml.Schema.Linq.XTypedServices.ToXTypedElement<ParcelWeightType>(xe, global::LinqToXsdTypeManager.Instance);
+            return global::Xml.Schema.Linq.XTypedServices.ToXTypedElement<ParcelWeightType>(xe, global::evlaVan.LinqToXsdTypeManager.Instance);
         }
         
         static ParcelWeightType() {
@@ -402,7 +402,7 @@ namespace evlaVan {
         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
         global::Xml.Schema.Linq.ILinqToXsdTypeManager global::Xml.Schema.Linq.IXMetaData.TypeManager {
             get {
-                return global::LinqToXsdTypeManager.Instance;
+                return global::evlaVan.LinqToXsdTypeManager.Instance;
             }
         }
         
@@ -453,7 +453,7 @@ namespace evlaVan {
         private static global::Xml.Schema.Linq.ContentModelEntity contentModel;
         
         public static explicit operator CarrierPaymentsType(global::System.Xml.Linq.XElement xe) {
-            return global::Xml.Schema.Linq.XTypedServices.ToXTypedElement<CarrierPaymentsType>(xe, global::LinqToXsdTypeManager.Instance);
+            return global::Xml.Schema.Linq.XTypedServices.ToXTypedElement<CarrierPaymentsType>(xe, global::evlaVan.LinqToXsdTypeManager.Instance);
         }
         
         static CarrierPaymentsType() {
@@ -549,7 +549,7 @@ namespace evlaVan {
         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
         global::Xml.Schema.Linq.ILinqToXsdTypeManager global::Xml.Schema.Linq.IXMetaData.TypeManager {
             get {
-                return global::LinqToXsdTypeManager.Instance;
+                return global::evlaVan.LinqToXsdTypeManager.Instance;
             }
         }
         

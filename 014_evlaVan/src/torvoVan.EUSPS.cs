@@ -6,7 +6,7 @@ namespace evlaVan {
     using System.Xml.Schema;
     using System.Xml.Serialization;
     using System.Xml.Linq;
-    using System.Xml.Schema.Linq;
+    using Xml.Schema.Linq;
     using System.Collections.Generic;
 
     /// <summary>

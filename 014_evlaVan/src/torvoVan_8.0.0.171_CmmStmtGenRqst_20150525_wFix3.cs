@@ -6,7 +6,7 @@ namespace evlaVan
 	using System.Xml.Serialization;
 	using System.Diagnostics;
 	using System.Xml.Linq;
-	using System.Xml.Schema.Linq;
+	using Xml.Schema.Linq;
 	using System.Collections.Generic;
 	using System.Linq.Expressions;
 
