@@ -139,6 +139,7 @@ namespace evlaVan
 						{
 							// Fills the element map before the content model is built. Both are
 							// static and shared by every instance of this type.
+							localElementDictionary = new System.Collections.Generic.Dictionary<System.Xml.Linq.XName, System.Type>();
 							BuildElementDictionary();
 							// A sequence with one named entry. EntryItemPackage is the only child
 							// element this type expects and it may repeat, which is why the

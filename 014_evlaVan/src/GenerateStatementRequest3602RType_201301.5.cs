@@ -60,6 +60,7 @@ public partial class GenerateStatementRequest3602RType_201301{
 
 
                 static EntriesLess3OzNonLocalType(){
+                   localElementDictionary = new System.Collections.Generic.Dictionary<System.Xml.Linq.XName, System.Type>();
                    BuildElementDictionary();
                    contentModel = new SequenceContentModelEntity(new ContentModelEntity[]{
 new NamedContentModelEntity(XName.Get("EntryItemPackage", ""))}

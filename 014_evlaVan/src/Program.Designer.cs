@@ -20,6 +20,7 @@ namespace evlaVan
                         
                         static LibraryMailLocalType()
                         {
+                            localElementDictionary = new System.Collections.Generic.Dictionary<System.Xml.Linq.XName, System.Type>();
                             BuildElementDictionary();
                             contentModel = new SequenceContentModelEntity(new ContentModelEntity[] {
                                         new NamedContentModelEntity(global::System.Xml.Linq.XName.Get("EntryItemPackage", ""))});
