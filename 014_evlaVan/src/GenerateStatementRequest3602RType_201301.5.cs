@@ -6,7 +6,7 @@ using System.Collections.Generic;
 using System.Diagnostics;
 using System.Xml.Serialization;
 using System.Xml.Linq;
-using System.Xml.Schema.Linq;
+using Xml.Schema.Linq;
 ///xt:wrapped
 namespace evlaVan{
 #region SchemaProperties
@@ -60,6 +60,7 @@ public partial class GenerateStatementRequest3602RType_201301{
 
 
                 static EntriesLess3OzNonLocalType(){
+                   localElementDictionary = new System.Collections.Generic.Dictionary<System.Xml.Linq.XName, System.Type>();
                    BuildElementDictionary();
                    contentModel = new SequenceContentModelEntity(new ContentModelEntity[]{
 new NamedContentModelEntity(XName.Get("EntryItemPackage", ""))}
@@ -86,7 +87,7 @@ new NamedContentModelEntity(XName.Get("EntryItemPackage", ""))}
             /// XSD Element Start
             /// xs:choice@minOccurs = 0@maxOccurs = unbounded
             /// </summary>
-            public partial class EntriesLess3OzWithLocalType{
+            public partial class EntriesLess3OzWithLocalType : XTypedElement, IXMetaData {
 
                 /// <summary>
                 /// XSD Element Start
@@ -162,7 +163,7 @@ new NamedContentModelEntity(XName.Get("EntryItemPackage", ""))}
             /// XSD Element Start
             /// xs:choice@minOccurs = 0@maxOccurs = unbounded
             /// </summary>
-            public partial class EntriesLess3OzNonWithLocalType{
+            public partial class EntriesLess3OzNonWithLocalType : XTypedElement, IXMetaData {
 
                 /// <summary>
                 /// XSD Element Start
@@ -238,7 +239,7 @@ new NamedContentModelEntity(XName.Get("EntryItemPackage", ""))}
             /// XSD Element Start
             /// xs:choice@minOccurs = 0@maxOccurs = unbounded
             /// </summary>
-            public partial class EntriesOver3OzLocalType{
+            public partial class EntriesOver3OzLocalType : XTypedElement, IXMetaData {
 
                 /// <summary>
                 /// XSD Element Start
@@ -314,7 +315,7 @@ new NamedContentModelEntity(XName.Get("EntryItemPackage", ""))}
             /// XSD Element Start
             /// xs:choice@minOccurs = 0@maxOccurs = unbounded
             /// </summary>
-            public partial class EntriesOver3OzNonLocalType{
+            public partial class EntriesOver3OzNonLocalType : XTypedElement, IXMetaData {
 
                 /// <summary>
                 /// XSD Element Start
@@ -390,7 +391,7 @@ new NamedContentModelEntity(XName.Get("EntryItemPackage", ""))}
             /// XSD Element Start
             /// xs:choice@minOccurs = 0@maxOccurs = unbounded
             /// </summary>
-            public partial class EntriesOver3OzWithLocalType{
+            public partial class EntriesOver3OzWithLocalType : XTypedElement, IXMetaData {
 
                 /// <summary>
                 /// XSD Element Start
