@@ -9,8 +9,8 @@ namespace Examples
     {
         public static int Run(string[] args)
         {
-            string record = args.Length > 0 ? args[0] : null;
-            string version = args.Length > 1 ? args[1] : null;
+            string record = args.Length > 1 ? args[1] : null;
+            string version = args.Length > 2 ? args[2] : null;
             var fields = MiscHelper.AvailableFields
                 .Where(f => record == null || f.Name.StartsWith(record + "-", StringComparison.OrdinalIgnoreCase))
                 .Where(f => version == null || f.Versions.Contains(version))

@@ -8,14 +8,17 @@ namespace Examples
     {
         public static int Main(string[] args)
         {
-            string[] rest = args.Skip(1).ToArray();
+            // Each example gets all the arguments; args[0] is the example's name.
             switch (args.FirstOrDefault())
             {
                 case "fields":
-                    return FieldCatalogueExample.Run(rest);
+                    return FieldCatalogueExample.Run(args);
+                case "evlavan":
+                    return EvlaVanExample.Run(args);
                 default:
                     Console.WriteLine("Usage: Examples.exe <example> [arguments]");
                     Console.WriteLine("  fields [RECORD] [VERSION]   Mail.dat fields of draleRex's catalogue, e.g. fields SEG 24-1");
+                    Console.WriteLine("  evlavan [request.xml]       a typed USPS postage-statement request (evlaVan), changed and printed");
                     return 1;
             }
         }

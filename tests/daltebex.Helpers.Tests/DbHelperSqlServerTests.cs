@@ -13,6 +13,7 @@ namespace daltebex.Helpers.Tests
     /// The suite's database helper finds the SQL instance and login in wbdb.xml and runs the
     /// parts' T-SQL there (here on the SQL Server stand-in, which makes wbdb from its schema script).
     /// </summary>
+    [Collection("wbdb.xml")]
     public class DbHelperSqlServerTests
     {
         [Fact]

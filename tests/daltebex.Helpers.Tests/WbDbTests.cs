@@ -9,6 +9,7 @@ using Xunit;
 
 namespace daltebex.Helpers.Tests
 {
+    [Collection("wbdb.xml")]
     public class WbDbTests
     {
         static void WriteWbDbXml(DataBaseConnection connection)
