@@ -17,9 +17,10 @@ namespace DataLayer
         private static readonly string appFolderName = "MailDropEngine";
 
         /// <summary>
-        /// Root of the service's default working folders: C:\WB\PostalWeb.
+        /// Root of the default working folders: C:\WB (on Windows).
         /// </summary>
-        private static readonly string workRoot = Path.Combine("C:\\", "WB", "PostalWeb");
+        private static readonly string wbRoot = Path.Combine("C:" + Path.DirectorySeparatorChar, "WB");
+        private static readonly string workRoot = Path.Combine(wbRoot, "PostalWeb");
 
         /// <summary>
         /// The service's data folder (logs, CI.XML, statistics) in the suite's settings folder,
@@ -70,7 +71,7 @@ namespace DataLayer
         /// </summary>
         public static string GetOldTDCInputFolder()
         {
-            return Path.Combine("C:\\", "WB", "TDC", "Input");
+            return Path.Combine(wbRoot, "TDC", "Input");
         }
 
         public static string GetIMAPInputFolder()
