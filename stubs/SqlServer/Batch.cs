@@ -456,11 +456,107 @@ namespace SqlServerStandIn
             if (t[1].Is("BULK")) { InsertBulk(t); return; }
             var toks = new List<Tok>(t);
             if (!toks[1].Is("INTO")) toks.Insert(1, Tok.W("INTO"));
-            Target(toks, 2, out int end);
-            var (prefix, name) = Target(toks, 2, out _);
+            var (prefix, name) = Target(toks, 2, out int end);
             int exec = Find(toks, end, x => x.Is("EXEC") || x.Is("EXECUTE"));
             if (exec >= 0) throw new SqlError(50000, "INSERT ... EXEC is not supported by the stand-in.");
-            Query(toks, CmdInsert, (prefix.Trim('.').Trim('"'), name));
+            string schema = prefix.Trim('.').Trim('"');
+            Query(TypedValues(toks, end, schema, name), CmdInsert, (schema, name));
+        }
+
+        static readonly HashSet<string> Converted = new HashSet<string> { "bit", "datetime", "datetime2", "date", "time", "uniqueidentifier", "datetimeoffset" };
+
+        readonly Dictionary<(string, string), (long Version, List<(string Name, SqlType Type)> Cols)> _columns = new Dictionary<(string, string), (long, List<(string, SqlType)>)>();
+
+        List<(string Name, SqlType Type)> TableColumns(string schema, string table)
+        {
+            string sch = table.StartsWith("#") ? "temp" : string.IsNullOrEmpty(schema) ? "main" : schema;
+            long version = Convert.ToInt64(Scalar($"PRAGMA {Translator.Quote(sch)}.schema_version"));
+            var key = (sch.ToLowerInvariant(), table.ToLowerInvariant());
+            if (_columns.TryGetValue(key, out var hit) && hit.Version == version) return hit.Cols;
+            var cols = RunSql($"SELECT name FROM pragma_table_info({Q(table)}, {Q(sch)}) ORDER BY cid").Rows
+                .Select(r => ((string)r[0], ColumnType(sch, table, (string)r[0]))).ToList();
+            _columns[key] = (version, cols);
+            return cols;
+        }
+
+        /// <summary>A value bound for a bit, date/time or uniqueidentifier column is converted as SQL Server converts it on assignment.</summary>
+        static List<Tok> Wrap(List<Tok> expr, SqlType t) =>
+            t != null && Converted.Contains(t.Name) && !(expr.Count == 1 && (expr[0].Is("DEFAULT") || expr[0].Is("NULL")))
+                ? new[] { Tok.W("tsql_convert"), Tok.O("("), new Tok(TK.Str, t.ToString()), Tok.O(",") }.Concat(expr).Concat(new[] { Tok.O(","), new Tok(TK.Num, "-1"), Tok.O(")") }).ToList()
+                : expr;
+
+        /// <summary>
+        /// INSERT: names the columns when the statement does not (all but the identity column, as
+        /// SQL Server takes them) and converts VALUES to the column types.
+        /// </summary>
+        List<Tok> TypedValues(List<Tok> toks, int k, string schema, string table)
+        {
+            var cols = TableColumns(schema, table);
+            if (cols.Count == 0 || k >= toks.Count) return toks;
+            var tr = Tr(toks);
+            var r = Slice(toks, 0, k);
+            List<string> names;
+            if (toks[k].IsOp("(") && !(toks[k + 1].Is("SELECT") || toks[k + 1].Is("WITH")))
+            {
+                int close = tr.Match(k);
+                names = tr.Split(k + 1, close).Select(x => toks[x.Item2 - 1].T).ToList();
+                r.AddRange(Slice(toks, k, close + 1));
+                k = close + 1;
+            }
+            else
+            {
+                if (toks[k].Is("DEFAULT")) return toks;
+                names = cols.Where(c => c.Type == null || !c.Type.Identity).Select(c => c.Name).ToList();
+                r.Add(Tok.O("("));
+                foreach (var n in names) { if (r.Last().K == TK.QName) r.Add(Tok.O(",")); r.Add(new Tok(TK.QName, n)); }
+                r.Add(Tok.O(")"));
+            }
+            var types = names.Select(n => cols.FirstOrDefault(c => c.Name.Equals(n, StringComparison.OrdinalIgnoreCase)).Type).ToList();
+            int values = Find(toks, k, x => x.Is("VALUES"));
+            if (values < 0 || !types.Any(x => x != null && Converted.Contains(x.Name))) { r.AddRange(Slice(toks, k, toks.Count)); return r; }
+            r.AddRange(Slice(toks, k, values + 1));
+            k = values + 1;
+            while (k < toks.Count && toks[k].IsOp("("))
+            {
+                int close = tr.Match(k);
+                r.Add(Tok.O("("));
+                var vals = tr.Split(k + 1, close);
+                for (int i = 0; i < vals.Count; i++)
+                {
+                    if (i > 0) r.Add(Tok.O(","));
+                    r.AddRange(Wrap(Slice(toks, vals[i].Item1, vals[i].Item2), i < types.Count ? types[i] : null));
+                }
+                r.Add(Tok.O(")"));
+                k = close + 1;
+                if (k < toks.Count && toks[k].IsOp(",")) { r.Add(toks[k]); k++; }
+            }
+            r.AddRange(Slice(toks, k, toks.Count));
+            return r;
+        }
+
+        /// <summary>UPDATE ... SET col = value: the value is converted to the column type.</summary>
+        List<Tok> TypedSet(List<Tok> toks, int k, string schema, string table)
+        {
+            int set = Find(toks, k, x => x.Is("SET"));
+            if (set < 0) return toks;
+            var cols = TableColumns(schema, table);
+            if (!cols.Any(c => c.Type != null && Converted.Contains(c.Type.Name))) return toks;
+            int end = Find(toks, set + 1, x => x.Is("WHERE") || x.Is("FROM") || x.Is("OUTPUT"));
+            if (end < 0) end = toks.Count;
+            var r = Slice(toks, 0, set + 1);
+            var items = Tr(toks).Split(set + 1, end);
+            for (int i = 0; i < items.Count; i++)
+            {
+                var (a, b) = items[i];
+                if (i > 0) r.Add(Tok.O(","));
+                int eq = toks.FindIndex(a, x => x.K == TK.Op && x.T.EndsWith("="));
+                if (eq < 0 || eq >= b || toks[eq - 1].K == TK.Var) { r.AddRange(Slice(toks, a, b)); continue; }
+                var type = cols.FirstOrDefault(c => c.Name.Equals(toks[eq - 1].T, StringComparison.OrdinalIgnoreCase)).Type;
+                r.AddRange(Slice(toks, a, eq + 1));
+                r.AddRange(toks[eq].T == "=" ? Wrap(Slice(toks, eq + 1, b), type) : Slice(toks, eq + 1, b));
+            }
+            r.AddRange(Slice(toks, end, toks.Count));
+            return r;
         }
 
         /// <summary>UPDATE and DELETE, with TOP (n) turned into a rowid subquery.</summary>
@@ -489,6 +585,7 @@ namespace SqlServerStandIn
                 sub.AddRange(new[] { Tok.W("LIMIT"), new Tok(TK.Num, limit), Tok.O(")") });
                 toks = (where >= 0 ? Slice(toks, 0, where) : toks).Concat(new[] { Tok.W("WHERE") }).Concat(sub).ToList();
             }
+            if (!del) toks = TypedSet(toks, end, prefix.Trim('.').Trim('"'), name);
             Query(toks, del ? CmdDelete : CmdUpdate, (prefix.Trim('.').Trim('"'), name));
         }
 

@@ -351,6 +351,7 @@ namespace SqlServerStandIn
         {
             _conn?.Dispose();
             _attached.Clear();
+            _columns.Clear();
             _conn = new SqliteConnection("Data Source=" + path + ";Pooling=False");
             _conn.Open();
             raw.sqlite3_busy_timeout(_conn.Handle, 30000);

@@ -280,6 +280,8 @@ namespace SqlServerStandIn
 
         static readonly Regex UsDate = new Regex(@"^(\d{1,2})/(\d{1,2})/(\d{4})(\s+\d{1,2}:\d{2}(:\d{2}(\.\d+)?)?\s*([AaPp][Mm])?)?$");
 
+        static readonly Regex IsoDate = new Regex(@"^\d{4}-\d{2}-\d{2}[ T]\d{1,2}:\d{2}(:\d{2}(\.\d+)?)?$");
+
         public static string Emit(Tok t)
         {
             switch (t.K)
@@ -289,7 +291,7 @@ namespace SqlServerStandIn
                 case TK.Str:
                     {
                         string s = t.T;
-                        if (UsDate.IsMatch(s) && DateTime.TryParse(s, CultureInfo.GetCultureInfo("en-US"), DateTimeStyles.None, out var d))
+                        if ((UsDate.IsMatch(s) || IsoDate.IsMatch(s)) && Values.TryDate(s, out var d))
                             s = Values.DateText(d, true);
                         return "'" + s.Replace("'", "''") + "'";
                     }
