@@ -276,7 +276,7 @@ namespace SqlServerStandIn
                 case "BREAK": throw new LoopSignal { Break = true };
                 case "CONTINUE": throw new LoopSignal();
                 case "BEGIN":
-                    if (TranCount++ == 0) RunSql("BEGIN");
+                    if (TranCount++ == 0) RunSql("BEGIN IMMEDIATE");
                     Done(0, 0, 0);
                     return;
                 case "COMMIT":

@@ -195,7 +195,7 @@ namespace SqlServerStandIn
             long count = 0;
             bool own = TranCount == 0;
             _vars = new Dictionary<string, Var>(StringComparer.OrdinalIgnoreCase);
-            if (own) RunSql("BEGIN");
+            if (own) RunSql("BEGIN IMMEDIATE");
             try
             {
                 string insert = null;

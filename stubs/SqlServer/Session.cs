@@ -328,7 +328,7 @@ namespace SqlServerStandIn
             switch (req)
             {
                 case 5: // begin
-                    if (TranCount++ == 0) Exec("BEGIN");
+                    if (TranCount++ == 0) Exec("BEGIN IMMEDIATE");
                     W.EnvChangeBytes(8, desc, new byte[0]);
                     break;
                 case 7: // commit
