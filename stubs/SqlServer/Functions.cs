@@ -16,6 +16,17 @@ namespace SqlServerStandIn
         public static void Register(SqliteConnection c, Session s)
         {
             c.CreateCollation("TSQLCI", (a, b) => string.Compare(a?.TrimEnd(' '), b?.TrimEnd(' '), StringComparison.OrdinalIgnoreCase));
+            c.CreateFunction("tsql_add", (object a, object b) =>
+            {
+                a = N(a); b = N(b);
+                if (a == null || b == null) return null;
+                if (a is string x && b is string y) return (object)(x + y);
+                if (a is string d && (b is long || b is double) && d.Length >= 10 && d[4] == '-' && Values.TryDate(d, out var dt)) return (object)Values.DateText(dt.AddDays(Convert.ToDouble(b)), true);
+                var m = Values.ToNumber(a);
+                var n = Values.ToNumber(b);
+                if (m is long p && n is long q) return (object)(p + q);
+                return (object)(Convert.ToDouble(m, CultureInfo.InvariantCulture) + Convert.ToDouble(n, CultureInfo.InvariantCulture));
+            }, true);
             c.CreateFunction("getdate", () => Values.DateText(DateTime.Now, true));
             c.CreateFunction("getutcdate", () => Values.DateText(DateTime.UtcNow, true));
             c.CreateFunction("newid", () => Guid.NewGuid().ToString().ToUpperInvariant());

@@ -127,7 +127,124 @@ namespace SqlServerStandIn
 
         public Translator(List<Tok> toks, Session s) { T = toks; S = s; }
 
-        public string All() => Range(0, T.Count, true);
+        public string All()
+        {
+            var t2 = PlusRuns(T);
+            if (ReferenceEquals(t2, T)) return Range(0, T.Count, true);
+            var tr = new Translator(t2, S);
+            string r = tr.Range(0, t2.Count, true);
+            Returning = tr.Returning;
+            return r;
+        }
+
+        static readonly HashSet<string> Arith = new HashSet<string> { "+", "-", "*", "/", "%", "&", "|", "^", "~" };
+
+        bool Atom(Tok t) => t.K == TK.QName || t.K == TK.Str || t.K == TK.Num || t.K == TK.Var || (t.K == TK.Word && !RunStops.Contains(t.U) && !MoreStops.Contains(t.U));
+
+        static readonly HashSet<string> MoreStops = new HashSet<string> { "DISTINCT", "ALL", "TOP", "ASC", "DESC", "EXISTS", "ANY", "SOME", "WITH", "OVER", "LIMIT", "ESCAPE", "UPDATE", "DELETE", "INSERT", "WHILE", "IF" };
+
+        int MatchBack(List<Tok> t, int close)
+        {
+            int d = 0;
+            for (int k = close; k >= 0; k--)
+            {
+                if (t[k].IsOp(")")) d++;
+                else if (t[k].IsOp("(") && --d == 0) return k;
+            }
+            return 0;
+        }
+
+        /// <summary>
+        /// T-SQL + adds numbers and joins strings. Where an additive chain has a column operand and
+        /// no literal string, it becomes tsql_add(a, b), which decides by the values.
+        /// </summary>
+        List<Tok> PlusRuns(List<Tok> t)
+        {
+            for (int guard = 0; guard < 1000; guard++)
+            {
+                int plus = -1, from = 0, to = 0;
+                for (int i = 1; i < t.Count - 1 && plus < 0; i++)
+                {
+                    if (!t[i].IsOp("+") || !(Atom(t[i - 1]) || t[i - 1].IsOp(")"))) continue;
+                    // left end of the run
+                    int k = i - 1;
+                    bool expect = true;
+                    while (k >= 0)
+                    {
+                        var x = t[k];
+                        if (expect && x.IsOp(")")) { k = MatchBack(t, k) - 1; if (k >= 0 && t[k].K == TK.Word && Atom(t[k])) k--; expect = false; }
+                        else if (expect && x.Is("END")) { int d = 0; for (; k >= 0; k--) { if (t[k].Is("END")) d++; else if (t[k].Is("CASE") && --d == 0) break; } k--; expect = false; }
+                        else if (expect && Atom(x)) { k--; while (k >= 1 && t[k].IsOp(".") && t[k - 1].IsName) k -= 2; expect = false; }
+                        else if (x.K == TK.Op && Arith.Contains(x.T)) { k--; expect = true; }
+                        else break;
+                    }
+                    from = k + 1;
+                    // right end of the run
+                    k = i + 1;
+                    expect = true;
+                    while (k < t.Count)
+                    {
+                        var x = t[k];
+                        if (expect && x.K == TK.Op && Arith.Contains(x.T)) { k++; continue; }
+                        if (expect && x.IsOp("(")) { k = Match2(t, k) + 1; expect = false; continue; }
+                        if (expect && x.Is("CASE")) { int d = 0; for (; k < t.Count; k++) { if (t[k].Is("CASE")) d++; else if (t[k].Is("END") && --d == 0) break; } k++; expect = false; continue; }
+                        if (expect && Atom(x))
+                        {
+                            k++;
+                            if (x.K == TK.Word && k < t.Count && t[k].IsOp("(")) k = Match2(t, k) + 1;
+                            while (k + 1 < t.Count && t[k].IsOp(".") && t[k + 1].IsName) k += 2;
+                            expect = false;
+                            continue;
+                        }
+                        if (!expect && x.K == TK.Op && Arith.Contains(x.T)) { k++; expect = true; continue; }
+                        break;
+                    }
+                    to = k;
+                    // operands split at the binary pluses of the run
+                    var ops = new List<(int, int)>();
+                    int st = from, d0 = 0, caseD = 0;
+                    bool str = false, col = false;
+                    for (int j = from; j < to; j++)
+                    {
+                        if (t[j].IsOp("(")) d0++;
+                        else if (t[j].IsOp(")")) d0--;
+                        else if (t[j].Is("CASE")) caseD++;
+                        else if (t[j].Is("END")) caseD--;
+                        else if (d0 == 0 && caseD == 0)
+                        {
+                            if (t[j].IsOp("+") && j > st && (Atom(t[j - 1]) || t[j - 1].IsOp(")") || t[j - 1].Is("END"))) { ops.Add((st, j)); st = j + 1; continue; }
+                            if (t[j].K == TK.Str || (t[j].K == TK.Var && S.IsStringVar(t[j].T)) || (t[j].K == TK.Word && j + 1 < t.Count && t[j + 1].IsOp("(") && StringOperandIn(t, j))) str = true;
+                            if (t[j].IsName && !(j + 1 < t.Count && t[j + 1].IsOp("(")) && !t[j].Is("NULL")) col = true;
+                        }
+                    }
+                    ops.Add((st, to));
+                    if (!str && col && ops.Count > 1 && ops.All(o => o.Item2 > o.Item1)) plus = i;
+                    if (plus < 0) continue;
+                    var folded = t.GetRange(ops[0].Item1, ops[0].Item2 - ops[0].Item1);
+                    foreach (var (a, b) in ops.Skip(1))
+                        folded = new[] { Tok.W("tsql_add"), Tok.O("(") }.Concat(folded).Concat(new[] { Tok.O(",") }).Concat(t.GetRange(a, b - a)).Concat(new[] { Tok.O(")") }).ToList();
+                    var r = t.GetRange(0, from);
+                    r.AddRange(folded);
+                    r.AddRange(t.GetRange(to, t.Count - to));
+                    t = r;
+                }
+                if (plus < 0) return t;
+            }
+            return t;
+        }
+
+        static int Match2(List<Tok> t, int open)
+        {
+            int d = 0;
+            for (int i = open; i < t.Count; i++)
+            {
+                if (t[i].IsOp("(")) d++;
+                else if (t[i].IsOp(")") && --d == 0) return i;
+            }
+            return t.Count - 1;
+        }
+
+        bool StringOperandIn(List<Tok> t, int k) => new Translator(t, S).StringOperand(k);
 
         public string Range(int from, int to, bool top = false)
         {
