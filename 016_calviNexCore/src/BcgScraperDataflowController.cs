@@ -114,7 +114,7 @@ namespace calviNex.Core
                 // This link is added after the login-page link, so it only sees failed items whose
                 // session is still PendingLogin. Its throw faults this anonymous block, not the
                 // main chain.
-                clearCookiesBlock.LinkTo(new TransformBlock<StatementScraperData, StatementScraperData>(p => { throw new NotSupportedException(); }, blockOptions), new DataflowLinkOptions() { PropagateCompletion = true }, predicate => predicate.NextGENSession.Status == P1LoginStatus.PendingLogin);
+                clearCookiesBlock.LinkTo(new TransformBlock<StatementScraperData, StatementScraperData>((Func<StatementScraperData, StatementScraperData>)(p => { throw new NotSupportedException(); }), blockOptions), new DataflowLinkOptions() { PropagateCompletion = true }, predicate => predicate.NextGENSession.Status == P1LoginStatus.PendingLogin);
 
                 restoreCookiesBlock.LinkTo(openMainPageBlock, new DataflowLinkOptions { PropagateCompletion = true }, predicate => !predicate.IsFailed);
                 restoreCookiesBlock.LinkTo(destroyBrowserBlock, new DataflowLinkOptions { PropagateCompletion = false });

@@ -176,7 +176,7 @@ namespace calviNex.Core
                 // NotSupportedException. The destroyBrowser link is added later still, so it only
                 // gets failed items with any other status.
                 clearCookies.LinkTo(
-                    new TransformBlock<StatementScraperData, StatementScraperData>(p => { throw new NotSupportedException("Unsupported from 03/28/2021"); }, blockOptions)
+                    new TransformBlock<StatementScraperData, StatementScraperData>((Func<StatementScraperData, StatementScraperData>)(p => { throw new NotSupportedException("Unsupported from 03/28/2021"); }), blockOptions)
                     , new DataflowLinkOptions() { PropagateCompletion = true }
                     , predicate => predicate.NextGENSession.Status == P1LoginStatus.Relogin);
 

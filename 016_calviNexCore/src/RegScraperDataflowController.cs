@@ -11,7 +11,6 @@ using System.Threading.Tasks.Dataflow;
 using System.Timers;
 using System.Windows.Forms;
 using daltebex.Shasta.Framework;
-using calviNex.Core.Globals;
 using calviNex.Core.Model;
 using calviNex.Core.Pages;
 using calviNex.Core.Properties;

@@ -2,14 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks.Dataflow;
-using calviNex.Core.Config;
-using calviNex.Core.Job.Tasks;
-using calviNex.Core.Job;
 using calviNex.Core.Model;
-using calviNex.Core.Statement.Tasks;
-using calviNex.Core.Statement;
-using calviNex.Core.Tasks;
-using calviNex.Core.Tasks.Model;
+using FT = daltebex.Shasta.Framework.PWNDocuments;
 
 namespace calviNex.Core
 {

@@ -7,6 +7,7 @@ using System.Linq;
 using calviNex.Core.Model;
 using calviNex.Core.Pages;
 using calviNex.Core.Pages.Model;
+using PostageStatementDocumentsEnum = daltebex.Shasta.Framework.PWNDocuments;
 
 namespace calviNex.Core {
     public partial class ScraperDataflowController : IDisposable {

@@ -8,7 +8,7 @@ using CefSharp.OffScreen;
 using System.Runtime.CompilerServices;
 using System.Collections.Generic;
 using System.Threading.Tasks.Dataflow;
-using daltebex.Shasta.Exceptions;
+using StatementScraperDocument = daltebex.Shasta.Framework.PWNDocuments;
 
 namespace calviNex.Core
 {

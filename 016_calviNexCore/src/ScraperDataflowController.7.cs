@@ -6,6 +6,7 @@ using calviNex.Core.Model;
 using calviNex.Core.Pages;
 using calviNex.Core.Pages.Model;
 using daltebex.Shasta.Framework;
+using SelectedDocuments = daltebex.Shasta.Framework.PWNDocuments;
 
 namespace calviNex.Core;
 

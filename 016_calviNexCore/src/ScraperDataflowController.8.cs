@@ -16,8 +16,8 @@ using calviNex.Core.Hepers;
 using calviNex.Core.Model;
 using calviNex.Core.Model.Parsers;
 using calviNex.Core.Pages;
-using calviNex.Core.Pages.Errors;
 using daltebex.Shasta.Framework;
+using ObdarexDocumnets = daltebex.Shasta.Framework.PWNDocuments;
 
 namespace calviNex.Core
 {

@@ -9,13 +9,9 @@ using CefSharp.OffScreen;
 using PdfSharp.Pdf;
 using PdfSharp.Pdf.IO;
 using System.Threading;
-using calviNex.Core.Classes;
 using calviNex.Core.Model;
 using calviNex.Core.Pages;
 using calviNex.Core.Pages.Model;
-using calviNex.Core.StateMachine;
-using calviNex.Core.Utilities.Classes;
-using daltebex.Shasta.Framework.ConfigHandlers;
 using Constants = daltebex.Shasta.Framework.Constants;
 
 namespace calviNex.Core
@@ -252,7 +248,7 @@ namespace calviNex.Core
                                         // joined by the dash separator. The same name is recorded
                                         // with a .pdf extension so DeleteDownloadedFiles can
                                         // remove it later.
-                                        var fileName = "FIN3607" + Constants.DashSeparator + jobItem.StatementID + Constants.DashSeparator + scraperData.ScraperSettings.MailerJob;
+                                        var fileName = "FIN3607" + new string(Constants.DashSeparator) + jobItem.StatementID + new string(Constants.DashSeparator) + scraperData.ScraperSettings.MailerJob;
                                         viewTransactions.Download3607(transactionItemTemp, fileName, scraperData);
                                         scraperData.FileNamesForUpload.Add(fileName + ".pdf");
                                         is3607Exists = true;
@@ -387,7 +383,7 @@ namespace calviNex.Core
 
                 // The final report name uses the current job's statement ID. The merged multi-part
                 // report below is saved under this same name.
-                var reportFileName = "QAL" + Constants.DashSeparator + scraperData.CurrentJobItem.StatementID + Constants.DashSeparator + scraperData.ScraperSettings.MailerJob + ".pdf";
+                var reportFileName = "QAL" + new string(Constants.DashSeparator) + scraperData.CurrentJobItem.StatementID + new string(Constants.DashSeparator) + scraperData.ScraperSettings.MailerJob + ".pdf";
 
                 PageObjectBase? openedReportPage = null;
 
@@ -457,7 +453,7 @@ namespace calviNex.Core
                                     if (viewSummaryReportPage != null)
                                     {
                                         scraperData.TaskTimeout += TimeSpan.FromMinutes(1);
-                                        var viewReportFileName = $"VSR{Constants.DashSeparator}{parentID}{Constants.DashSeparator}{scraperData.ScraperSettings.MailerJob}-{i}.pdf";
+                                        var viewReportFileName = $"VSR{new string(Constants.DashSeparator)}{parentID}{new string(Constants.DashSeparator)}{scraperData.ScraperSettings.MailerJob}-{i}.pdf";
                                         viewSummaryReportPage.BuildAndSavePrintPage(scraperData, viewReportFileName);
 
                                         // Import mode is required so pages from this document can
@@ -517,7 +513,7 @@ namespace calviNex.Core
                                         if (viewSummaryReportPage != null)
                                         {
                                             scraperData.TaskTimeout += TimeSpan.FromMinutes(1);
-                                            var viewReportFileName = $"VSR{Constants.DashSeparator}{parentID}{Constants.DashSeparator}{scraperData.ScraperSettings.MailerJob}-{i}.pdf";
+                                            var viewReportFileName = $"VSR{new string(Constants.DashSeparator)}{parentID}{new string(Constants.DashSeparator)}{scraperData.ScraperSettings.MailerJob}-{i}.pdf";
                                             viewSummaryReportPage.BuildAndSavePrintPage(scraperData, viewReportFileName);
 
                                             var doc1 = PdfReader.Open(Path.Combine(scraperData.ScraperSettings.FilesFolder, viewReportFileName), PdfDocumentOpenMode.Import);
@@ -575,7 +571,7 @@ namespace calviNex.Core
 
 
                                         scraperData.TaskTimeout += TimeSpan.FromMinutes(1);
-                                        var qalReportFileName = $"QAL{Constants.DashSeparator}{parentID}{Constants.DashSeparator}{scraperData.ScraperSettings.MailerJob}-{i}.pdf";
+                                        var qalReportFileName = $"QAL{new string(Constants.DashSeparator)}{parentID}{new string(Constants.DashSeparator)}{scraperData.ScraperSettings.MailerJob}-{i}.pdf";
                                         questionReportPage.BuildAndSavePrintPage(scraperData, qalReportFileName);
                                         var doc1 = PdfReader.Open(Path.Combine(scraperData.ScraperSettings.FilesFolder, qalReportFileName), PdfDocumentOpenMode.Import);
 
@@ -631,7 +627,7 @@ namespace calviNex.Core
 
 
                                             scraperData.TaskTimeout += TimeSpan.FromMinutes(1);
-                                            var qalReportFileName = $"QAL{Constants.DashSeparator}{parentID}{Constants.DashSeparator}{scraperData.ScraperSettings.MailerJob}-{i}.pdf";
+                                            var qalReportFileName = $"QAL{new string(Constants.DashSeparator)}{parentID}{new string(Constants.DashSeparator)}{scraperData.ScraperSettings.MailerJob}-{i}.pdf";
                                             questionReportPage.BuildAndSavePrintPage(scraperData, qalReportFileName);
                                             var doc1 = PdfReader.Open(Path.Combine(scraperData.ScraperSettings.FilesFolder, qalReportFileName), PdfDocumentOpenMode.Import);
 

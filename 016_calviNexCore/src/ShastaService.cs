@@ -102,7 +102,7 @@ namespace calviNex.Core
 
                         // The correlation token is the statement ID, the separator and the mailer
                         // job. Every report from one call gets the same file name and token.
-                        var corrToken = settings.PostageStatementID + Constants.DashSeparator + settings.MailerJob;
+                        var corrToken = settings.PostageStatementID + new string(Constants.DashSeparator) + settings.MailerJob;
 
                         var extension = ".error";
                         var shastaFileName = $"{corrToken}{extension}";
@@ -262,7 +262,7 @@ namespace calviNex.Core
 
                         // Example: statement ID and job joined as "USTMT", separator, statement
                         // ID, separator, job, then ".error" is appended.
-                        var corrToken = "USTMT" + Constants.DashSeparator + Settings.PostageStatementID + Constants.DashSeparator + Settings.MailerJob;
+                        var corrToken = "USTMT" + new string(Constants.DashSeparator) + Settings.PostageStatementID + new string(Constants.DashSeparator) + Settings.MailerJob;
 
                         var extension = ".error";
                         var shastaFileName = $"{corrToken}{extension}";
@@ -394,7 +394,7 @@ namespace calviNex.Core
                     if (settings.DebugMode)
                         addHeaders.Add("X-ADDTOIT", "TEST");
 
-                    var corrToken = settings.PostageStatementID + Constants.DashSeparator + settings.MailerJob;
+                    var corrToken = settings.PostageStatementID + new string(Constants.DashSeparator) + settings.MailerJob;
 
                     var extension = ".error";
                     var shastaFileName = $"{corrToken}{extension}";

@@ -45,11 +45,11 @@ namespace calviNex.Core.BrowserControls
 		/// <summary>
 		/// Runs script in the given frame and returns its result, giving up after the timeout.
 		/// </summary>
-		object EvaluateJavaScript(string script, int frameId, TimeSpan timeout);
+		object EvaluateJavaScript(string script, int frameId = 1, TimeSpan timeout = default(TimeSpan));
 
 		void GoBack(CancellationToken? token, TimeSpan timeout);
 
-		void Reload(bool clearCache);
+		void Reload(bool clearCache = false);
 
 		Uri[] GetFrames();
 
@@ -67,7 +67,7 @@ namespace calviNex.Core.BrowserControls
 		bool LoadPageAsync(CancellationToken? token);
 		bool LoadPageAsync(CancellationToken? token, TimeSpan timeout);
 
-		void PrintToPdf(string targetFile, int frameIndex);
+		void PrintToPdf(string targetFile, int frameIndex = 0);
 
 		void EnableJsDialogAutoOk();
 

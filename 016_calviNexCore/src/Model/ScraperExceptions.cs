@@ -21,7 +21,7 @@ namespace calviNex.Core.Model
             {
                 if(ScraperSettings != null)
                 {
-                    return ScraperSettings.RequestType + ": " + base.Message + ". PSID: " + ScraperSettings.PostageStatementID + ". JOBID: " + ScraperSettings.MailerJob + ". CompanyID: " + ScraperSettings.RalnelorCompanyId + ". CompanyLocID: " + ScraperSettings.RalnelorCompanyLocId;
+                    return ScraperSettings.RequestType + ": " + base.Message + ". PSID: " + ScraperSettings.PostageStatementID + ". JOBID: " + ScraperSettings.MailerJob + ". CompanyID: " + ScraperSettings.WbiCompanyId + ". CompanyLocID: " + ScraperSettings.WbiCompanyLocId;
                 }
                 return base.Message;
             }

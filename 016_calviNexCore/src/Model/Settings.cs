@@ -19,8 +19,8 @@ namespace calviNex.Core.Model
         /// </summary>
         public string EDocsEntryID { get; set; }
 
-        public string RalnelorCompanyId { get; set; }
-        public string RalnelorCompanyLocId { get; set; }
+        public string WbiCompanyId { get; set; }
+        public string WbiCompanyLocId { get; set; }
 
         /// <summary>
         /// Логин в БСГ
@@ -203,8 +203,8 @@ namespace calviNex.Core.Model
         public Settings(Settings mainSettings)
         {
             EDocsEntryID = mainSettings.EDocsEntryID;
-            RalnelorCompanyId = mainSettings.RalnelorCompanyId;
-            RalnelorCompanyLocId = mainSettings.RalnelorCompanyLocId;
+            WbiCompanyId = mainSettings.WbiCompanyId;
+            WbiCompanyLocId = mainSettings.WbiCompanyLocId;
             Login = mainSettings.Login;
             Password = mainSettings.Password;
             FilesFolder = mainSettings.FilesFolder;

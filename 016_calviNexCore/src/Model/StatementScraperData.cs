@@ -6,7 +6,6 @@ using System.Threading.Tasks;
 using calviNex.Core.BrowserControls;
 using calviNex.Core.Pages.Model;
 using daltebex.Shasta.Framework;
-using daltebex.Shasta.Framework.DynamoDBTable;
 
 namespace calviNex.Core.Model
 {

@@ -1,4 +1,3 @@
-using CefSharp;
 using NLog;
 using System;
 using System.Linq;
@@ -6,8 +5,6 @@ using System.Threading;
 using calviNex.Core.BrowserControls;
 using calviNex.Core.Model;
 using calviNex.Core.Pages;
-using calviNex.Core.Upload;
-using calviNex.Core.Upload.Model;
 
 namespace calviNex.Core.Pages
 {
@@ -85,7 +82,7 @@ if(nextButton != null && nextButton != 'undefined')
 else
 	document.location = 'https://www.uspspostalone.com/postal1/act_stop_backflow.cfm?mid=85314&mailer=1';
 return true;
-})();", checkInterval: 1, timeout: taskTimeout);
+})();", frameId: 1, timeout: taskTimeout);
 
             now = DateTime.UtcNow;
             var timeout = scraperData.TaskTimeout;
@@ -130,7 +127,7 @@ else
 {
 	return false;
 }
-})();", checkInterval: 1, timeout: taskTimeout))
+})();", frameId: 1, timeout: taskTimeout))
                 {
                     scraperData.CancellationTokenSource.Token.ThrowIfCancellationRequested();
 
@@ -254,7 +251,7 @@ else
                         openingErrorCount = 0;
 
                         if ((bool)scraperData.Browser.EvaluateJavaScript(@"(function(){ return document.body != null && document.body.innerText.indexOf('An error condition has occurred in PostalOne! Admin.') > -1 && document.body.innerText.indexOf('Please contact the Support Team.') > -1; })();",
-                            checkInterval: 0, timeout: scraperData.IgnoreTimeout ? TimeSpan.FromSeconds(30) : scraperData.TaskTimeout))
+                            frameId: 0, timeout: scraperData.IgnoreTimeout ? TimeSpan.FromSeconds(30) : scraperData.TaskTimeout))
                         {
                             throw new ScraperTimeoutException($"Opening of the Dashboard page was failed: An error condition has occurred in PostalOne! Admin. Please contact the Support Team.", TimeSpan.Zero, scraperData.ScraperSettings);
                         }

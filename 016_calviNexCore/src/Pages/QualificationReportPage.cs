@@ -45,7 +45,7 @@ namespace calviNex.Core.Pages
             {
                 var res = WebBrowser.EvaluateJavaScript(
                     @"(function(){ return document.getElementsByName('filterListValue').length == 1; })();",
-                    timeout: _ScraperData.IgnoreTimeout ? TimeSpan.FromSeconds(30) : _ScraperData.TaskTimeout, borderTimeout: 1
+                    timeout: _ScraperData.IgnoreTimeout ? TimeSpan.FromSeconds(30) : _ScraperData.TaskTimeout, frameId: 1
                 );
                 // Any result other than a boxed true, including null on timeout, means the page
                 // has not loaded.
@@ -56,12 +56,12 @@ namespace calviNex.Core.Pages
                     // 'FieldSummary' block, after its first character.
                     PageNum = (int)WebBrowser.EvaluateJavaScript(
                         @"(function(){ return parseInt(document.getElementsByClassName('FieldSummary')[1].children[2].id.substring(1)); })();",
-                        timeout: _ScraperData.IgnoreTimeout ? TimeSpan.FromSeconds(30) : _ScraperData.TaskTimeout, borderTimeout: 1
+                        timeout: _ScraperData.IgnoreTimeout ? TimeSpan.FromSeconds(30) : _ScraperData.TaskTimeout, frameId: 1
                     );
                     PageNumInSet = 0;
                     var recordCountStr = WebBrowser.EvaluateJavaScript(
                         @"(function(){ return document.getElementsByClassName('FieldSummary')[0].innerText; })();",
-                        timeout: _ScraperData.IgnoreTimeout ? TimeSpan.FromSeconds(30) : _ScraperData.TaskTimeout, borderTimeout: 1
+                        timeout: _ScraperData.IgnoreTimeout ? TimeSpan.FromSeconds(30) : _ScraperData.TaskTimeout, frameId: 1
                     );
                     // Whitespace is removed and the part after '/' is the total record count. A
                     // missing '/' or a null result throws, and the catch returns false.
@@ -116,7 +116,7 @@ else {{
 	return false;
 }}
 }})();",
-                    timeout: _ScraperData.IgnoreTimeout ? TimeSpan.FromSeconds(30) : _ScraperData.TaskTimeout, borderTimeout: 1
+                    timeout: _ScraperData.IgnoreTimeout ? TimeSpan.FromSeconds(30) : _ScraperData.TaskTimeout, frameId: 1
                 );
                 if (!(bool)clickNext)
                 {
@@ -152,7 +152,7 @@ else
 	a.click();
 	return true;
 }
-})();", timeout: _ScraperData.IgnoreTimeout ? TimeSpan.FromSeconds(30) : _ScraperData.TaskTimeout, borderTimeout: 1);
+})();", timeout: _ScraperData.IgnoreTimeout ? TimeSpan.FromSeconds(30) : _ScraperData.TaskTimeout, frameId: 1);
                         // A successful click on the previous-set link is also recorded as
                         // incomplete.
                         if (loadPrev)
@@ -182,7 +182,7 @@ else
                             Thread.Sleep(100);
                             var r = WebBrowser.EvaluateJavaScript(
                                     @"(function(){ return document.getElementsByName('filterListValue').length == 1; })();",
-                                    timeout: _ScraperData.IgnoreTimeout ? TimeSpan.FromSeconds(30) : _ScraperData.TaskTimeout, borderTimeout: 1
+                                    timeout: _ScraperData.IgnoreTimeout ? TimeSpan.FromSeconds(30) : _ScraperData.TaskTimeout, frameId: 1
                                 );
                             loadComlete = r != null && r is bool && (bool)r;
                         }
@@ -199,7 +199,7 @@ for(var i = 0; i < aList.length; i++)
 }
 a.click();
 return true;
-})();", timeout: _ScraperData.IgnoreTimeout ? TimeSpan.FromSeconds(30) : _ScraperData.TaskTimeout, borderTimeout: 1);
+})();", timeout: _ScraperData.IgnoreTimeout ? TimeSpan.FromSeconds(30) : _ScraperData.TaskTimeout, frameId: 1);
 
                         // The wait after 'Last Page' gets a new budget of its own.
                         startTimeOut = DateTime.UtcNow;
@@ -220,7 +220,7 @@ return true;
                             Thread.Sleep(100);
                             var r = WebBrowser.EvaluateJavaScript(
                                     @"(function(){ return document.getElementsByName('filterListValue').length == 1; })();",
-                                    timeout: _ScraperData.IgnoreTimeout ? TimeSpan.FromSeconds(30) : _ScraperData.TaskTimeout, borderTimeout: 1
+                                    timeout: _ScraperData.IgnoreTimeout ? TimeSpan.FromSeconds(30) : _ScraperData.TaskTimeout, frameId: 1
                                 );
                             loadComlete = r != null && r is bool && (bool)r;
                         }
@@ -229,7 +229,7 @@ return true;
                         // innerHTML.
                         while (WebBrowser.EvaluateJavaScript(
                                     @"(function(){ return document.body == null; })();",
-                                    timeout: _ScraperData.IgnoreTimeout ? TimeSpan.FromSeconds(30) : _ScraperData.TaskTimeout, borderTimeout: 1) is bool res && res)
+                                    timeout: _ScraperData.IgnoreTimeout ? TimeSpan.FromSeconds(30) : _ScraperData.TaskTimeout, frameId: 1) is bool res && res)
                         {
                             if (DateTime.UtcNow - startTimeOut > timeout)
                                 throw new ScraperTimeoutException($"LoadNextPageSet is more than {timeout}", DateTime.UtcNow - startTimeOut, _ScraperData.ScraperSettings);
@@ -237,14 +237,14 @@ return true;
                         }
                         // An empty body means the portal returned nothing, so the run stops as
                         // incomplete.
-                        if (WebBrowser.EvaluateJavaScript(@"(function(){ return document.body.innerHTML.length == 0; })();", timeout: _ScraperData.IgnoreTimeout ? TimeSpan.FromSeconds(30) : _ScraperData.TaskTimeout, borderTimeout: 1) is bool empty && empty)
+                        if (WebBrowser.EvaluateJavaScript(@"(function(){ return document.body.innerHTML.length == 0; })();", timeout: _ScraperData.IgnoreTimeout ? TimeSpan.FromSeconds(30) : _ScraperData.TaskTimeout, frameId: 1) is bool empty && empty)
                         {
                             ErrorMessage = $"Incomplete Due to USPS Issue. Processed {PageNum}/{PageCount} pages.";
                             return false;
                         }
                         // 'l0' holds the first page number of this set; minus one it becomes the
                         // zero-based start. E.g. 91 gives 90, so PageNum 95 is offset 5.
-                        var loadPN = (int)WebBrowser.EvaluateJavaScript(@"(function(){ return parseInt(document.getElementById('l0').innerText); })();", timeout: _ScraperData.IgnoreTimeout ? TimeSpan.FromSeconds(30) : _ScraperData.TaskTimeout, borderTimeout: 1);
+                        var loadPN = (int)WebBrowser.EvaluateJavaScript(@"(function(){ return parseInt(document.getElementById('l0').innerText); })();", timeout: _ScraperData.IgnoreTimeout ? TimeSpan.FromSeconds(30) : _ScraperData.TaskTimeout, frameId: 1);
                         loadPN -= 1;
                         PageNumInSet = PageNum - loadPN;
                         var clickAfterLast = (bool)WebBrowser.EvaluateJavaScript($@"(function(){{
@@ -256,7 +256,7 @@ if(a !== null) {{
 else {{ 
 	return false;
 }}
-}})();", timeout: _ScraperData.IgnoreTimeout ? TimeSpan.FromSeconds(30) : _ScraperData.TaskTimeout, borderTimeout: 1);
+}})();", timeout: _ScraperData.IgnoreTimeout ? TimeSpan.FromSeconds(30) : _ScraperData.TaskTimeout, frameId: 1);
                         if (!clickAfterLast)
                         {
                             ErrorMessage = $"Incomplete Due to USPS Issue. Processed {PageNum}/{PageCount} pages.";
@@ -288,7 +288,7 @@ else {{
                     Thread.Sleep(100);
                     var r = WebBrowser.EvaluateJavaScript(
                             @"(function(){ return document.getElementsByName('filterListValue').length == 1; })();",
-                            timeout: _ScraperData.IgnoreTimeout ? TimeSpan.FromSeconds(30) : _ScraperData.TaskTimeout, borderTimeout: 1
+                            timeout: _ScraperData.IgnoreTimeout ? TimeSpan.FromSeconds(30) : _ScraperData.TaskTimeout, frameId: 1
                         );
                     pageLoaded = r != null && r is bool && (bool)r;
                 }
@@ -322,7 +322,7 @@ for(var i = 0; i < aList.length; i++)
 a.click();
 return true;
 })();"
-            , timeout: _ScraperData.IgnoreTimeout ? TimeSpan.FromSeconds(30) : _ScraperData.TaskTimeout, borderTimeout: 1);
+            , timeout: _ScraperData.IgnoreTimeout ? TimeSpan.FromSeconds(30) : _ScraperData.TaskTimeout, frameId: 1);
 
             var start = DateTime.UtcNow;
             var tOut = scraperData.TaskTimeout;
@@ -343,7 +343,7 @@ return true;
                     Thread.Sleep(100);
                     var r = WebBrowser.EvaluateJavaScript(
                             @"(function(){ return document.getElementsByName('filterListValue').length == 1; })();",
-                            timeout: _ScraperData.IgnoreTimeout ? TimeSpan.FromSeconds(30) : _ScraperData.TaskTimeout, borderTimeout: 1
+                            timeout: _ScraperData.IgnoreTimeout ? TimeSpan.FromSeconds(30) : _ScraperData.TaskTimeout, frameId: 1
                         );
                     loadComlete = r != null && r is bool && (bool)r;
                 }
@@ -359,7 +359,7 @@ return true;
             {
                 // The data is taken to be the twelfth table on the page; the print step adds its
                 // error row to the same index.
-                var s = WebBrowser.EvaluateJavaScript(@"(function(){ return document.getElementsByTagName('table')[11].innerHTML; })();", timeout: _ScraperData.IgnoreTimeout ? TimeSpan.FromSeconds(30) : _ScraperData.TaskTimeout, borderTimeout: 1).ToString();
+                var s = WebBrowser.EvaluateJavaScript(@"(function(){ return document.getElementsByTagName('table')[11].innerHTML; })();", timeout: _ScraperData.IgnoreTimeout ? TimeSpan.FromSeconds(30) : _ScraperData.TaskTimeout, frameId: 1).ToString();
                 // A count of 2 means only the first occurrence splits, so repeated text later in
                 // the body stays in the tail.
                 var p = WebBrowser.GetBody(1).Split(new string[] { s }, 2, StringSplitOptions.None);
@@ -367,7 +367,7 @@ return true;
                 PageDataString.Add(s);
                 PageEndString = p[1];
             } else {
-                PageDataString.Add(WebBrowser.EvaluateJavaScript(@"(function(){ return document.getElementsByTagName('table')[11].innerHTML; })();", timeout: _ScraperData.IgnoreTimeout ? TimeSpan.FromSeconds(30) : _ScraperData.TaskTimeout, borderTimeout: 1).ToString());
+                PageDataString.Add(WebBrowser.EvaluateJavaScript(@"(function(){ return document.getElementsByTagName('table')[11].innerHTML; })();", timeout: _ScraperData.IgnoreTimeout ? TimeSpan.FromSeconds(30) : _ScraperData.TaskTimeout, frameId: 1).ToString());
 				// Past 50 entries the list is folded into one string to limit the number of
 				// fragments kept in memory.
 				if( PageDataString.Count > 50 )
@@ -436,7 +436,7 @@ $@"(function(){{
 	cell.innerHTML = '<bold style=""color: red"">{ControlBase.AddJsEscapeCharacters(ErrorMessage)}</bold>';
 	return true;
 }})();",
-									timeout: _ScraperData.IgnoreTimeout ? TimeSpan.FromSeconds(30) : _ScraperData.TaskTimeout, borderTimeout: 0 );
+									timeout: _ScraperData.IgnoreTimeout ? TimeSpan.FromSeconds(30) : _ScraperData.TaskTimeout, frameId: 0 );
                             }
 
                             TaskCompletionSource<bool> printTcs = new TaskCompletionSource<bool>();
@@ -457,7 +457,7 @@ for(var i = 0; i < summ.length; i++)
 }
 return true;
 })();",
-							timeout: _ScraperData.IgnoreTimeout ? TimeSpan.FromSeconds(30) : _ScraperData.TaskTimeout, borderTimeout: 0 );
+							timeout: _ScraperData.IgnoreTimeout ? TimeSpan.FromSeconds(30) : _ScraperData.TaskTimeout, frameId: 0 );
                             scraperData.TaskTimeout += (DateTime.UtcNow - startTime);
                             startTime = DateTime.UtcNow;
                             browser.EvaluateJavaScript(
@@ -468,7 +468,7 @@ if(menuItem != null && menuItem != undefined)
 	menuItem.style.display = 'none';
 }
 return true;
-})();", timeout: _ScraperData.IgnoreTimeout ? TimeSpan.FromSeconds(30) : _ScraperData.TaskTimeout, borderTimeout: 0);
+})();", timeout: _ScraperData.IgnoreTimeout ? TimeSpan.FromSeconds(30) : _ScraperData.TaskTimeout, frameId: 0);
                             browser._Browser.GetBrowser().GetHost().PrintToPdf(
                                 Path.Combine( scraperData.ScraperSettings.FilesFolder, fileNameTemplate ),
                                 new PdfPrintSettings()
@@ -489,7 +489,7 @@ if(menuItem != null && menuItem != undefined)
 }
 return true;
 })();						",
-								timeout: _ScraperData.IgnoreTimeout ? TimeSpan.FromSeconds(30) : _ScraperData.TaskTimeout, borderTimeout: 0 );
+								timeout: _ScraperData.IgnoreTimeout ? TimeSpan.FromSeconds(30) : _ScraperData.TaskTimeout, frameId: 0 );
                             scraperData.TaskTimeout += (DateTime.UtcNow - startTime);
                             // Completes the outer task only after the callback reports, so the
                             // caller gets the file once it is written.

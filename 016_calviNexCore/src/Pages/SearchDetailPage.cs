@@ -7,7 +7,6 @@ using System.Linq;
 using System.Threading;
 using System.Threading.Tasks;
 using calviNex.Core.BrowserControls;
-using calviNex.Core.Infrastructure.Database.Entities;
 using calviNex.Core.Model;
 using calviNex.Core.Pages.Model;
 using daltebex.Shasta.Framework;

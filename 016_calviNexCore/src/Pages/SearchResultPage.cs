@@ -1,13 +1,9 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
-using DalteBex.Shasta.Threading;
 using calviNex.Core.BrowserControls;
-using calviNex.Core.Configuration;
-using calviNex.Core.Extensions;
 using calviNex.Core.Model;
 using calviNex.Core.Pages.Model;
-using calviNex.Core.Service;
 using SystemTasks = System.Threading.Tasks;
 
 namespace calviNex.Core.Pages

@@ -1,5 +1,4 @@
 using System;
-using calviNex.Core.Extensions;
 
 namespace calviNex.Core.Pages
 {

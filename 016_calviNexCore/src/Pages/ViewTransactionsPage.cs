@@ -78,7 +78,7 @@ namespace calviNex.Core.Pages
 				{
 					return false;
 				}
-				return (bool)WebBrowser.EvaluateJavaScript($"(function(){{ return document.getElementById('l{PageNumber + 1}') != null; }})();", workerId: 1, timeout: _ScraperData.IgnoreTimeout ? TimeSpan.FromSeconds(30) : _ScraperData.TaskTimeout);
+				return (bool)WebBrowser.EvaluateJavaScript($"(function(){{ return document.getElementById('l{PageNumber + 1}') != null; }})();", frameId: 1, timeout: _ScraperData.IgnoreTimeout ? TimeSpan.FromSeconds(30) : _ScraperData.TaskTimeout);
 			}
 		}
 

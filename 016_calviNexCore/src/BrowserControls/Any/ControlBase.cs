@@ -48,3 +48,28 @@ namespace calviNex.Core.BrowserControls.Any
 		}
 	}
 }
+
+namespace calviNex.Core.BrowserControls.Any
+{
+	/// <summary>
+	/// Helpers for building the scripts the controls run.
+	/// </summary>
+	public class ControlBase
+	{
+		/// <summary>
+		/// Escapes backslashes, quotes and line breaks so the text can sit inside a quoted script string.
+		/// </summary>
+		public static string AddJsEscapeCharacters(string value)
+		{
+			return (value ?? string.Empty).Replace("\\", "\\\\").Replace("'", "\\'").Replace("\"", "\\\"").Replace("\r", "\\r").Replace("\n", "\\n");
+		}
+
+		/// <summary>
+		/// The value as a script string literal, or null.
+		/// </summary>
+		public string ValueToJsString(string value)
+		{
+			return value == null ? "null" : "'" + AddJsEscapeCharacters(value) + "'";
+		}
+	}
+}

@@ -5,6 +5,7 @@ using calviNex.Core.BrowserControls.Cef;
 
 namespace calviNex.Core.BrowserControls.Any
 {
+	using IBrowser = CefSharp.IBrowser;
 	public class FileInputControl : ControlBase<IFileInputControl>, IFileInputControl
 	{
 		/// <summary>

@@ -7,13 +7,13 @@ using System.Net;
 using System.Threading;
 using System.Threading.Tasks;
 using calviNex.Core.BrowserControls.EventArgs;
-using calviNex.Core.Helpers;
-using calviNex.Core.Helpers.IoC;
 using calviNex.Core.Model;
 using calviNex.Core.Proxy;
 
 namespace calviNex.Core.BrowserControls.Cef
 {
+	using Cef = CefSharp.Cef;
+	using Cookie = System.Net.Cookie;
 	/// <summary>
 	/// Holds every browser opened for one worker, along with the cookie jar those browsers share,
 	/// keyed to the usps.com domain.

@@ -1,5 +1,4 @@
 using CefSharp;
-using calviNex.Core.Helpers.IoC;
 
 namespace calviNex.Core.BrowserControls.Cef
 {

@@ -9,6 +9,7 @@ using calviNex.Core.Model;
 using calviNex.Core.Pages;
 using calviNex.Core.Pages.Model;
 using daltebex.Shasta.Framework;
+using DownloadDocTypes = daltebex.Shasta.Framework.PWNDocuments;
 
 namespace calviNex.Core.Model.Parsers
 {

@@ -8,9 +8,7 @@ using System.Threading;
 using calviNex.Core.BrowserControls;
 using calviNex.Core.Pages.Model;
 using daltebex.Shasta.Framework;
-using CalviNexModels;
 using System.Globalization;
-using CefSharp;
 using NLog;
 using System.Xml;
 

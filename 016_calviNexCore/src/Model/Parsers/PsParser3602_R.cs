@@ -7,7 +7,6 @@ using System.Text.RegularExpressions;
 using System.Threading;
 using System.Xml;
 using calviNex.Core.BrowserControls;
-using calviNex.Core.Model.Data;
 using calviNex.Core.Pages.Model;
 
 
