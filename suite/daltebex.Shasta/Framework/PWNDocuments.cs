@@ -3,7 +3,9 @@ using System;
 namespace daltebex.Shasta.Framework
 {
     /// <summary>
-    /// The documents a scraper run fetches and uploads. The scraper reads some flags under other
+    /// The documents that the scraper (016) downloads and sends. XMLEXEL stands for both the XML and
+    /// the CSV (Excel) export. Names match the prefixes of the downloaded file names
+    /// ("FIN3607-...") that are parsed back into flags. The scraper reads some flags under other
     /// names; names of one document share its value.
     /// </summary>
     [Flags]
@@ -22,7 +24,7 @@ namespace daltebex.Shasta.Framework
         FINBCG = 512,
         PostageStatementPDF = 1024,
         QAL = 2048,
-        XMLEXEL = 4096,
+        XMLEXEL = CSV | XML,
         /// <summary>The register page (UREG PDF) of an UPD statement.</summary>
         RIV2017 = 8192,
         /// <summary>The confirmation page (UCONF PDF) of an UPD statement.</summary>
