@@ -328,7 +328,7 @@ namespace SqlServerStandIn
             switch (req)
             {
                 case 5: // begin
-                    if (TranCount++ == 0) Exec("BEGIN");
+                    if (TranCount++ == 0) Exec("BEGIN IMMEDIATE");
                     W.EnvChangeBytes(8, desc, new byte[0]);
                     break;
                 case 7: // commit
@@ -351,6 +351,7 @@ namespace SqlServerStandIn
         {
             _conn?.Dispose();
             _attached.Clear();
+            _columns.Clear();
             _conn = new SqliteConnection("Data Source=" + path + ";Pooling=False");
             _conn.Open();
             raw.sqlite3_busy_timeout(_conn.Handle, 30000);
