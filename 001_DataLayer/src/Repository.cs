@@ -268,7 +268,7 @@ namespace DataLayer
             var parameters = new List<SqlParameter>();
             if (string.IsNullOrEmpty(entity.ForeignKeyName))
             {
-                sql = $"INSERT INTO [{entity.TableName}] OUTPUT INSERTED.{key} DEFAULT VALUES";
+                sql = $"INSERT INTO [{entity.TableName}] DEFAULT VALUES; SELECT SCOPE_IDENTITY()";
             }
             else
             {
