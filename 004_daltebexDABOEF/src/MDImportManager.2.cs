@@ -5,21 +5,13 @@ using System.Data.SqlClient;
 using System.Globalization;
 using HtmlAgilityPack;
 using NLog;
-using daltebex.CommonX.Containers;
 using daltebex.CommonX.Enumerations;
-using daltebex.CommonX.Models;
-using daltebex.DABOEF.Helpers;
-using daltebex.DABOEF.Models;
 using daltebex.DABOX.MailDatCore;
 using daltebex.Helpers.Data;
 using daltebex.Helpers.Files;
 using daltebex.Helpers.Misc;
 using daltebex.Helpers.Notifications;
-using daltebex.MsgX;
-using daltebex.MsgX.Headers;
-using daltebex.NotificationProvider.Interfaces;
 using daltebex.Shasta.Framework;
-using daltebex.StorageProvider.Interfaces;
 
 namespace daltebex.DABOEF
 {

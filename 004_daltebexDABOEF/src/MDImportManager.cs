@@ -1,21 +1,11 @@
 using System;
 using System.Collections.Generic;
 using System.Data.SqlClient;
-using daltebex.BCFramework.Storage.Database.Helpers;
-using daltebex.BCFramework.Util.Misc.Exceptions;
-using daltebex.CommonX.Converters;
-using daltebex.CommonX.Core;
 using daltebex.CommonX.Enumerations;
-using daltebex.Data;
-using daltebex.DABOEF.Model;
 using daltebex.DABOX.MailDatCore;
 using daltebex.Helpers;
 using daltebex.Helpers.Data;
-using daltebex.Helpers.Enumerations;
 using daltebex.Helpers.Misc;
-using daltebex.Helpers.Misc.Settings;
-using daltebex.Shasta.Framework.Core;
-using daltebex.Shasta.Framework.Models.Edm.Mdc;
 
 namespace daltebex.DABOEF
 {

@@ -7,7 +7,6 @@ using daltebex.Helpers.Data;
 using daltebex.Helpers.Files;
 using daltebex.Helpers.Misc;
 using daltebex.Helpers.Notifications;
-using daltebex.StorageProvider;
 
 namespace daltebex.DABOEF
 {
@@ -22,7 +21,7 @@ namespace daltebex.DABOEF
         protected void PrepareValidationCriteriaV2301(string fieldCode)
         {
             // Set as a class member to alter other code dependencies too
-            isErrataJuly2023 = (_FieldCompValData.SpecRevision >= 0.3M) || (_FieldCompValData.MaxShipDate >= new DateTime(2023, 7, 9)); //v22.1 Errata July 2023 
+            isErrataJuly2023 = (_FieldCompValData.SpecRevision >= 0.3) || (_FieldCompValData.MaxShipDate >= new DateTime(2023, 7, 9)); //v22.1 Errata July 2023 
 
             switch (fieldCode)
             {

@@ -10,7 +10,6 @@ using daltebex.Helpers.Data;
 using daltebex.Helpers.Misc;
 using CommonX = daltebex.CommonX;
 using daltebex.DABOX.MailDatCore;
-using CommonXCoreTypes = daltebex.CommonX.CoreTypes;
 using CommonXEnums = daltebex.CommonX.Enumerations;
 using Dbh = daltebex.Helpers.Data;
 using DABOX = daltebex.DABOX;

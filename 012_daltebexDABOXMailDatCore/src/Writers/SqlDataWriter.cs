@@ -16,6 +16,12 @@ namespace daltebex.DABOX.MailDatCore.Writers
             get { return false; }
         }
 
+        /// <summary>
+        /// Only (re)fills the temp tables of an existing work database, e.g. from the files just
+        /// exported, so that validation sees them; the final tables stay as they are.
+        /// </summary>
+        public bool RefreshTempTablesOnly { get; set; }
+
         /// <summary>The connection string of the server's master database.</summary>
         public static string MasterConnectionString(string connectionString)
         {
@@ -31,6 +37,8 @@ namespace daltebex.DABOX.MailDatCore.Writers
         /// <summary>Creates the work database (context.DBName) unless it exists already.</summary>
         public bool CreateStorage(ThreadContextReadMDData context)
         {
+            if (RefreshTempTablesOnly)
+                return true;
             try
             {
                 ExecuteNonQuery(MasterConnectionString(context.ConnStrInUse), "CREATE DATABASE " + QuoteName(context.DBName));
@@ -52,6 +60,11 @@ namespace daltebex.DABOX.MailDatCore.Writers
 
         public void Initialize(MailDatCore.ThreadContextWriteTable context, List<string> messagesList)
         {
+            if (RefreshTempTablesOnly)
+            {
+                ExecuteNonQuery(context.ConnStrInUse, "Delete From " + QuoteName(context.Table.TableNameTemp));
+                return;
+            }
             ExecuteNonQuery(context.ConnStrInUse, context.Table.SqlCreateTableTemp);
             ExecuteNonQuery(context.ConnStrInUse, context.Table.SqlCreateTableFinal);
         }
@@ -88,6 +101,8 @@ namespace daltebex.DABOX.MailDatCore.Writers
         /// <summary>Copies temp into final and runs the table's post-insert statements; the header also gets its line terminator.</summary>
         public void Finish(MailDatCore.ThreadContextWriteTable context)
         {
+            if (RefreshTempTablesOnly)
+                return;
             ExecuteNonQuery(context.ConnStrInUse, context.Table.SqlBulkInsertTempToFinal);
             foreach (string sql in context.Table.ListPostBulkInsertSQL)
                 ExecuteNonQuery(context.ConnStrInUse, sql);
