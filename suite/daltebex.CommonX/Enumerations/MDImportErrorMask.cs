@@ -13,6 +13,7 @@ namespace daltebex.CommonX.Enumerations
         NonRefFldBlank = 1,
         ERROR_REQUIRED_FIELD = 1,
         RequiredEmpty = 1,
+        FileMapType = 1,
 
         NonRefFldDateMask = 2,
         ERROR_INVALID_DATE = 2,
@@ -28,6 +29,7 @@ namespace daltebex.CommonX.Enumerations
         TypeMismatch = 16,
         FileDataTypes = 16,
         FormatCheck = 16,
+        FileFormat = 16,
 
         NonRefFldZip = 32,
         Locale = 32,
@@ -55,9 +57,7 @@ namespace daltebex.CommonX.Enumerations
 
         NonRefFldMultipleRecords = 8192,
         NonRefFldPresence = 16384,
-        FileMapType = 32768,
-        FileFormat = 65536,
-        ErrorScreenSingle = 131072,
-        ErrorFinal = 262144
+        ErrorScreenSingle = 32768,
+        ErrorFinal = 65536
     }
 }

@@ -18,7 +18,6 @@ namespace daltebex.CommonX.Enumerations
 
         RequiredField = 12,
         ERROR_REQUIRED_FIELD_MISSING = 12,
-        ERROR_VALUE_CANNOT_BE_ZERO = 12,
 
         InvalidFieldEntry = 13,
         ERROR_ENTRY_INVALID = 13,
@@ -42,6 +41,7 @@ namespace daltebex.CommonX.Enumerations
         ERROR_INVALID_RELATIONSHIP = 22,
 
         MultipleMailerRecords = 23,
+        ERROR_VALUE_CANNOT_BE_ZERO = 24,
 
         ERROR_INVALID_DATA = 30,
         ERROR_DATE_REVERSAL = 31,

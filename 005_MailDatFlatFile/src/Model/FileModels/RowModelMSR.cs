@@ -3,10 +3,7 @@ using System.Linq;
 using MailDatFlatFile.Model.Validators;
 using MailDatFlatFile.Model.ForeignKeys;
 using daltebex.DABOX.MailDatCore;
-using daltebex.DABOX.Main;
 using daltebex.CommonX.Enumerations;
-using daltebex.CommonX.Models;
-using daltebex.CommonX.Helpers;
 
 namespace MailDatFlatFile.Model.FileModels
 {
