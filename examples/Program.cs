@@ -1,0 +1,26 @@
+using System;
+using System.Linq;
+
+namespace Examples
+{
+    /// <summary>Runs the example that the first argument names, with the remaining arguments.</summary>
+    public static class Program
+    {
+        public static int Main(string[] args)
+        {
+            // Each example gets all the arguments; args[0] is the example's name.
+            switch (args.FirstOrDefault())
+            {
+                case "fields":
+                    return FieldCatalogueExample.Run(args);
+                case "evlavan":
+                    return EvlaVanExample.Run(args);
+                default:
+                    Console.WriteLine("Usage: Examples.exe <example> [arguments]");
+                    Console.WriteLine("  fields [RECORD] [VERSION]   Mail.dat fields of draleRex's catalogue, e.g. fields SEG 24-1");
+                    Console.WriteLine("  evlavan [request.xml]       a typed USPS postage-statement request (evlaVan), changed and printed");
+                    return 1;
+            }
+        }
+    }
+}
