@@ -15,10 +15,13 @@ namespace Examples
                     return FieldCatalogueExample.Run(args);
                 case "evlavan":
                     return EvlaVanExample.Run(args);
+                case "maildat":
+                    return MailDatFlatFileExample.Run(args);
                 default:
                     Console.WriteLine("Usage: Examples.exe <example> [arguments]");
                     Console.WriteLine("  fields [RECORD] [VERSION]   Mail.dat fields of draleRex's catalogue, e.g. fields SEG 24-1");
                     Console.WriteLine("  evlavan [request.xml]       a typed USPS postage-statement request (evlaVan), changed and printed");
+                    Console.WriteLine("  maildat [SET.hdr] [LEVEL]   a Mail.dat set validated from its flat files (MailDatFlatFile); a sample set without SET.hdr");
                     return 1;
             }
         }

@@ -67,6 +67,21 @@ namespace daltebex.DABOEF
                 if (loaded.Contains(MDFiles.HDR))
                     _hdrPresentationCategory = _DBHelper.GetFirstFieldValueText(
                         "Select Top 1 MDPresentationCategory from " + MDFiles.HDR + "Temp where HistoryStatus='C'").Trim();
+                // The lookups of files the set did not load have nothing to find.
+                if (!loaded.Contains(MDFiles.CPT))
+                {
+                    _cptMailClassCodes = new HashSet<string>();
+                    _cptRateTypeCodes = new HashSet<string>();
+                }
+                if (!loaded.Contains(MDFiles.MPU))
+                {
+                    _mpuMailClassCodes = new HashSet<string>();
+                    _mpuProcCategoryCodes = new HashSet<string>();
+                    _mpuRateTypeCodes = new HashSet<string>();
+                    _mpuRateScheduleCodes = new HashSet<string>();
+                }
+                if (!loaded.Contains(MDFiles.CSM))
+                    _csmMapOfNumberOfSiblingRecords = new Dictionary<string, int>();
                 if (loaded.Contains(MDFiles.SEG))
                     IsCoMail();
                 if (loaded.Contains(MDFiles.CSM))

@@ -54,6 +54,7 @@ namespace daltebex.DABOX.MailDatCore
                     error = "Mail.dat version '" + HeaderInfo.MDVersion + "' of set '" + MDFileSetName + "' is not supported.";
                 else
                 {
+                    layout.InitTableInfo(string.Empty, "HDRTemp", "HDR", 0);
                     foreach (string record in MailDatCore.ReadRecords(_hdrFileFullName, HeaderInfo, layout.RecordSize))
                         HeaderRecordsList.Add(ToHeaderRecord(layout, layout.SplitRecord(record)));
                     CurrentRecord = HeaderRecordsList.LastOrDefault(r => r.HistoryStatus == "C") ?? HeaderRecordsList.LastOrDefault();

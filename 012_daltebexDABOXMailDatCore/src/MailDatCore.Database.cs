@@ -14,7 +14,14 @@ namespace daltebex.DABOX.MailDatCore
         /// <summary>The columns of a table of the work database (upper case); empty when the table does not exist.</summary>
         protected static List<string> GetTableColumns(string connectionString, string tableName)
         {
-            return new SqlDBHelper().GetTableColumnNames(connectionString, tableName);
+            try
+            {
+                return new SqlDBHelper().GetTableColumnNames(connectionString, tableName);
+            }
+            catch (SqlException)
+            {
+                return new List<string>();
+            }
         }
 
         /// <summary>

@@ -17,7 +17,7 @@ namespace daltebex.DABOX.MailDatCore.Writers
         }
 
         /// <summary>
-        /// Only (re)fills the temp tables of an existing work database, e.g. from the files just
+        /// Only remakes and fills the temp tables of an existing work database, e.g. from the files just
         /// exported, so that validation sees them; the final tables stay as they are.
         /// </summary>
         public bool RefreshTempTablesOnly { get; set; }
@@ -62,7 +62,16 @@ namespace daltebex.DABOX.MailDatCore.Writers
         {
             if (RefreshTempTablesOnly)
             {
-                ExecuteNonQuery(context.ConnStrInUse, "Delete From " + QuoteName(context.Table.TableNameTemp));
+                // The temp table is made anew in the layout of the files read (a converted set's
+                // temp tables still have the old layout, a new file has none).
+                try
+                {
+                    ExecuteNonQuery(context.ConnStrInUse, "Drop Table " + QuoteName(context.Table.TableNameTemp));
+                }
+                catch (SqlException)
+                {
+                }
+                ExecuteNonQuery(context.ConnStrInUse, context.Table.SqlCreateTableTemp);
                 return;
             }
             ExecuteNonQuery(context.ConnStrInUse, context.Table.SqlCreateTableTemp);
