@@ -15,7 +15,7 @@ namespace daltebex.Helpers.Files
         public static List<string> UnCompress(string zipFile, string targetFolder, string extension = null)
         {
             var written = new List<string>();
-            string root = Path.GetFullPath(targetFolder);
+            string root = Path.GetFullPath(targetFolder).TrimEnd(Path.DirectorySeparatorChar) + Path.DirectorySeparatorChar;
             Directory.CreateDirectory(root);
             using (ZipArchive archive = ZipFile.OpenRead(zipFile))
             {
