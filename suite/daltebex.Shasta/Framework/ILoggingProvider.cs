@@ -1,0 +1,7 @@
+namespace daltebex.Shasta.Framework
+{
+    /// <summary>Where a worker writes its log records.</summary>
+    public interface ILoggingProvider
+    {
+    }
+}
