@@ -1,7 +1,6 @@
 using System;
 using System.IO;
 using System.Net.Mail;
-using System.Text;
 using System.Xml;
 using System.Xml.Linq;
 using System.Xml.Xsl;
@@ -33,7 +32,6 @@ namespace daltebex.Shasta.Providers
                 foreach (var recipient in email.Recipients)
                     message.To.Add(recipient);
                 message.Subject = email.Subject;
-                message.SubjectEncoding = message.BodyEncoding = Encoding.UTF8;
                 message.Body = email.UseTransform ? Transform(email) : email.Body;
                 message.IsBodyHtml = email.SendHtml || email.UseTransform;
                 if (!string.IsNullOrEmpty(email.RequestSource))
