@@ -505,6 +505,8 @@ namespace SqlServerStandIn
             }
         }
 
+        static readonly Regex DateShape = new Regex(@"^\d{4}-\d{2}-\d{2} \d{2}:\d{2}:\d{2}\.\d{3}$");
+
         static SqlType Infer(Result r, int c)
         {
             bool dbl = false, text = false, blob = false, big = false, any = false;
@@ -519,6 +521,9 @@ namespace SqlServerStandIn
                     case byte[] b: any = true; blob = true; len = Math.Max(len, b.Length); break;
                 }
             }
+            // dates are kept as text in one form (GETDATE(), MAX(date column), CONVERT(datetime, ...))
+            if (text && !dbl && !blob && r.Rows.All(row => row[c] == null || (row[c] is string s && s.Length == 23 && DateShape.IsMatch(s))))
+                return new SqlType { Name = "datetime" };
             if (text) return new SqlType { Name = "nvarchar", Length = len > 4000 ? -1 : len };
             if (blob) return new SqlType { Name = "varbinary", Length = len > 8000 ? -1 : len };
             if (dbl) return new SqlType { Name = "float" };
@@ -551,7 +556,8 @@ namespace SqlServerStandIn
                 {
                     W.I32(0); W.U16(r.Types[c].Identity ? 0x0019 : 0x0009);
                     r.Types[c].WriteTypeInfo(W);
-                    W.BVarchar(r.Names[c]);
+                    // an expression without an alias has no name in SQL Server
+                    W.BVarchar(r.OriginCol[c] == null && r.Names[c].IndexOfAny("()+-*/'| ".ToCharArray()) >= 0 ? "" : r.Names[c]);
                 }
                 if (!_fmtOnly)
                     foreach (var row in r.Rows)
