@@ -505,7 +505,8 @@ namespace SqlServerStandIn
             }
             else
             {
-                if (toks[k].Is("DEFAULT")) return toks;
+                int dv = Find(toks, k, x => x.Is("DEFAULT"));
+                if (dv >= 0 && dv + 1 < toks.Count && toks[dv + 1].Is("VALUES")) return toks;
                 names = cols.Where(c => c.Type == null || !c.Type.Identity).Select(c => c.Name).ToList();
                 r.Add(Tok.O("("));
                 foreach (var n in names) { if (r.Last().K == TK.QName) r.Add(Tok.O(",")); r.Add(new Tok(TK.QName, n)); }
