@@ -40,18 +40,20 @@ namespace DataLayer
         /// </summary>
         public bool BlockBlobDuple(PWNDT blobType, string psid, string jobID, int hours)
         {
-            return Convert.ToInt32(Scalar(WbdbClaName, "SELECT COUNT(*) FROM [BlobStorage] WHERE [BlobType] = @type AND [PSID] = @psid AND [JobID] = @job AND [DateTimeAdded] >= @after",
-                P("@type", blobType.ToString()), P("@psid", psid), P("@job", jobID), P("@after", DateTime.Now.AddHours(-hours)))) > 0;
+            return Convert.ToInt32(Scalar(WbdbClaName, "SELECT COUNT(*) FROM [BlobStorage] WHERE [PWNDTID] = @type AND [PSID] = @psid AND [JobID] = @job AND [DateTimeAdded] >= @after",
+                P("@type", (long)blobType), P("@psid", psid), P("@job", jobID), P("@after", DateTime.Now.AddHours(-hours)))) > 0;
         }
 
         /// <summary>
-        /// The statements of a type and mail owner CRID stored since the given time, for
-        /// printing.
+        /// The statements of a type (any of its names) and mail owner CRID stored since the given
+        /// time, for printing.
         /// </summary>
         public Task<List<Statement>> GetDeferredStatementsByCRIDForPrintingTask(string blobType, DateTime fromDateTime, string crid)
         {
-            return Task.Factory.StartNew(() => QueryIn(WbdbClaName, "SELECT * FROM [BlobStorage] WHERE [BlobType] = @type AND [CRID] = @crid AND [DateTimeAdded] >= @from ORDER BY [BlobStorageID]",
-                r => new Statement(r), P("@type", blobType), P("@crid", crid), P("@from", fromDateTime)));
+            PWNDT type;
+            long pwndtID = Enum.TryParse(blobType, out type) ? (long)type : 0;
+            return Task.Factory.StartNew(() => QueryIn(WbdbClaName, "SELECT * FROM [BlobStorage] WHERE [PWNDTID] = @type AND [CRID] = @crid AND [DateTimeAdded] >= @from ORDER BY [BlobStorageID]",
+                r => new Statement(r), P("@type", pwndtID), P("@crid", crid), P("@from", fromDateTime)));
         }
 
         #endregion

@@ -50,7 +50,7 @@ namespace DataLayer.AutoPrint
         /// </summary>
         public static string GetSettingsPath()
         {
-            string appDataPath = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.CommonDocuments), parentDirName + "\\" + appFolderName + "\\" + Environment.UserName);
+            string appDataPath = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.CommonDocuments), parentDirName, appFolderName, Environment.UserName);
             if (!Directory.Exists(appDataPath))
             {
                 Directory.CreateDirectory(appDataPath);
@@ -60,7 +60,7 @@ namespace DataLayer.AutoPrint
 
         public static string Get_AppDataLocation()
         {
-            string appDataPath = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.CommonDocuments), parentDirName + "\\" + appFolderName);
+            string appDataPath = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.CommonDocuments), parentDirName, appFolderName);
             if (!Directory.Exists(appDataPath))
             {
                 Directory.CreateDirectory(appDataPath);

@@ -1,0 +1,124 @@
+using System;
+using System.IO;
+using System.IO.Compression;
+using System.Linq;
+using DataLayer;
+using Xunit;
+
+namespace DataLayer.Tests
+{
+    [Collection("DataLayer")]
+    public class ConfigStatusTests
+    {
+        readonly DataLayerFixture db;
+        readonly Repository repo = Repository.Instance;
+
+        public ConfigStatusTests(DataLayerFixture fixture)
+        {
+            db = fixture;
+        }
+
+        /// <summary>
+        /// The client comes from a fixed S3 address that can't be reached here, so the zip is put
+        /// where the downloaded copy is kept (LatestAWSDownload\UNKNOWN_site); the client is then
+        /// unpacked from there as after a download.
+        /// </summary>
+        static void PutClientZip(string client, string site, bool is64)
+        {
+            string bits = is64 ? "64" : "32";
+            string dir = Path.Combine(client, "LatestAWSDownload", "UNKNOWN_" + site);
+            Directory.CreateDirectory(dir);
+            using (var zip = ZipFile.Open(Path.Combine(dir, "MDRClient_win" + bits + "_" + site + ".zip"), ZipArchiveMode.Create))
+            {
+                foreach (var entry in new[] { "MDRClient.bat", "lib/client.jar", "config/log4j.properties", "config/mdrsettings.conf" })
+                {
+                    using (var w = new StreamWriter(zip.CreateEntry(entry).Open()))
+                        w.Write("from zip: " + entry);
+                }
+            }
+        }
+
+        [Fact]
+        public void Template_creates_the_client_configuration_unpacks_the_client_and_syncs_mdrsettings()
+        {
+            ConfigStatus config = repo.CreateNewConfig(MDSMSite.TEM);
+            string client = Path.Combine(db.WorkDir, "TEM", "MDRClient-win64");
+            config.UNCMDRClient = client;
+            PutClientZip(client, "TEM", repo.Is64Bit);
+            var progress = new JobProgressInfo();
+
+            Assert.True(config.InitFromTemplate(progress));
+
+            // The client is unpacked next to its settings, which survive the update.
+            Assert.Equal("from zip: lib/client.jar", File.ReadAllText(Path.Combine(client, "lib", "client.jar")));
+            Assert.True(File.Exists(Path.Combine(client, "MDRClient.bat")));
+            Assert.True(File.Exists(Path.Combine(client, "config", "log4j.properties")));
+            string conf = Path.Combine(client, repo.configDirName, repo.mdrconfName);
+            var lines = File.ReadAllLines(conf);
+            Assert.Contains("automatic.updates=Y", lines);
+            Assert.Contains("batch.web.sleep=300000", lines);
+            // Folders missing from the file are made and written back; credentials are missing.
+            Assert.Contains(@"job.fail.directory=C\:/WB/MDRClient/TEM/JobFail", lines);
+            Assert.Contains(@"status.receipt.directory=C\:/WB/MDRClient/TEM/ReceiptRepository", lines);
+            Assert.True(Directory.Exists("C:/WB/MDRClient/TEM/JobFail"));
+            Assert.True(config.MdrConfigMapping.NeedRunCredTool);
+            Assert.Equal("Reading and updating mdrsettings.conf", progress.ResultMessage);
+
+            ConfigStatus stored = repo.GetConfigByID(config.MDSMConfigStatusID);
+            Assert.Equal(conf, stored.MDRSettingsConfPath);
+            Assert.Equal(client, stored.UNCMDRClient);
+            Assert.Equal("C:/WB/MDRClient/TEM/JobFail", stored.UNCJobFail);
+            Assert.True(Directory.Exists(stored.UNCDATMAILExport));
+            Assert.True(stored.MDRClientAutoUpdate);
+            Assert.False(stored.IsValid);
+
+            // With the PostalOne! login in the file the configuration becomes valid.
+            File.AppendAllLines(conf, new[] { "login.username=p1user", "login.password=p1pass" });
+            stored.ReadSettings();
+            Assert.True(repo.GetConfigByID(config.MDSMConfigStatusID).IsValid);
+
+            // A folder changed in the program is written to the file and stored.
+            string fail = Path.Combine(db.WorkDir, "Fail2");
+            stored.UNCJobFail = fail;
+            stored.SaveChangesToConfigFile(null);
+            stored.Save();
+            lines = File.ReadAllLines(conf);
+            Assert.Contains("job.fail.directory=" + fail, lines);
+            Assert.DoesNotContain(@"job.fail.directory=C\:/WB/MDRClient/TEM/JobFail", lines);
+            Assert.Equal(fail, repo.GetConfigByID(config.MDSMConfigStatusID).UNCJobFail);
+            Assert.Equal(stored.MDSMConfigLastEditTime.Value.ToString(), repo.GetLatestConfigModificationTime(config.MDSMConfigStatusID).Value.ToString());
+        }
+
+        [Fact]
+        public void Client_output_sets_version_login_and_postalone_state()
+        {
+            ConfigStatus config = repo.CreateNewConfig(MDSMSite.PREPROD);
+            long id = config.MDSMConfigStatusID;
+
+            config.UpdateByOutput(new MDRVersion { Version = "5.1_PREPROD", IsSupported = false, IsAuthenticated = false });
+            ConfigStatus stored = repo.GetConfigByID(id);
+            Assert.Equal(1, stored.IsMDRClientOld);
+            Assert.Equal(1, stored.IsLoginFailed);
+            Assert.Equal(Decorator.MDRLoginInformation.OnceFailedLoginMessage, stored.MDRLoginMessage);
+            Assert.Equal("5.1_PREPROD", stored.CurrentMDRClientVersion);
+
+            config.UpdateByOutput(new MDRVersion { Version = "5.1_PREPROD", IsSupported = false, IsAuthenticated = false });
+            Assert.Equal(Decorator.MDRLoginInformation.TwiceFailedLoginMessage, repo.GetConfigByID(id).MDRLoginMessage);
+            Assert.Equal(2, repo.GetConfigByID(id).IsLoginFailed);
+
+            config.UpdateByOutput(new MDRVersion { IsPODown = true });
+            stored = repo.GetConfigByID(id);
+            Assert.True(stored.IsPostalOneDown);
+            Assert.Equal("PostalOne!® is down", stored.MDRLoginMessage);
+            Assert.Equal(2, stored.IsLoginFailed);
+
+            config.UpdateByOutput(new MDRVersion { Version = "5.2_PREPROD", IsSupported = true, IsAuthenticated = true });
+            config.Refresh();
+            Assert.Equal(0, config.IsMDRClientOld);
+            Assert.Equal(0, config.IsLoginFailed);
+            Assert.Equal(Decorator.MDRLoginInformation.SucceededLoginMessage, config.MDRLoginMessage);
+            Assert.False(repo.GetConfigByID(id).IsPostalOneDown);
+            Assert.Equal("5.2_PREPROD", repo.GetConfigByID(id).CurrentMDRClientVersion);
+        }
+    }
+}
