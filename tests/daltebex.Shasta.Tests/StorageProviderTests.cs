@@ -1,8 +1,10 @@
 using System;
+using System.Collections.Generic;
 using System.Collections.Specialized;
 using System.IO;
 using System.Net;
 using System.Text;
+using daltebex.Helpers.Data;
 using daltebex.Shasta.Framework;
 using daltebex.Shasta.Providers;
 using Suite.Tests.Common;
@@ -77,6 +79,18 @@ namespace daltebex.Shasta.Tests
 
             Assert.Throws<HttpErrorException>(() => provider.DynamoDB.DeleteEntity(new NextGENSession { SessionId = "s1" }, false));
             provider.DynamoDB.DeleteEntity(new NextGENSession { SessionId = "s1" }, true);
+        }
+
+        [Fact]
+        public async System.Threading.Tasks.Task Statistics_are_uploaded_as_one_xml_blob_even_when_the_caller_clears_its_list()
+        {
+            var stats = new List<StatsFileData> { new StatsFileData { CollectionDate = DateTime.Today, Section = "ProductInfo", SettingName = "ProductName", SettingValue = "PWC" } };
+            var upload = new StatisticsMgr().UploadStatsDataToAmazoneBlobAsync(stats, false);
+            stats.Clear();
+
+            Assert.True(await upload);
+            string blob = Assert.Single(Directory.GetFiles(Path.Combine(aws.DataDir, "s3", StatisticsMgr.StatsContainer), "*.xml"));
+            Assert.Contains("<SettingValue>PWC</SettingValue>", File.ReadAllText(blob));
         }
     }
 }
