@@ -18,7 +18,8 @@ namespace daltebex.Shasta.Framework
     {
         static readonly HttpClient Client = new HttpClient { Timeout = TimeSpan.FromMinutes(5) };
 
-        internal static string BaseUrl => SuiteSettings.Get("VendorApiUrl", "http://127.0.0.1:5080").TrimEnd('/');
+        /// <summary>The address of the vendor's web API.</summary>
+        public static string BaseUrl => SuiteSettings.Get("VendorApiUrl", "http://127.0.0.1:5080").TrimEnd('/');
 
         #region Provisioning
 

@@ -1,8 +1,9 @@
 using System;
 using System.Net.Sockets;
+using daltebex.Shasta.Framework;
 using NLog;
 
-namespace daltebex.Shasta.Framework
+namespace daltebex.DABOEF
 {
     /// <summary>
     /// Checks, step by step, that the vendor's web API can be reached and that it accepts the
