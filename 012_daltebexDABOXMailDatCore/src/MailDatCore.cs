@@ -49,7 +49,7 @@ namespace daltebex.DABOX.MailDatCore
             /// <summary>The records read so far.</summary>
             public int RowCount { get; set; }
 
-            /// <summary>The records read since the last WriteBlock (RowNum first at index 0 of each entry's pair).</summary>
+            /// <summary>The records read since the last WriteBlock: each record's number in the file (from 1) and its field values.</summary>
             public List<KeyValuePair<int, string[]>> Block { get; private set; }
 
             public ThreadContextWriteTable()

@@ -63,7 +63,7 @@ namespace daltebex.DABOEF.Tests
             var loaded = new ManualResetEventSlim();
             manager.EditorLoadMailDatDataIntoDBAllFilesAsync(ConnectionString(db), db, (s, e) => loaded.Set(), hdr, true);
             Wait(loaded);
-            Assert.Equal(string.Empty, manager.MsgLogger.ErrorsLines.Split('\n').FirstOrDefault(l => l.Contains("failed")) ?? string.Empty);
+            Assert.DoesNotContain(manager.MsgLogger.Messages, m => m.ErrorLevel == MDImportErrorLevels.Fatal);
             Assert.Equal(new[] { "CBR", "CDR", "CFR", "CHR", "EPD", "HDR" }, manager.LoadContext.Tables.Select(t => t.TableNameFinal).OrderBy(n => n));
 
             // Read back through the editor call.
