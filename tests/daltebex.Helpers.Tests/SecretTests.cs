@@ -1,5 +1,6 @@
 using System.Security.Cryptography;
 using daltebex.CommonX.Cryptography;
+using DataLayer;
 using Xunit;
 
 namespace daltebex.Helpers.Tests
@@ -13,11 +14,15 @@ namespace daltebex.Helpers.Tests
         [Fact]
         public void A_secret_encrypted_by_one_program_reads_back_in_another()
         {
-            string stored = new RijndaelCryptoHelper().Encrypt("P1-login:secret");
+            // The data layer (001) stores the PostalOne! login encrypted ...
+            var provision = new ProvisionInfo(null, "1") { PCSSentInput = "P1-login:secret" };
+            Assert.NotEqual("P1-login:secret", provision.PCSSent);
+            // ... and the credential checker (011) decrypts what it is handed.
+            Assert.Equal("P1-login:secret", new RijndaelCryptoHelper().Decrypt(provision.PCSSent));
 
-            Assert.NotEqual("P1-login:secret", stored);
-            Assert.Equal("P1-login:secret", new RijndaelCryptoHelper().Decrypt(stored));
-            Assert.Equal("P1-login:secret", new RijndaelCryptoHelper().Decrypt(StoredByEarlierBuild));
+            // A key stored by another program, earlier, reads back through the data layer.
+            provision.ApiKey = StoredByEarlierBuild;
+            Assert.Equal("P1-login:secret", provision.ApiKeyInput);
         }
 
         [Fact]
