@@ -325,6 +325,24 @@ namespace SqlServerStandIn
                     }
                     if (u == "WITH" && i + 1 < end && T[i + 1].IsOp("(") && IsHintParen(i + 1)) { i = Match(i + 1) + 1; continue; }
                     if (u == "COLLATE") { i += 2; continue; }
+                    if (u == "OFFSET" && sb.ToString().Contains("ORDER"))
+                    {
+                        // OFFSET n ROWS [FETCH NEXT m ROWS ONLY] -> LIMIT m OFFSET n
+                        int st = ++i;
+                        while (i < end && !T[i].Is("ROWS") && !T[i].Is("ROW")) i++;
+                        string offset = Range(st, i);
+                        i++;
+                        string fetch = "-1";
+                        if (i < end && T[i].Is("FETCH"))
+                        {
+                            st = i += 2;
+                            while (i < end && !T[i].Is("ROWS") && !T[i].Is("ROW")) i++;
+                            fetch = Range(st, i);
+                            i += 2;
+                        }
+                        sb.Append(" LIMIT ").Append(fetch).Append(" OFFSET ").Append(offset);
+                        continue;
+                    }
                     if (u == "OUTPUT" && top) { ReadOutput(ref i, end); continue; }
                     if (u == "CURRENT_TIMESTAMP") { sb.Append(" getdate()"); i++; continue; }
                     if (i + 1 < end && T[i + 1].IsOp("(")) { Function(ref i, sb); continue; }
@@ -344,7 +362,7 @@ namespace SqlServerStandIn
             string limit;
             if (T[i].IsOp("(")) { int c = Match(i); limit = "(" + Range(i + 1, c) + ")"; i = c + 1; }
             else { limit = T[i].K == TK.Var ? VarText(T[i].T) : T[i].T; i++; }
-            if (i < end && T[i].Is("PERCENT")) i++;
+            if (i < end && T[i].Is("PERCENT")) { i++; if (limit == "100" || limit == "(100)") limit = null; }
             if (i + 1 < end && T[i].Is("WITH") && T[i + 1].Is("TIES")) i += 2;
             return limit;
         }
@@ -564,7 +582,7 @@ namespace SqlServerStandIn
                     r = args.Count == 0 ? "'" + S.CurrentDb.Replace("'", "''") + "'" : "NULL"; break;
                 case "ERROR_MESSAGE": r = "'" + (S.LastErrorMessage ?? "").Replace("'", "''") + "'"; break;
                 case "ERROR_NUMBER": r = S.LastError.ToString(CultureInfo.InvariantCulture); break;
-                default: r = T[i].T + "(" + Args() + ")"; break;
+                default: r = Emit(T[i]) + "(" + Args() + ")"; break;
             }
             sb.Append(' ').Append(r);
             i = close + 1;
