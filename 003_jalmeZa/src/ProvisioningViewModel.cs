@@ -16,7 +16,6 @@ namespace jalmeZa
 
     using daltebex.CommonX.Cryptography;
     using daltebex.Shasta.Framework;
-    using daltebex.wbCore;
 
     /// <summary>
     /// View model for the provisioning screen. It checks API credentials, lists company locations,

@@ -66,7 +66,7 @@ namespace jalmeZa.Core {
 			try {
 				CopyFileLocally();
 
-				var fileInfo = new FileInfo(TempFilePath);
+				var fileInfo = new System.IO.FileInfo(TempFilePath);
 				// For a zipped set, TempFilePath is the extracted .HDR file at this point. For
 				// plain files, it is the copied input file.
 				if(fileInfo.Exists) {
@@ -162,7 +162,7 @@ namespace jalmeZa.Core {
 				directoryInfo.Create();
 			}
 
-			var mdFile = new FileInfo(File.Path);
+			var mdFile = new System.IO.FileInfo(File.Path);
 			TempFilePath = Path.Combine(directoryInfo.FullName, mdFile.Name);
 			try {
 				// delete existed file

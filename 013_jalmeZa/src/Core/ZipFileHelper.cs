@@ -98,7 +98,7 @@ namespace jalmeZa.Core
                 // Skips the archive being written when it lies inside the folder being zipped.
                 if (filename.ToLower() == zipFile.ToLower()) continue;
                 
-                var fi = new FileInfo(filename);
+                var fi = new System.IO.FileInfo(filename);
                 // The root prefix is removed so entry names are relative. For example
                 // C:/data/a/b.txt under root C:/data becomes a/b.txt. Replace removes every
                 // occurrence, not only the leading one.
