@@ -2,7 +2,6 @@ using NLog;
 using System;
 using System.IO;
 using System.Threading.Tasks;
-using daltebex.Calculation;
 using daltebex.DABOX;
 using daltebex.Helpers;
 using daltebex.Helpers.Data;
@@ -11,8 +10,6 @@ using daltebex.CommonX.Cryptography;
 using daltebex.Helpers.Misc;
 using daltebex.Shasta.Framework;
 using daltebex.Shasta.Providers;
-using daltebex.AWA;
-using daltebex.AWA.Mrm;
 
 namespace jalmeZa
 {

@@ -16,8 +16,7 @@ using System.Linq;
 using System.Threading;
 using daltebex.CommonX.Enumerations;
 using daltebex.DABOX.MailDatCore.Writers;
-using daltebex.DABOX.MailDatCore.MailDatCore;
-using draleRex.Core.IoC;
+using static daltebex.DABOX.MailDatCore.MailDatCore;
 
 namespace jalmeZa.Core {
 	public class MDFile : IDisposable {

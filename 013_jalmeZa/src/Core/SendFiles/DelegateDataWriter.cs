@@ -3,7 +3,7 @@ namespace jalmeZa.Core.SendFiles
     using System;
     using System.Collections.Generic;
     using daltebex.DABOX.MailDatCore;
-    using daltebex.DABOX.MailDatCore.MailDatCore;
+    using static daltebex.DABOX.MailDatCore.MailDatCore;
     using daltebex.DABOX.MailDatCore.Writers;
 
     #region Class: DelegateDataWriter

@@ -6,7 +6,7 @@ namespace jalmeZa.Core.SendFiles
     using System.Threading;
 
     using daltebex.CommonX.Enumerations;
-    using daltebex.DABOX.MailDatCore.MailDatCore;
+    using daltebex.DABOX.MailDatCore;
     using daltebex.Shasta.Framework;
 
     /// <summary>
