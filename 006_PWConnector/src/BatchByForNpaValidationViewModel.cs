@@ -9,7 +9,6 @@ using System.Windows;
 using System.Windows.Forms;
 using draleRex.Core;
 using draleRex.Core.Model;
-using jalmeZa.Common;
 using jalmeZa.Core;
 using FileInfo = jalmeZa.Core.FileInfo;
 
