@@ -283,7 +283,7 @@ namespace jalmeZa
                 var file = arg as FileInfo;
 
                 // The error window opens only when the stored exception has an inner exception.
-                if (file.FileSender.Exception.InnerException == null)
+                if (file.FileSender.Exception?.InnerException == null)
                     return;
 
                 var viewModel = new ErrorWindowViewModel(file.FileSender.Exception);

@@ -73,12 +73,17 @@ namespace jalmeZa.Core.Tests
         }
 
         [Fact]
-        public async Task A_location_the_API_refuses_fails_after_one_resend_and_retry_sends_it_again()
+        public async Task A_later_batch_resends_a_refused_location_once_and_retry_sends_it_again()
         {
             string folder = Sets.NewFolder();
-            var file = Zip(Sets.Zip(folder, "ANNEX", "J0000004", "7100001"), StandIns.NotProvisioned);
-            var manager = new SendManager(null, false, file);
+            var first = Zip(Sets.Zip(folder, "FIRST", "J0000010", StandIns.LocationCrid));
+            var manager = new SendManager(null, false, first);
+            await manager.SendFiles();
+            Sets.WaitUntil(() => first.FileSender.IsSuccess && !manager.IsBatching);
 
+            // Added later: the next batch sends this file alone.
+            var file = Zip(Sets.Zip(folder, "ANNEX", "J0000004", "7100001"), StandIns.NotProvisioned);
+            manager.Files.Add(file);
             await manager.SendFiles();
             Sets.WaitUntil(() => file.FileSender.IsFinished && !manager.IsBatching);
             var refused = Assert.IsType<HttpErrorException>(file.FileSender.Exception.InnerException);

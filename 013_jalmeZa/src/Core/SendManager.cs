@@ -198,8 +198,8 @@ namespace jalmeZa.Core
 
 		/// <summary>
 		/// The first pass gets a semaphore with 10 of 10 slots free. The resend pass for rejected
-		/// files gets one that starts with no free slots. It receives a release only once
-		/// processedCount equals Files.Count.
+		/// files gets one that starts with no free slots. It receives a release only once every
+		/// file of this pass has completed.
 		/// </summary>
 		private void SendFiles(IEnumerable<FileInfo> files)
 		{
@@ -210,12 +210,13 @@ namespace jalmeZa.Core
 			Semaphore sem2 = new Semaphore(0, 10);
 
 			int processedCount = 0;
+			int sentCount = files.Count();
 			foreach (var item in files)
 			{
 				item.FileSender.SendFile(sem, 0, true)
 					.ContinueWith(task =>
 						{
-							processedCount++;
+							int completedCount = Interlocked.Increment(ref processedCount);
 							// Only a BadRequest or Unauthorized HTTP error gets a second send. Any
 							// other fault just refreshes the counts.
 							if (item.FileSender.IsFaulted && item.FileSender.Exception.InnerException is daltebex.Shasta.Framework.HttpErrorException)
@@ -253,7 +254,7 @@ namespace jalmeZa.Core
 
 							this.IsBatching = this.Files.FirstOrDefault(p => p.FileSender.IsSending) != null;
 
-							if (processedCount == this.Files.Count)
+							if (completedCount == sentCount)
 							{
 								sem2.Release();
 							}
