@@ -1,6 +1,6 @@
 // Stand-in for the vendor's web API (the service that daltebex.Shasta.Framework.WbiApiHelper calls:
 // provisioning, PostalOne! credential activation, mail owners, eDocs entries and receipts, scraper
-// uploads) and for the vendor's licence service (daltebex.RM), which always refuses.
+// uploads, DAT-PreCheck validation) and for the vendor's licence service (daltebex.RM), which always refuses.
 // Usage: VendorApi --port N --data DIR. Listens on 127.0.0.1. Its state is DIR/state.json
 // (companies with their requestors' API credentials and their locations, mail owners, stored
 // PostalOne! statements, and what the calls add), read and written on every request, so a test
@@ -134,6 +134,34 @@ foreach (var kind in new[] { "postal1/upload", "postal1/mo-upload", "postal1/upd
             }
         return Results.Json($"{count} file(s) received");
     }, needsCredentials: false));
+
+// DAT-PreCheck: By/For and NPA validation of a set's key records. "By": the set's eDoc sender
+// CRIDs must be the provisioned location's CRID, else the set fails; "For": mail owners (CRID, MID,
+// NPA) that the vendor does not hold are requested and the set stays requesting. Kept in DpcValidations.
+app.MapPost("/api/dpc/validate", (HttpRequest r) => store.Run(r, (s, c, body) =>
+{
+    var location = s.Companies.FirstOrDefault(x => x.CompanyID == (long)body["CompanyID"])?.Locations
+        .FirstOrDefault(l => l.CompanyLocID == (long)body["CompanyLocID"] && l.IsProvisioned)
+        ?? throw new ApiError(401, "2008", $"Location {body["CompanyLocID"]} of company {body["CompanyID"]} is not provisioned");
+    var md = body["MailDat"];
+    var hdr = md["HDR"].AsArray();
+    if (hdr.Count == 0)
+        throw new ApiError(400, "2010", $"{body["MDFileName"]} holds no Mail.dat header");
+    IEnumerable<string> values(string table, params string[] fields) => md[table].AsArray()
+        .SelectMany(row => fields.Select(f => ((string)row[f])?.Trim())).Where(v => !string.IsNullOrEmpty(v)).Distinct();
+    var messages = values("HDR", "EDocSenderCRID").Concat(values("SEG", "EDocSenderCRID")).Distinct()
+        .Where(crid => crid != location.CRID).Select(crid => $"eDoc sender CRID {crid} is not the CRID of location {location.CompanyLocID}").ToList();
+    if (!values("HDR", "EDocSenderCRID").Concat(values("SEG", "EDocSenderCRID")).Any())
+        messages.Add("The set names no eDoc sender CRID");
+    var unknown = values("CPT", "CPTMailOwnerCRID").Concat(values("MPA", "MPAMailOwnerCRID")).Where(v => !s.MailOwners.Any(m => m.CRID == v))
+        .Concat(values("CPT", "CPTMailOwnerMID").Concat(values("MPA", "MPAMailOwnerMID")).Where(v => !s.MailOwners.Any(m => m.MID == v)))
+        .Concat(values("MPA", "MPANPANumber").Where(v => !s.MailOwners.Any(m => m.NPA == v))).ToList();
+    string status = messages.Count > 0 ? "Failed" : unknown.Count > 0 ? "Requesting" : "Success";
+    messages.AddRange(unknown.Select(v => $"Mail owner {v} has been requested"));
+    body["Status"] = status;
+    s.DpcValidations.Add(body.AsObject());
+    return Results.Json(new { Status = status, Messages = messages });
+}, needsCredentials: false));
 
 // Licence service: refuses every registration key.
 app.MapPost("/api/licence/validate", () => Results.Json(new { Valid = false, ErrNo = "1001", Message = "The registration key is not valid", DaysRemaining = 0 }, statusCode: 403));

@@ -85,6 +85,17 @@ namespace daltebex.Shasta.Framework
 
         #endregion
 
+        #region DAT-PreCheck
+
+        /// <summary>
+        /// By/For and NPA validation of a Mail.dat set's key records under a provisioned company and
+        /// location, which the request names.
+        /// </summary>
+        public static ApiDpcValidationResponse DpcValidate(object request) =>
+            Call<ApiDpcValidationResponse>("api/dpc/validate", null, request);
+
+        #endregion
+
         #region Uploads of the scraper
 
         public static string Postal1UploadTest(Dictionary<string, string> headers, MediaUploadRequest[] files) => Upload("api/postal1/upload", headers, files);
