@@ -1,7 +1,9 @@
+using System.Collections.Generic;
 using System.IO;
 using System.Net;
 using daltebex;
 using daltebex.CommonX.ProductManager;
+using daltebex.DABOEF;
 using daltebex.Shasta.Framework;
 using Suite.Tests.Common;
 using Xunit;
@@ -46,6 +48,20 @@ namespace daltebex.Shasta.Tests
             Assert.Equal(HttpStatusCode.Unauthorized, refused.StatusCode);
             Assert.StartsWith("2005|", refused.Message);
             Assert.Throws<HttpErrorException>(() => WbiApiHelper.ProvisionLocation(new ApiCredentials("acme-id", "wrong"), new ProvisionRequest { CompanyLocID = 71, RequestorID = 70 }));
+        }
+
+        [Fact]
+        public void The_connection_test_passes_with_good_credentials_and_reports_the_refusal_of_a_wrong_key()
+        {
+            var messages = new List<string>();
+            var checker = new InternetConnectionChecker((m, l, e) => messages.Add(m + e?.Message));
+
+            Assert.True(checker.InternetAndApiConnectionTests(good));
+            Assert.Equal(2, messages.FindAll(m => m.Contains("PASSED")).Count);
+
+            messages.Clear();
+            Assert.False(checker.InternetAndApiConnectionTests(new ApiCredentials("acme-id", "wrong")));
+            Assert.Contains(messages, m => m.Contains("FAILED") && m.Contains("2005|"));
         }
 
         [Fact]
