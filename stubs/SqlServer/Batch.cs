@@ -154,6 +154,8 @@ namespace SqlServerStandIn
             catch (SqlError e) { Error(e); }
         }
 
+        static readonly HashSet<int> StatementLevel = new HashSet<int> { 2627, 2601, 515, 547, 8134, 8152 };
+
         void RunNodes(List<Node> nodes)
         {
             foreach (var n in nodes) Run(n);
@@ -165,7 +167,12 @@ namespace SqlServerStandIn
             {
                 case Simple s:
                     if (s.T.Count == 0) return;
-                    Statement(s.T);
+                    try { Statement(s.T); }
+                    catch (SqlError e) when (_tryDepth == 0 && StatementLevel.Contains(e.Number))
+                    {
+                        // constraint and arithmetic errors end the statement, not the batch
+                        Error(e);
+                    }
                     break;
                 case Block b: RunNodes(b.Body); break;
                 case IfNode f:
