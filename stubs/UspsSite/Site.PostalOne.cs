@@ -69,9 +69,10 @@ namespace UspsSiteStandIn
                 case "/rbvsweb/dashboard/jobdetail.html":
                     await JobDetail(c);
                     return;
-                case "/rbvsweb/dashboard/downloaddetails.html":
+                case var d when d.StartsWith("/rbvsweb/dashboard/downloaddetails/"):
+                    // The statement id is in the path: a quote in the query of a javascript: link is escaped by chromium.
                     await Html(c, "Download", "<form id=\"downloadDetailsFormId\" method=\"get\" action=\"/RbvsWeb/dashboard/downloadFile.html\">" +
-                        "<input type=\"hidden\" name=\"psId\" value=\"" + E(c.Request.Query["psId"]) + "\">" +
+                        "<input type=\"hidden\" name=\"psId\" value=\"" + E(Path.GetFileNameWithoutExtension(path)) + "\">" +
                         "<select id=\"downloadOptionId\" name=\"type\"><option value=\"xls\">Excel</option><option value=\"csv\">CSV</option><option value=\"pdf\">PDF</option></select>" +
                         "<input type=\"submit\" id=\"downloadBtnId\" value=\"Download\"></form>");
                     return;
@@ -171,7 +172,7 @@ namespace UspsSiteStandIn
                 rows.Append("<tr><td>No records found</td></tr>");
             foreach (var s in statements)
                 rows.Append("<tr><td><a href=\"/postal1/postage_statements_prior_rate_case/view_statement.cfm?psId=" + E(s.Id) + "\">PS# " + E(s.Id) + "</a> " +
-                    "<a href=\"javascript:openDownload('/RbvsWeb/dashboard/downloadDetails.html?psId=" + E(s.Id) + "')\">Download</a></td>" +
+                    "<a href=\"javascript:openDownload('/RbvsWeb/dashboard/downloadDetails/" + E(s.Id) + ".html')\">Download</a></td>" +
                     "<td>" + E(s.Form) + "</td>" + string.Concat(Enumerable.Range(2, 6).Select(i => "<td></td>")) + "<td>" + E(s.Status) + "</td></tr>");
             rows.Append("<tr><td colspan=\"9\">" + statements.Count + " statement(s)</td></tr></table>");
             string qal = statements.Count > 0 ? "<a id=\"SINGLE_QUALIFICATION_RPT\" href=\"/EDocsWeb/display_container.do?jobId=" + E(jobId) + "\">Qualification Report</a>" : "";

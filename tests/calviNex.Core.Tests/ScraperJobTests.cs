@@ -1,0 +1,36 @@
+using System;
+using System.IO;
+using calviNex.Core.Model;
+using daltebex.Shasta.Framework;
+using Xunit;
+
+namespace calviNex.Core.Tests
+{
+    /// <summary>
+    /// The dataflow controllers run against the USPS stand-in site in headless chromium.
+    /// </summary>
+    [Collection("UspsSite")]
+    public class ScraperJobTests
+    {
+        readonly UspsSiteFixture _usps;
+
+        public ScraperJobTests(UspsSiteFixture usps) { _usps = usps; }
+
+        static void AssertSucceeded(StatementScraperData data) =>
+            Assert.False(data.IsFailed, data.Exception?.ToString());
+
+        [Fact]
+        public void StatementScraper_FetchesFinStatementCsvXmlAndPdf()
+        {
+            var data = _usps.NewRun(PWNDocuments.FINBCG, "FIN");
+            using (var controller = new ScraperDataflowController())
+                data = controller.DoWork(data, null).Result;
+
+            AssertSucceeded(data);
+            string folder = data.ScraperSettings.FilesFolder;
+            Assert.StartsWith("Postage Statement -- 3602-R", File.ReadAllText(Path.Combine(folder, "70000001-1234567.csv")));
+            Assert.Contains("<PostageStatementNumber>70000001</PostageStatementNumber>", File.ReadAllText(Path.Combine(folder, "70000001-1234567.xml")));
+            Assert.StartsWith("%PDF", File.ReadAllText(Path.Combine(folder, "FINBCG-70000001-1234567.pdf")));
+        }
+    }
+}
