@@ -157,9 +157,9 @@ namespace UspsSiteStandIn
 
         static string JobListCsv(List<Statement> statements)
         {
-            var csv = new StringBuilder("Job ID,Statement ID,Status,Date,Form,Net Postage Due\r\n");
+            var csv = new StringBuilder("Mailer Job ID,Mailing Group ID,PS Number,Status,Mailing Date,Form,Net Postage Due\r\n");
             foreach (var s in statements)
-                csv.Append(string.Join(",", s.JobId, s.Id, s.Status, s.Date.ToString("MM/dd/yyyy", Us), s.Form, s.Get("Net Postage Due").Trim('$'))).Append("\r\n");
+                csv.Append(string.Join(",", s.JobId, s.Get("Mailing Group ID"), s.Id, s.Status, s.Date.ToString("MM/dd/yyyy", Us), s.Form, s.Get("Net Postage Due").Trim('$'))).Append("\r\n");
             return csv.ToString();
         }
 

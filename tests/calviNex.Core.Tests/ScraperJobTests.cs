@@ -32,5 +32,17 @@ namespace calviNex.Core.Tests
             Assert.Contains("<PostageStatementNumber>70000001</PostageStatementNumber>", File.ReadAllText(Path.Combine(folder, "70000001-1234567.xml")));
             Assert.StartsWith("%PDF", File.ReadAllText(Path.Combine(folder, "FINBCG-70000001-1234567.pdf")));
         }
+
+        [Fact]
+        public void Autobatch_CollectsTheJobListCsv()
+        {
+            var data = _usps.NewRun(PWNDocuments.None, "FIN");
+            using (var controller = new AutobatchDataflowController())
+                data = controller.DoWork(data, null).Result;
+
+            AssertSucceeded(data);
+            var lines = File.ReadAllLines(Path.Combine(data.ScraperSettings.FilesFolder, data.WorkerID + "-Combined.csv"));
+            Assert.Contains("1234567,MG-500,70000001,FIN,03/04/2024,3602-R,612.75", lines);
+        }
     }
 }
