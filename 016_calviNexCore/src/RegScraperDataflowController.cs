@@ -211,7 +211,6 @@ namespace calviNex.Core
 
                 // The loop waits on the first block's Completion. That completes only when
                 // completion reaches it from Complete(), not when the item reaches End.
-                TransformBlock<StatementScraperData, StatementScraperData> startBlock;
                 if (scraperData.IgnoreSession)
                 {
                     startBlock = initializeRequestProviderController;

@@ -44,5 +44,17 @@ namespace calviNex.Core.Tests
             var lines = File.ReadAllLines(Path.Combine(data.ScraperSettings.FilesFolder, data.WorkerID + "-Combined.csv"));
             Assert.Contains("1234567,MG-500,70000001,FIN,03/04/2024,3602-R,612.75", lines);
         }
+
+        [Fact]
+        public void Register_ReadsTheStatementsRegisterPage()
+        {
+            var data = _usps.NewRun(PWNDocuments.None, "FIN");
+            using (var controller = new RegScraperDataflowController())
+                data = controller.DoWork(data, null).Result;
+
+            AssertSucceeded(data);
+            Assert.Contains(data.RegData, r => r.PostageStatementID == "70000001" && r.Name == "Net Postage Due" && r.Value == "$612.75");
+            Assert.Contains(data.RegData, r => r.Name == "Total Pieces" && r.Value == "1500");
+        }
     }
 }
