@@ -1,5 +1,7 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
+using System.IO.Compression;
 using calviNex.Core.Model;
 using daltebex.Shasta.Framework;
 using Xunit;
@@ -55,6 +57,36 @@ namespace calviNex.Core.Tests
             AssertSucceeded(data);
             Assert.Contains(data.RegData, r => r.PostageStatementID == "70000001" && r.Name == "Net Postage Due" && r.Value == "$612.75");
             Assert.Contains(data.RegData, r => r.Name == "Total Pieces" && r.Value == "1500");
+        }
+    
+        [Fact]
+        public void Bcg_ValidatesAnUploadedListAndDownloadsTheResult()
+        {
+            var data = _usps.NewRun(PWNDocuments.None, "FIN");
+            string folder = data.ScraperSettings.FilesFolder;
+            File.WriteAllLines(Path.Combine(folder, "crids.txt"), new[] { "1234567", "12" });
+            File.WriteAllText(Path.Combine(folder, "mids.pdf"), "%PDF-1.4");
+            data.BcgRequest = new BcgCefWorkerRequest
+            {
+                CRIDFilesForUpload = new List<string> { Path.Combine(folder, "crids.txt") },
+                MIDFilesForUpload = new List<string> { Path.Combine(folder, "mids.pdf") },
+                DownloadFolder = Path.Combine(folder, "results"),
+            };
+            data.BcgResponse = new BcgCefWorkerResponse();
+            using (var controller = new BcgScraperDataflowController())
+                data = controller.DoWork(data, null).Result;
+
+            AssertSucceeded(data);
+            string result = Path.Combine(folder, "results", "crids.xlsx");
+            Assert.Equal(new[] { result }, data.BcgResponse.DownloadedFiles);
+            Assert.Equal(new[] { Path.Combine(folder, "results", "mids.xlsx") }, data.BcgResponse.BadFiles);
+            using (var zip = ZipFile.OpenRead(result))
+            using (var sheet = new StreamReader(zip.GetEntry("xl/worksheets/sheet1.xml").Open()))
+            {
+                string xml = sheet.ReadToEnd();
+                Assert.Contains("<t>1234567</t></is></c><c r=\"B2\" t=\"inlineStr\"><is><t>VALID</t>", xml);
+                Assert.Contains("<t>12</t></is></c><c r=\"B3\" t=\"inlineStr\"><is><t>INVALID</t>", xml);
+            }
         }
     }
 }
