@@ -1,7 +1,6 @@
 using System.Runtime.CompilerServices;
 using System.Windows;
 using wbCommonX = daltebex.CommonX;
-using daltebex.Shasta.Framework.Schema.Reference;
 
 namespace jalriTia
 {

@@ -1,8 +1,5 @@
 using System.Collections.ObjectModel;
 using System.Printing;
-using wbDAB;
-using wbDAB.Domains;
-using daltebex.Helpers.Base;
 using jalriTia.Printer;
 
 namespace jalriTia

@@ -2,10 +2,7 @@ using System.Windows.Controls;
 using Telerik.Windows.Controls;
 using jalriTia.Code;
 using System;
-using daltebex.Helpers.Base;
 using Telerik.Windows.Controls.GridView;
-using wbdbEF;
-using wbdbDomain;
 
 namespace jalriTia
 {

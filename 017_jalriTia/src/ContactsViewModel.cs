@@ -2,10 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using NLog;
-using wbCommonServices = daltebex.StorageProvider.Providers.Remote.v2.Services.wbCommonServices;
-using CommonParameterObjects = daltebex.StorageProvider.Services.wbCommonServices.CommonObjects.ParameterObjects;
 using Telerik.Windows.Controls;
-using wbTypes = daltebex.StorageProvider.Services.wbCommonServices.CommonObjects.wbTypes;
 
 namespace jalriTia
 {

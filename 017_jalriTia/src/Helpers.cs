@@ -5,11 +5,8 @@ using System.IO.Compression;
 using System.Printing;
 using System.Windows.Controls;
 using daltebex.CommonX;
-using daltebex.CommonX.Extensions;
 using daltebex.Helpers;
-using daltebex.Shasta.Framework.Schema.Reference;
 using wbCommonX = daltebex.CommonX;
-using wbDS = daltebex.Shasta.Framework.Schema.Postal;
 
 namespace jalriTia
 {

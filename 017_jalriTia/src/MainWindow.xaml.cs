@@ -1,25 +1,19 @@
+using System;
 using System.CodeDom.Compiler;
+using System.IO;
 using System.Drawing.Printing;
 using System.Printing;
 using System.Windows;
 using System.Windows.Controls;
-using daltebex.CommonX.Dictionary.Data;
 using daltebex.CommonX.Enumerations;
-using daltebex.CommonX.Extensions;
 using wbCommonX = daltebex.CommonX;
 using Pd = System.Drawing.Printing;
 using Telerik.Windows.Controls;
 using Telerik.Windows.Documents.FormatProviders.Html;
-using daltebex.Shasta.Framework.Schema.Postal;
-using daltebex.Shasta.Framework.Schema.Operational;
-using daltebex.Shasta.Framework.Schema.Reference;
-using daltebex.Shasta.Framework.Schema;
-using wbDS = daltebex.Shasta.Framework.Schema.Postal;
-using WalkSequenceItem = daltebex.Shasta.Framework.Schema.Postal.WalkSequenceItem;
-using daltebex.Shasta.Framework.Schema.Configuration;
 using daltebex.Helpers;
 using NLog;
-using daltebex.RuleManager;
+using jalriTia.Code;
+using Telerik.Windows.Documents.Fixed.FormatProviders.Pdf;
 
 namespace jalriTia
 {
@@ -41,7 +35,58 @@ namespace jalriTia
       // instance is not kept in a field.
       new CustomFilterBehavior(this.RgvStatements, this.TbFilterStatements);
 
+      DataContextChanged += (s, e) =>
+      {
+        if (e.NewValue is StatementViewerViewModel viewModel)
+        {
+          viewModel.PropertyChanged += (vm, args) =>
+          {
+            if (args.PropertyName == "SelectedStatement")
+            {
+              ShowStatement(viewModel.SelectedStatement);
+            }
+          };
+          ShowStatement(viewModel.SelectedStatement);
+        }
+      };
     }
 
+    /// <summary>
+    /// Shows the statement's PDF; a PDF that can't be read leaves the viewer empty.
+    /// </summary>
+    private void ShowStatement(Statement statement)
+    {
+      try
+      {
+        PdfViewer.Document = statement?.BlobData == null ? null : new PdfFormatProvider().Import(new MemoryStream(statement.BlobData));
+      }
+      catch (Exception e)
+      {
+        PdfViewer.Document = null;
+        logger.ErrorException("Can not show " + statement.FileNameOnServer, e);
+      }
+    }
+
+    /// <summary>
+    /// Moves the split between the PDF and the message: all message, more message, more PDF, all
+    /// PDF.
+    /// </summary>
+    private void VerticalBar_Click(object sender, RoutedEventArgs e)
+    {
+      double pdf = sender == VerticalBarCloseFull ? 0 : sender == VerticalBarClose ? 1 : 2;
+      double message = sender == VerticalBarOpenFull ? 0 : sender == VerticalBarOpen ? 1 : 2;
+      Vb.ColumnDefinitions[0].Width = new GridLength(pdf, GridUnitType.Star);
+      Vb.ColumnDefinitions[1].Width = new GridLength(message, GridUnitType.Star);
+    }
+
+    /// <summary>
+    /// Hides or shows the statements grid.
+    /// </summary>
+    private void HorizontalBar_Click(object sender, RoutedEventArgs e)
+    {
+      Vh.RowDefinitions[0].Height = new GridLength(sender == HorizontalBarClose ? 0 : 1, GridUnitType.Star);
+    }
+
+    private static readonly Logger logger = LogManager.GetCurrentClassLogger();
   }
 }

@@ -1,10 +1,6 @@
+using System.ComponentModel;
 using NLog;
-using wbdbDomain;
-using wbDAB;
-using wbdbEF;
-using daltebex.Helpers.Base;
 using Telerik.Windows.Controls.GridView;
-using daltebex.Helpers.ListView;
 using jalriTia.Code;
 using daltebex.Helpers.Data;
 
@@ -50,6 +46,24 @@ namespace jalriTia
       BusyMessage = "Loading...";
       this.Repository = repository;
 
+    }
+
+    /// <summary>
+    /// Purges the old sent items, then lists the rest once the purge has finished.
+    /// </summary>
+    public void PurgeAndLoad()
+    {
+      PropertyChangedEventHandler afterPurge = null;
+      afterPurge = (s, e) =>
+      {
+        if (e.PropertyName == "SentItemIsLoading" && !Repository.SentItemIsLoading)
+        {
+          Repository.PropertyChanged -= afterPurge;
+          Repository.GetSentItemsAcync();
+        }
+      };
+      Repository.PropertyChanged += afterPurge;
+      Repository.DleteOldSentItemsAcync();
     }
 
   }

@@ -13,6 +13,7 @@ namespace jalriTia.Printer
     using System.Windows.Controls;
     using System.Windows.Threading;
     using daltebex.CommonX;
+    using Enumerations = daltebex.CommonX.Enumerations;
     using NLog;
     using Telerik.Windows.Controls;
     using Telerik.Windows.Documents.Fixed.FormatProviders.Pdf;

@@ -1,0 +1,14 @@
+using System;
+
+namespace jalriTia
+{
+    public class StatementPrintedEventArgs : EventArgs
+    {
+        public StatementPrintedEventArgs(string message)
+        {
+            Message = message;
+        }
+
+        public string Message { get; }
+    }
+}
