@@ -45,3 +45,29 @@ CREATE TABLE [dbo].[Registration] (
     CONSTRAINT [PK_Registration] PRIMARY KEY CLUSTERED ([RegistrationID] ASC)
 )
 GO
+CREATE TABLE [dbo].[StatementViewerContact] (
+    [StatementViewerContactID] [bigint] IDENTITY(1,1) NOT NULL,
+    [ProvisionInfoID] [bigint] NOT NULL DEFAULT ((0)),
+    [RecipientName] [nvarchar](255) NULL,
+    [EMailAddress] [nvarchar](255) NULL,
+    [CompanyName] [nvarchar](255) NULL,
+    [Usage] [int] NOT NULL DEFAULT ((0)),
+    [DateTimeUsing] [datetime] NULL,
+    [DateTimeAdded] [datetime] NULL DEFAULT (getdate()),
+    [DateTimeUpdated] [datetime] NULL,
+    CONSTRAINT [PK_StatementViewerContact] PRIMARY KEY CLUSTERED ([StatementViewerContactID] ASC)
+)
+GO
+CREATE TABLE [dbo].[StatementViewerSentItem] (
+    [StatementViewerSentItemID] [bigint] IDENTITY(1,1) NOT NULL,
+    [ProvisionInfoID] [bigint] NOT NULL DEFAULT ((0)),
+    [Subject] [nvarchar](500) NULL,
+    [SendTo] [nvarchar](max) NULL,
+    [SendCc] [nvarchar](max) NULL,
+    [SendBcc] [nvarchar](max) NULL,
+    [Attachments] [nvarchar](max) NULL,
+    [DateTimeAdded] [datetime] NULL DEFAULT (getdate()),
+    [DateTimeUpdated] [datetime] NULL,
+    CONSTRAINT [PK_StatementViewerSentItem] PRIMARY KEY CLUSTERED ([StatementViewerSentItemID] ASC)
+)
+GO

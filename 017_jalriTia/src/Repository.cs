@@ -62,8 +62,16 @@ namespace jalriTia
         /// </summary>
         public Task<List<Statement>> GetDeferredStatementsByCRIDForPrintingTask(string blobType, DateTime fromDateTime, string crid)
         {
+            return GetDeferredStatementsByCRIDForPrintingTask(blobType, fromDateTime, crid, r => new Statement(r));
+        }
+
+        /// <summary>
+        /// The same statements, each row made into an item by make.
+        /// </summary>
+        public Task<List<T>> GetDeferredStatementsByCRIDForPrintingTask<T>(string blobType, DateTime fromDateTime, string crid, Func<SqlDataReader, T> make)
+        {
             return Task.Factory.StartNew(() => Query(WbDbClaConnectionString, "SELECT * FROM [BlobStorage] WHERE [BlobType] = @type AND [CRID] = @crid AND [DateTimeAdded] >= @from ORDER BY [BlobStorageID]",
-                r => new Statement(r), new SqlParameter("@type", blobType), new SqlParameter("@crid", crid ?? string.Empty), new SqlParameter("@from", fromDateTime)));
+                make, new SqlParameter("@type", blobType), new SqlParameter("@crid", crid ?? string.Empty), new SqlParameter("@from", fromDateTime)));
         }
 
         /// <summary>

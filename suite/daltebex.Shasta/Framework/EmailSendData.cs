@@ -17,6 +17,8 @@ namespace daltebex.Shasta.Framework
         public string SendFrom { get; set; }
         public string SendFromName { get; set; }
         public List<string> Recipients { get; set; } = new List<string>();
+        public List<string> CcRecipients { get; set; } = new List<string>();
+        public List<string> BccRecipients { get; set; } = new List<string>();
         public string Subject { get; set; }
         public string Body { get; set; }
         public bool SendHtml { get; set; }

@@ -31,6 +31,10 @@ namespace daltebex.Shasta.Providers
                 message.From = new MailAddress(email.SendFrom, email.SendFromName);
                 foreach (var recipient in email.Recipients)
                     message.To.Add(recipient);
+                foreach (var recipient in email.CcRecipients)
+                    message.CC.Add(recipient);
+                foreach (var recipient in email.BccRecipients)
+                    message.Bcc.Add(recipient);
                 message.Subject = email.Subject;
                 message.Body = email.UseTransform ? Transform(email) : email.Body;
                 message.IsBodyHtml = email.SendHtml || email.UseTransform;

@@ -1,0 +1,97 @@
+using System.Collections.ObjectModel;
+using System.Linq;
+using Xunit;
+
+namespace jalriTia.Tests
+{
+    /// <summary>
+    /// The contact book under ContactsView: contacts saved, listed, edited and deleted in wbdb's
+    /// StatementViewerContact, and moved to and from the list of recipients.
+    /// </summary>
+    [Collection("stand-ins")]
+    public class ContactBookTests
+    {
+        private readonly StandIns standIns;
+
+        public ContactBookTests(StandIns standIns)
+        {
+            this.standIns = standIns;
+        }
+
+        private wbdbRepository LoadedRepository()
+        {
+            var repository = new wbdbRepository(standIns.Wbdb);
+            StandIns.Load(repository.GetContactsAcync, () => repository.ContactsCollection != null && !repository.ContactsIsLaoding);
+            return repository;
+        }
+
+        [Fact]
+        public void Contacts_are_added_listed_edited_and_deleted()
+        {
+            var repository = new wbdbRepository(standIns.Wbdb);
+            Contact ann = repository.Create<Contact>("1");
+            ann.RecipientName = "Ann Lee";
+            ann.EMailAddress = "ann@book.example";
+            ann.CompanyName = "Mailer";
+            ann.Save();
+            Contact bob = repository.Create<Contact>("1");
+            bob.RecipientName = "Bob Stone";
+            bob.EMailAddress = "bob@book.example";
+            bob.Save();
+            bob.Usage = 2;
+            bob.DateTimeUsing = System.DateTime.UtcNow;
+            bob.Save();
+            Assert.True(ann.StatementViewerContactID > 0 && bob.StatementViewerContactID > ann.StatementViewerContactID);
+
+            // Listed most recently used first.
+            var listed = LoadedRepository().ContactsCollection.Where(c => c.EMailAddress.EndsWith("@book.example")).ToList();
+            Assert.Equal(new[] { "bob@book.example", "ann@book.example" }, listed.Select(c => c.EMailAddress));
+            Assert.Equal("Mailer", listed[1].CompanyName);
+            Assert.Equal(2, listed[0].Usage);
+
+            listed[1].CompanyName = "Other Mailer";
+            listed[1].Save();
+            listed[0].Delete();
+
+            listed = LoadedRepository().ContactsCollection.Where(c => c.EMailAddress.EndsWith("@book.example")).ToList();
+            Assert.Equal("ann@book.example", Assert.Single(listed).EMailAddress);
+            Assert.Equal("Other Mailer", listed[0].CompanyName);
+        }
+
+        [Fact]
+        public void A_contact_without_a_valid_address_fails_validation()
+        {
+            var repository = new wbdbRepository(standIns.Wbdb);
+            Contact contact = repository.Create<Contact>("1");
+            contact.RecipientName = "No Address";
+            contact.EMailAddress = "no-address.example";
+            Assert.False(contact.IsContactValid);
+            contact.EMailAddress = "no@address.example";
+            Assert.True(contact.IsContactValid);
+        }
+
+        [Fact]
+        public void Recipients_are_chosen_by_role_and_given_back()
+        {
+            var repository = new wbdbRepository(standIns.Wbdb) { ContactsCollection = new ObservableCollection<Contact>() };
+            Contact to = repository.Create<Contact>("1");
+            to.EMailAddress = "to@roles.example";
+            Contact cc = repository.Create<Contact>("1");
+            cc.EMailAddress = "cc@roles.example";
+            repository.ContactsCollection.Add(to);
+            repository.ContactsCollection.Add(cc);
+
+            repository.SelectedContactRows = new ObservableCollection<object> { to };
+            repository.AddContactsForSend(SendMode.TO);
+            repository.SelectedContactRows = new ObservableCollection<object> { cc };
+            repository.AddContactsForSend(SendMode.CC);
+            Assert.Empty(repository.ContactsCollection);
+            Assert.True(to.UsedInTo && !to.UsedInCopy && cc.UsedInCopy && !cc.UsedInTo);
+
+            repository.ClearContactsForSend(SendMode.CC);
+            Assert.Same(to, Assert.Single(repository.ContactsForSendCollection));
+            Assert.Same(cc, Assert.Single(repository.ContactsCollection));
+            Assert.False(cc.UsedInCopy);
+        }
+    }
+}
