@@ -520,29 +520,29 @@ CREATE TABLE [dbo].[UploaderMemoryAllocation] (
     [MemoryMB] int NOT NULL DEFAULT 0
 )
 GO
+
 CREATE TABLE [dbo].[StatementViewerContact] (
-    [StatementViewerContactID] [bigint] IDENTITY(1,1) NOT NULL,
-    [ProvisionInfoID] [bigint] NOT NULL DEFAULT ((0)),
-    [RecipientName] [nvarchar](255) NULL,
-    [EMailAddress] [nvarchar](255) NULL,
-    [CompanyName] [nvarchar](255) NULL,
-    [Usage] [int] NOT NULL DEFAULT ((0)),
-    [DateTimeUsing] [datetime] NULL,
-    [DateTimeAdded] [datetime] NULL DEFAULT (getdate()),
-    [DateTimeUpdated] [datetime] NULL,
-    CONSTRAINT [PK_StatementViewerContact] PRIMARY KEY CLUSTERED ([StatementViewerContactID] ASC)
+    [StatementViewerContactID] bigint IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    [ProvisionInfoID] bigint NOT NULL DEFAULT 0,
+    [RecipientName] nvarchar(255) NULL DEFAULT '',
+    [EMailAddress] nvarchar(255) NULL DEFAULT '',
+    [CompanyName] nvarchar(255) NULL DEFAULT '',
+    [Usage] int NOT NULL DEFAULT 0,
+    [DateTimeUsing] datetime NULL,
+    [DateTimeAdded] datetime NULL DEFAULT GETDATE(),
+    [DateTimeUpdated] datetime NULL DEFAULT GETDATE()
 )
 GO
+
 CREATE TABLE [dbo].[StatementViewerSentItem] (
-    [StatementViewerSentItemID] [bigint] IDENTITY(1,1) NOT NULL,
-    [ProvisionInfoID] [bigint] NOT NULL DEFAULT ((0)),
-    [Subject] [nvarchar](500) NULL,
-    [SendTo] [nvarchar](max) NULL,
-    [SendCc] [nvarchar](max) NULL,
-    [SendBcc] [nvarchar](max) NULL,
-    [Attachments] [nvarchar](max) NULL,
-    [DateTimeAdded] [datetime] NULL DEFAULT (getdate()),
-    [DateTimeUpdated] [datetime] NULL,
-    CONSTRAINT [PK_StatementViewerSentItem] PRIMARY KEY CLUSTERED ([StatementViewerSentItemID] ASC)
+    [StatementViewerSentItemID] bigint IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    [ProvisionInfoID] bigint NOT NULL DEFAULT 0,
+    [Subject] nvarchar(500) NULL DEFAULT '',
+    [SendTo] nvarchar(max) NULL DEFAULT '',
+    [SendCc] nvarchar(max) NULL DEFAULT '',
+    [SendBcc] nvarchar(max) NULL DEFAULT '',
+    [Attachments] nvarchar(max) NULL DEFAULT '',
+    [DateTimeAdded] datetime NULL DEFAULT GETDATE(),
+    [DateTimeUpdated] datetime NULL DEFAULT GETDATE()
 )
 GO

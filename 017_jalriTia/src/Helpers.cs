@@ -110,7 +110,7 @@ namespace jalriTia
     public static string GetSettingsPath()
     {
       // A per-user folder: CommonDocuments\DalteBex\jalriTia\<user name>.
-      var settingsPath = System.IO.Path.Combine(System.Environment.GetFolderPath(Environment.SpecialFolder.CommonDocuments), parentDirName + @"\" + appFolderName + @"\" + Environment.UserName);
+      var settingsPath = System.IO.Path.Combine(System.Environment.GetFolderPath(Environment.SpecialFolder.CommonDocuments), parentDirName, appFolderName, Environment.UserName);
 
       if (!System.IO.Directory.Exists(settingsPath))
       {
@@ -122,7 +122,7 @@ namespace jalriTia
 
     public static string Get_AppDataLocation()
     {
-      var appPath = System.IO.Path.Combine(System.Environment.GetFolderPath(Environment.SpecialFolder.CommonDocuments), parentDirName + @"\" + appFolderName);
+      var appPath = System.IO.Path.Combine(System.Environment.GetFolderPath(Environment.SpecialFolder.CommonDocuments), parentDirName, appFolderName);
 
       if (!System.IO.Directory.Exists(appPath))
       {

@@ -1,5 +1,6 @@
 using System;
 using System.Data.SqlClient;
+using System.Threading.Tasks;
 using daltebex.CommonX.Enumerations;
 using Xunit;
 
@@ -27,7 +28,7 @@ namespace jalriTia.Tests
         }
 
         [Fact]
-        public void The_deferred_statements_of_a_type_and_crid_since_a_time_are_read_for_the_provisioned_location()
+        public async Task The_deferred_statements_of_a_type_and_crid_since_a_time_are_read_for_the_provisioned_location()
         {
             standIns.Execute(standIns.Wbdb, "INSERT INTO [wbdb].[dbo].[ProvisionInfo] ([CompanyLocID], [CRID], [IsEnterprise]) VALUES (70, '7000001', 0)");
             Store(PWNDT.FIN, "7000001", "fin-new.pdf", DateTime.Now.AddHours(-1));
@@ -42,8 +43,8 @@ namespace jalriTia.Tests
             Assert.Equal(70, location.CompanyLocID);
 
             // As a printer item of type FIN with a 4 hours interval asks for them.
-            var files = repository.GetDeferredStatementsByCRIDForPrintingTask(PWNDT.FIN.ToString(), DateTime.Now.AddHours(-4), location.LocationCRID,
-                r => (string)r["FileNameOnServer"]).Result;
+            var files = await repository.GetDeferredStatementsByCRIDForPrintingTask(PWNDT.FIN.ToString(), DateTime.Now.AddHours(-4), location.LocationCRID,
+                r => (string)r["FileNameOnServer"]);
             Assert.Equal("fin-new.pdf", Assert.Single(files));
         }
     }
