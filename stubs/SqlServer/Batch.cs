@@ -245,6 +245,13 @@ namespace SqlServerStandIn
         {
             try { Statement0(t); }
             catch (SqlError e) when (e.Class <= 10) { W.Message(e.Number, e.Class, e.Message, e.State); }
+            catch (SqlError e)
+            {
+                // the stand-in's log shows which statement failed, for the forms it does not know yet
+                string text = string.Join(" ", t);
+                Console.Error.WriteLine($"[{Spid}] error {e.Number}: {e.Message} in: {(text.Length > 500 ? text.Substring(0, 500) + " ..." : text)}");
+                throw;
+            }
         }
 
         void Statement0(List<Tok> t)
