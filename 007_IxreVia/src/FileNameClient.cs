@@ -4,7 +4,7 @@ using System.Linq;
 using jalmeZa.Core;
 
 using daltebex.DABOX.MailDatCore;
-using daltebex.shasta.FRWK;
+using System.ComponentModel;
 using IxreVia.Properties;
 
 namespace IxreVia
@@ -151,7 +151,14 @@ namespace IxreVia
         Hour,
 
         [Description("Day")]
-        Day
+        Day,
+
+        // The names that 006 reads and the retired options that the stored value may still hold.
+        Immediately = Minutes,
+        PerHour = Hour,
+        PerDay = Day,
+        SendEveryMinute,
+        PerDayAfterCutOff
     }
 
     public enum FileCleanUpReminderNotification

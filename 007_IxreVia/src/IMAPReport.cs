@@ -6,6 +6,7 @@ using System.Reflection;
 using DataLayer;
 using NLog;
 using daltebex.Shasta.Framework;
+using CompanyLocation = DataLayer.CompanyLocation;
 using daltebex.Shasta.Providers;
 
 namespace IxreVia

@@ -11,7 +11,6 @@ using System.Data;
 using NLog;
 using Newtonsoft.Json;
 using DataLayer;
-using daltebex.NotificationProvider;
 
 namespace IxreVia
 {

@@ -8,7 +8,6 @@ namespace IxreVia
     using daltebex.Shasta.Framework;
     using DataLayer;
     using System.IO.Compression;
-    using daltebex.StorageProvider;
     using NLog;
 
     /// <summary>

@@ -10,7 +10,7 @@ using System.Xml.Serialization;
 using DataLayer;
 using Newtonsoft.Json;
 using NLog;
-using daltebex.RM;
+using static daltebex.RM;
 using daltebex.DABOX;
 using daltebex.Helpers.Data;
 using daltebex.Helpers.Files;

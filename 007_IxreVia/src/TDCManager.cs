@@ -6,6 +6,7 @@ using System.Timers;
 using NLog;
 using DataLayer;
 using daltebex.Shasta.Framework;
+using CompanyLocation = DataLayer.CompanyLocation;
 using daltebex.Shasta.Providers;
 
 namespace IxreVia

@@ -7,6 +7,7 @@ using DataLayer.AutoPrint;
 using daltebex.CommonX.Cryptography;
 using daltebex.CommonX.Enumerations;
 using daltebex.Shasta.Framework;
+using CompanyLocation = DataLayer.CompanyLocation;
 using daltebex.Shasta.Providers;
 // ReSharper disable UnusedMember.Global
 // ReSharper disable InconsistentNaming

@@ -9,6 +9,7 @@ namespace IxreVia
     using NLog;
 
     using daltebex.Shasta.Framework;
+    using CompanyLocation = DataLayer.CompanyLocation;
 
     /// <summary>
     /// Resends final (FIN) and update (UPD) postage statement receipts that the repository has
