@@ -4,7 +4,6 @@ using System.Linq;
 using jalmeZa.Core;
 
 using daltebex.DABOX.MailDatCore;
-using System.ComponentModel;
 using IxreVia.Properties;
 
 namespace IxreVia
