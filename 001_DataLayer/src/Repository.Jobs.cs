@@ -148,12 +148,12 @@ namespace DataLayer
         }
 
         /// <summary>
-        /// The PostalOne! ClaSysID of the latest release of a Mail.dat job, or null.
+        /// The PostalOne! ClaSysID of the latest release of a Mail.dat job, or 0.
         /// </summary>
-        public long? GetClaSysIDByHdrJobID(string hdrJobID)
+        public long GetClaSysIDByHdrJobID(string hdrJobID)
         {
             object id = Scalar(WbdbName, "SELECT TOP 1 [ClaSysID] FROM [MDSMJob] WHERE [HDRJobID] = @job AND [ClaSysID] <> '' ORDER BY [MDSMJobID] DESC", P("@job", hdrJobID));
-            return long.TryParse(Convert.ToString(id), out long claSysID) ? claSysID : (long?)null;
+            return long.TryParse(Convert.ToString(id), out long claSysID) ? claSysID : 0;
         }
 
         /// <summary>

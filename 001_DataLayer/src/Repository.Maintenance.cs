@@ -156,6 +156,14 @@ namespace DataLayer
             return first == default(DateTime) ? string.Empty : first.ToString("G");
         }
 
+        /// <summary>
+        /// The version row of a record type in XTable, or null.
+        /// </summary>
+        public VersionXtable GetVersionXtable(string recType)
+        {
+            return Query("SELECT TOP 1 * FROM [XTable] WHERE [RecType] = @type ORDER BY [XTableID] DESC", r => new VersionXtable(r, this), P("@type", recType)).FirstOrDefault();
+        }
+
         #endregion
     }
 }

@@ -183,12 +183,12 @@ namespace IxreVia
 
             // If the printer is not in the current list, nothing is printed and the warning is the
             // only trace; the failure message below is not logged in that case.
-            if (!Helpers.CreatePrinterList().Contains(SelectedPrinter))
+            if (!DataLayer.AutoPrint.Helpers.CreatePrinterList().Contains(SelectedPrinter))
             {
                 logger.Warn($"AP| Cannot Print on {SelectedPrinter}. Printer does not Active.");
                 return;
             }
-            pdfPrint.PrintQueue = Helpers.CreatePrinterQueue(SelectedPrinter);
+            pdfPrint.PrintQueue = DataLayer.AutoPrint.Helpers.CreatePrinterQueue(SelectedPrinter);
 
             var setting = new PrintSettings();
             // Path.GetFileName returns null only for a null path, so the fallback keeps
@@ -260,12 +260,12 @@ namespace IxreVia
 
             var pdfPrint = new PrintDialog();
 
-            if (!Helpers.CreatePrinterList().Contains(SelectedPrinter))
+            if (!DataLayer.AutoPrint.Helpers.CreatePrinterList().Contains(SelectedPrinter))
             {
                 logger.Warn($"AP| Cannot Print on {SelectedPrinter}. Printer does not Active.");
                 return;
             }
-            pdfPrint.PrintQueue = Helpers.CreatePrinterQueue(SelectedPrinter);
+            pdfPrint.PrintQueue = DataLayer.AutoPrint.Helpers.CreatePrinterQueue(SelectedPrinter);
 
             var setting = new PrintSettings();
             setting.DocumentName = fileName ?? "";
@@ -295,7 +295,7 @@ namespace IxreVia
 
         public string GetShortName()
         {
-            return Helpers.GetShortStmtTypeName(StmtType);
+            return DataLayer.AutoPrint.Helpers.GetShortStmtTypeName(StmtType);
         }
     }
 }

@@ -180,7 +180,7 @@ namespace IxreVia
         /// Returns false for a missing, empty or locked file and on any error. A read-only
         /// attribute is cleared as a side effect, even if the method then returns false.
         /// </summary>
-        public static bool IsFileReady(string fileName)
+        public static bool IsFileReady(this string fileName)
         {
             try
             {

@@ -30,7 +30,7 @@ namespace IxreVia
 
             List<AutoPrintSettings> autoPrints = Repository.Instance.UserSettingsManager.Settings.AutoPrintList;
             ObservableCollection<CompanyLocation> companyLocations = new ObservableCollection<CompanyLocation>(Repository.Instance.GetCompanyLocations());
-            ObservableCollection<string> printerList = Helpers.CreatePrinterList();
+            ObservableCollection<string> printerList = DataLayer.AutoPrint.Helpers.CreatePrinterList();
             foreach (var company in autoPrints)
             {
                 // get report type switch

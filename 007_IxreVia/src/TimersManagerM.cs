@@ -485,7 +485,7 @@ namespace IxreVia
 
             // The event handler is removed after the stop, so a file finishing during the stop can
             // still be recorded.
-            if (generalInfo.UseDPC && sendManagerPWC != null)
+            if (generalInfo?.UseDPC == true && sendManagerPWC != null)
             {
                 sendManagerPWC.Stop();
                 sendManagerPWC.FileSent -= SendManagerPWC_FileSent;
@@ -879,7 +879,7 @@ namespace IxreVia
                 var time = DateTime.Now;
                 StatisticNotification notificationWhenStatistics;
                 var reportPeriod = string.Empty;
-                if (System.Enum.TryParse(notification.StatisticsNotificationType.ToString(), out notificationWhenStatistics))
+                if (System.Enum.TryParse(this.notification.StatisticsNotificationType.ToString(), out notificationWhenStatistics))
                 {
 
                     switch (notificationWhenStatistics)

@@ -12,8 +12,8 @@ namespace daltebex.DABOX.MailDatCore
         public string SegmentFileStatus { get; set; }
         public long PieceDetailRecCount { get; set; }
         public long PieceBarcodeRecCount { get; set; }
-        public long ContQuantityRecCount { get; set; }
-        public long PackQuantityRecCount { get; set; }
+        public int ContQuantityRecCount { get; set; }
+        public int PackQuantityRecCount { get; set; }
         public string MDPresentationCategory { get; set; }
         public string OriginalSoftwareVendorName { get; set; }
         public string OriginalSoftwareProductName { get; set; }
@@ -23,5 +23,6 @@ namespace daltebex.DABOX.MailDatCore
         public string MDSoftwareversion { get; set; }
         public string eDocSenderCRID { get; set; }
         public string UserOption { get; set; }
+        public string InformationExchange { get; set; }
     }
 }
