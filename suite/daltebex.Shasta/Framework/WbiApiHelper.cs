@@ -18,7 +18,8 @@ namespace daltebex.Shasta.Framework
     {
         static readonly HttpClient Client = new HttpClient { Timeout = TimeSpan.FromMinutes(5) };
 
-        internal static string BaseUrl => SuiteSettings.Get("VendorApiUrl", "http://127.0.0.1:5080").TrimEnd('/');
+        /// <summary>The address of the vendor's web API.</summary>
+        public static string BaseUrl => SuiteSettings.Get("VendorApiUrl", "http://127.0.0.1:5080").TrimEnd('/');
 
         #region Provisioning
 
@@ -81,6 +82,17 @@ namespace daltebex.Shasta.Framework
         /// <summary>True when the vendor holds the PostalOne! statement of this type for the job.</summary>
         public static bool GetP1Statement(ApiCredentials credentials, string psid, string jobID, P1StatementType statementType) =>
             Call<bool>("api/edocs/statement-exists", credentials, new { PSID = psid, JobID = jobID, StatementType = statementType });
+
+        #endregion
+
+        #region DAT-PreCheck
+
+        /// <summary>
+        /// By/For and NPA validation of a Mail.dat set's key records under a provisioned company and
+        /// location, which the request names.
+        /// </summary>
+        public static ApiDpcValidationResponse DpcValidate(object request) =>
+            Call<ApiDpcValidationResponse>("api/dpc/validate", null, request);
 
         #endregion
 
