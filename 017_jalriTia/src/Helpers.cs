@@ -5,11 +5,8 @@ using System.IO.Compression;
 using System.Printing;
 using System.Windows.Controls;
 using daltebex.CommonX;
-using daltebex.CommonX.Extensions;
 using daltebex.Helpers;
-using daltebex.Shasta.Framework.Schema.Reference;
 using wbCommonX = daltebex.CommonX;
-using wbDS = daltebex.Shasta.Framework.Schema.Postal;
 
 namespace jalriTia
 {
@@ -113,7 +110,7 @@ namespace jalriTia
     public static string GetSettingsPath()
     {
       // A per-user folder: CommonDocuments\DalteBex\jalriTia\<user name>.
-      var settingsPath = System.IO.Path.Combine(System.Environment.GetFolderPath(Environment.SpecialFolder.CommonDocuments), parentDirName + @"\" + appFolderName + @"\" + Environment.UserName);
+      var settingsPath = System.IO.Path.Combine(System.Environment.GetFolderPath(Environment.SpecialFolder.CommonDocuments), parentDirName, appFolderName, Environment.UserName);
 
       if (!System.IO.Directory.Exists(settingsPath))
       {
@@ -125,7 +122,7 @@ namespace jalriTia
 
     public static string Get_AppDataLocation()
     {
-      var appPath = System.IO.Path.Combine(System.Environment.GetFolderPath(Environment.SpecialFolder.CommonDocuments), parentDirName + @"\" + appFolderName);
+      var appPath = System.IO.Path.Combine(System.Environment.GetFolderPath(Environment.SpecialFolder.CommonDocuments), parentDirName, appFolderName);
 
       if (!System.IO.Directory.Exists(appPath))
       {
