@@ -4,7 +4,6 @@ using System.Linq;
 using jalmeZa.Core;
 
 using daltebex.DABOX.MailDatCore;
-using daltebex.shasta.FRWK;
 using IxreVia.Properties;
 
 namespace IxreVia
@@ -151,7 +150,14 @@ namespace IxreVia
         Hour,
 
         [Description("Day")]
-        Day
+        Day,
+
+        // The names that 006 reads and the retired options that the stored value may still hold.
+        Immediately = Minutes,
+        PerHour = Hour,
+        PerDay = Day,
+        SendEveryMinute,
+        PerDayAfterCutOff
     }
 
     public enum FileCleanUpReminderNotification
