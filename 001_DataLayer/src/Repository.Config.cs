@@ -73,8 +73,8 @@ namespace DataLayer
         }
 
         /// <summary>
-        /// Direct Print Connector jobs may be sent while PostalWeb has the IMB push service on
-        /// for the provisioned location.
+        /// Files may go to DAT-PreCheck while PostalWeb has the IMB push service on for the
+        /// provisioned location.
         /// </summary>
         public bool IsAllowDPC()
         {

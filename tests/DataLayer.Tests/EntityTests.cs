@@ -63,6 +63,21 @@ namespace DataLayer.Tests
             read.ClearReceiptValues();
             Assert.Equal("Resubmitted", repo.GetJobsByJobHdrID("J0001").Single().StatusMessage);
 
+            // A company location from a vendor message is stored and found by its location ID.
+            var location = repo.Create<CompanyLocation>("1");
+            location.CompanyLocID = 4711;
+            location.InitLocation(new daltebex.Shasta.Framework.CompanyLocation
+            {
+                CRID = "C1", NameLocation = "Plant", IsProvisioned = true, DateTimeProvisioned = new DateTime(2024, 1, 2), ProvisionedByID = 9
+            });
+            location.Save();
+            CompanyLocation storedLocation = repo.GetCompanyLocationByLocId(4711);
+            Assert.Equal("Plant", storedLocation.NameLocation);
+            Assert.Equal(new DateTime(2024, 1, 2), storedLocation.DateTimeProvisioned);
+            Assert.Equal(location.CompanyLocationID, repo.GetFirsProvisionedCompanyLocation().CompanyLocationID);
+            storedLocation.Delete();
+            Assert.Null(repo.GetCompanyLocationByLocId(4711));
+
             readReceipt.Delete();
             read.Delete();
             Assert.Null(repo.GetJobByJobIDFileName("J0001", "SET1", (int)MDSMSite.TEM));

@@ -57,6 +57,9 @@ namespace DataLayer.Tests
                 Assert.Equal((int)TemplateOptions.MailOwnerCRID + "\\" + (int)TemplateOptions.JobID, stored.XmlSubfoldersTemplate);
                 Assert.Equal((int)TemplateOptions.PSID + "_" + (int)TemplateOptions.JobNumber, stored.XmlFileTemplate);
                 Assert.Equal(((int)TemplateOptions.JobID).ToString() + "-" + (int)TemplateOptions.PSID, stored.PdfFileTemplate);
+                // The service's names of an option show the option's label.
+                Assert.Equal("MailOwner CRID", TemplateOptions.CRID.GetDescription());
+                Assert.Equal("Job Number", TemplateOptions.JobNo.GetDescription());
 
                 // Secrets are stored encrypted and read back in plain text.
                 Assert.NotEqual("api-key-1", stored.ApiKey);
