@@ -74,7 +74,7 @@ namespace daltebex.DMPrep
             }
         }
 
-        private static readonly Logger logger = LogManager.GetCurrentClassLogger();
+        private static readonly NLog.Logger logger = LogManager.GetCurrentClassLogger();
         void dmpDomain_UnhandledException(object sender, UnhandledExceptionEventArgs e)
         {
             logger.ErrorException("A critical error occurred. ", (Exception)e.ExceptionObject);
@@ -190,7 +190,7 @@ namespace daltebex.DMPrep
             }
         }
 
-        public static void MakeStatINT(string sectionName, string settingName, int settingValue)
+        public static void MakeStatINT(string sectionName, string settingName, int settingValue = 1)
         {
             logger.Debug(string.Format("Making Stat INT for section '{0}' setting '{1}' value '{2}'", sectionName, settingName, settingValue));
 

@@ -4,13 +4,7 @@ using System.Windows.Controls;
 using System.Windows.Data;
 using System.Windows.Media.Animation;
 using Telerik.Windows.Controls;
-using wbAboutCSA = daltebex.DMPrep.PagesHome;
 using wbCore = daltebex.wbCore;
-using wbMergerWW = daltebex.DMPrep.PagesMergerWW;
-using wbMergetMI = daltebex.DMPrep.PagesMergerMI;
-using wbPreferences = daltebex.DMPrep.PagesPreferences;
-using wbRM = daltebex.wbRM;
-using wbSplitter = daltebex.DMPrep.PagesSplit;
 using daltebex.Helpers.Data;
 
 namespace daltebex.DMPrep {

@@ -12,7 +12,6 @@ using CSADetail = daltebex.DABOX.CSAImport.CSADetail;
 using daltebex.Helpers;
 using daltebex.Helpers.Misc;
 using daltebex.wbCore;
-using daltebex.wbUtilX;
 
 namespace daltebex.DMPrep {
   public class PresenterPageCSA : PresenterBase {

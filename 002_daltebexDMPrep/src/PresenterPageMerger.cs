@@ -9,6 +9,7 @@ using System.Windows.Controls;
 using System.Windows.Documents;
 using System.Windows.Shapes;
 using daltebex.DABOX.MailDatCore;
+using daltebex.wbCore;
 
 namespace daltebex.DMPrep
 {

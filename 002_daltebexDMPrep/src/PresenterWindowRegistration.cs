@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using daltebex.wbCore;
 using System.ComponentModel;
-using daltebex.Helpers.Forms;
-using daltebex.wbCommonX;
 using System.Windows.Automation;
 using System.Windows.Controls;
 using Microsoft.Windows.Controls;

@@ -4,11 +4,9 @@ using System.ComponentModel;
 using System.Windows;
 
 using daltebex.CommonX.ProductManager;
-using daltebex.CommonX.SQLHelpers;
 using daltebex.DABOX;
 using daltebex.DABOX.MailDatCore;
 using daltebex.DABOEF;
-using MDMgrContext = daltebex.DABOEF.MDMgrContext;
 
 using MailDatFlatFile;
 using System.IO;

@@ -153,6 +153,9 @@ namespace daltebex.DMPrep
         /// Nullable, following the WPF dialog result: null while the dialog has not set a result.
         /// </summary>
         bool? DialogResult { get; set; }
+        void Close();
+        event System.ComponentModel.CancelEventHandler Closing;
+        event RoutedEventHandler Loaded;
     }
     /// <summary>
     /// Contract for the run window, which shows progress, the status text and the validation logs

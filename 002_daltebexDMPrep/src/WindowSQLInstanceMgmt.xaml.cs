@@ -1,7 +1,6 @@
 using System.Windows;
 using System.Windows.Controls;
 using daltebex.wbCore;
-using daltebex.wbRM;
 
 namespace daltebex.DMPrep
 {

@@ -28,7 +28,7 @@ namespace daltebex.DABOEF
         }
 
         private readonly string _dbModelName;
-        private readonly string _dbName;
+        protected readonly string _dbName;
         private readonly string _dbServerInstance;
         private string _lastConnectionString;
 
@@ -270,21 +270,10 @@ namespace daltebex.DABOEF
             {
                 if (_cancelRequested)
                     break;
-                string inputFile = Path.IsPathRooted(input) ? input : Path.Combine(options.InputFilesPath ?? string.Empty, input);
-                string setName = Path.GetFileNameWithoutExtension(inputFile);
-                string hdrFile = inputFile;
-                if (Path.GetExtension(inputFile).Equals(".zip", StringComparison.OrdinalIgnoreCase))
-                {
-                    string workFolder = Path.Combine(options.WorkPathRoot ?? Path.GetTempPath(), setName + "_" + Guid.NewGuid().ToString("N"));
-                    ZipFile.ExtractToDirectory(inputFile, workFolder);
-                    hdrFile = Directory.GetFiles(workFolder, "*", SearchOption.AllDirectories)
-                        .FirstOrDefault(f => Path.GetExtension(f).Equals(".hdr", StringComparison.OrdinalIgnoreCase));
-                    if (hdrFile == null)
-                    {
-                        MsgLogger.LogMessage(MDImportErrorLevels.Error, MDFiles.HDR.ToString(), MDImportErrorNumbers.GeneralErrorOccurred, "No header file in '" + inputFile + "'.");
-                        continue;
-                    }
-                }
+                string hdrFile = GetSetHeaderFile(input, options.InputFilesPath, options.WorkPathRoot);
+                if (hdrFile == null)
+                    continue;
+                string setName = Path.GetFileNameWithoutExtension(input);
 
                 OnStatusMsg("Converting " + setName);
                 string dbName = _dbName + "_" + Guid.NewGuid().ToString("N");
@@ -292,7 +281,9 @@ namespace daltebex.DABOEF
                 try
                 {
                     if (LoadMailDatData(connStr, dbName, hdrFile, false, null, null)
-                        && ConvertMailDatDB(connStr, options.MDVersionOutputFiles))
+                        && ChangeMailDatFields(connStr, options.ChangerMailDatFields)
+                        && (options.MDVersionOutputFiles == MailDatVersionIDTypes.Unknown || options.MDVersionOutputFiles == MDVersionID
+                            || ConvertMailDatDB(connStr, options.MDVersionOutputFiles)))
                         ExportMailDatData(connStr, options.OutputFilesPath, setName, setName);
                 }
                 finally
@@ -300,6 +291,74 @@ namespace daltebex.DABOEF
                     DropDatabase(dbName);
                 }
             }
+        }
+
+        /// <summary>
+        /// The header file of a set: a header file as it is, a zip unpacked into a new folder of
+        /// workPathRoot (the temp folder when empty). A name without folder is taken from
+        /// inputFilesPath. Null, with the reason in MsgLogger, when there is none.
+        /// </summary>
+        protected string GetSetHeaderFile(string input, string inputFilesPath, string workPathRoot)
+        {
+            string inputFile = Path.IsPathRooted(input) ? input : Path.Combine(inputFilesPath ?? string.Empty, input);
+            if (!Path.GetExtension(inputFile).Equals(".zip", StringComparison.OrdinalIgnoreCase))
+                return inputFile;
+            string workFolder = Path.Combine(string.IsNullOrEmpty(workPathRoot) ? Path.GetTempPath() : workPathRoot,
+                Path.GetFileNameWithoutExtension(inputFile) + "_" + Guid.NewGuid().ToString("N"));
+            ZipFile.ExtractToDirectory(inputFile, workFolder);
+            string hdrFile = Directory.GetFiles(workFolder, "*", SearchOption.AllDirectories)
+                .FirstOrDefault(f => Path.GetExtension(f).Equals(".hdr", StringComparison.OrdinalIgnoreCase));
+            if (hdrFile == null)
+                MsgLogger.LogMessage(MDImportErrorLevels.Error, MDFiles.HDR.ToString(), MDImportErrorNumbers.GeneralErrorOccurred, "No header file in '" + inputFile + "'.");
+            return hdrFile;
+        }
+
+        /// <summary>
+        /// Writes each field value of changes that is not empty into the column of that name of
+        /// every table of the work database that has one. The PDR options are logged: PDR has no
+        /// record layout here. False when an update fails.
+        /// </summary>
+        public bool ChangeMailDatFields(string connectionString, MailDatChangerProperties changes)
+        {
+            if (changes == null)
+                return true;
+            if (changes.GenerateIMRFileFromPDRData || changes.GeneratePBCFileFromPDRData || changes.ApplyMobileBarcodePromotion)
+                MsgLogger.LogMessage(MDImportErrorLevels.Warning, MDFiles.PDR.ToString(), MDImportErrorNumbers.GeneralErrorOccurred,
+                    "The PDR options are not applied: there is no PDR record layout.");
+            var values = typeof(MailDatChangerProperties).GetProperties()
+                .Where(p => p.PropertyType == typeof(string))
+                .Select(p => new { p.Name, Value = (string)p.GetValue(changes) })
+                .Where(v => !string.IsNullOrEmpty(v.Value)).ToList();
+            if (values.Count == 0)
+                return true;
+            var info = new HDR.Info();
+            info.ReadHeaderTable(connectionString);
+            foreach (MailDatTableImportBase table in GetDatabaseTables(connectionString, info.MDVersion, new SqlConnectionStringBuilder(connectionString).InitialCatalog))
+            {
+                foreach (var value in values)
+                {
+                    FieldData field = table.FieldMapping.FirstOrDefault(f => f.NameUpperCase == value.Name.ToUpper());
+                    if (field == null)
+                        continue;
+                    try
+                    {
+                        using (var conn = new SqlConnection(connectionString))
+                        using (var cmd = new SqlCommand("Update [" + table.TableNameFinal + "] Set [" + field.Name + "]=@value", conn))
+                        {
+                            cmd.Parameters.AddWithValue("@value", value.Value.Length > field.Length ? value.Value.Substring(0, field.Length) : value.Value.PadRight(field.Length));
+                            conn.Open();
+                            cmd.ExecuteNonQuery();
+                        }
+                    }
+                    catch (SqlException ex)
+                    {
+                        MsgLogger.LogMessage(MDImportErrorLevels.Fatal, table.TableNameFinal, MDImportErrorNumbers.GeneralErrorOccurred,
+                            "Changing " + field.Name + " failed: " + ex.GetExceptionMessage());
+                        return false;
+                    }
+                }
+            }
+            return true;
         }
 
         #endregion
@@ -322,7 +381,7 @@ namespace daltebex.DABOEF
         /// The connection string of work database dbName: the given connection string with its
         /// database replaced, or one built for the server instance from wbdb.xml.
         /// </summary>
-        private string WorkDatabaseConnectionString(string connectionString, string dbName)
+        protected string WorkDatabaseConnectionString(string connectionString, string dbName)
         {
             if (string.IsNullOrEmpty(connectionString))
             {

@@ -17,10 +17,17 @@ namespace daltebex.DABOX.MailDatCore
         public bool KeepInputFiles { get; set; }
         public string ProcessName { get; set; }
 
+        /// <summary>The field changes of the run (the updater's values, the converter's PDR options).</summary>
+        public MailDatChangerProperties ChangerMailDatFields { get; set; }
+        public bool GenerateIMRFromPDR { get; set; }
+        public bool GeneratePBCFromPDR { get; set; }
+        public bool KeepPDRwhenGeneratePBCorIMRfromPDRdata { get; set; }
+
         public MDConverterOptions()
         {
             InputFileFullNamesList = new List<string>();
             KeepInputFiles = true;
+            ChangerMailDatFields = new MailDatChangerProperties();
         }
     }
 }
