@@ -1,0 +1,276 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.IO;
+using System.IO.Compression;
+using System.Linq;
+using System.Text;
+using System.Threading;
+using System.Xml.Serialization;
+using daltebex.CommonX;
+using daltebex.CommonX.Enumerations;
+using daltebex.DABOEF;
+using daltebex.DABOX.MailDatCore;
+using daltebex.Helpers.Data;
+using Suite.Tests.Common;
+using Suite.Tests.MailDat;
+using Xunit;
+
+namespace daltebex.DMPrep.Tests
+{
+    /// <summary>The SQL Server stand-in of the tests, named in wbdb.xml as the server instance.</summary>
+    public class SqlServerFixture : IDisposable
+    {
+        public StandIn Sql { get; } = new StandIn("SqlServer");
+        public string Instance { get; }
+
+        public SqlServerFixture()
+        {
+            Instance = "127.0.0.1," + Sql.Port;
+            using (var w = File.CreateText(Path.Combine(TestSettings.Folder, "wbdb.xml")))
+                new XmlSerializer(typeof(DataBaseConnection)).Serialize(w, new DataBaseConnection { ServerInstance = Instance, UserID = "sa", Password = "standin" });
+            dbHelper.ServerInstance = Instance;
+        }
+
+        public void Dispose()
+        {
+            Sql.Dispose();
+        }
+    }
+
+    /// <summary>
+    /// The jobs of the run window as PresenterWindowRun runs them: the page's options in an
+    /// MDMgrContext, the engine of its RunTarget on the work databases "wbDBModel"/"wbDB".
+    /// </summary>
+    public class DMPrepJobsTests : IClassFixture<SqlServerFixture>
+    {
+        private readonly string _instance;
+
+        public DMPrepJobsTests(SqlServerFixture fixture)
+        {
+            _instance = fixture.Instance;
+        }
+
+        private static string Zip(string hdrFile, string zipFolder)
+        {
+            string zip = Path.Combine(zipFolder, Path.GetFileNameWithoutExtension(hdrFile) + ".zip");
+            using (ZipArchive archive = ZipFile.Open(zip, ZipArchiveMode.Create))
+                foreach (string file in Directory.GetFiles(Path.GetDirectoryName(hdrFile), Path.GetFileNameWithoutExtension(hdrFile) + ".*"))
+                    archive.CreateEntryFromFile(file, Path.GetFileName(file));
+            return zip;
+        }
+
+        /// <summary>The fields of the records of a 24-1 file of an output set.</summary>
+        private static List<Dictionary<string, string>> Records(string folder, string setName, MDFiles file)
+        {
+            MailDatTableImportBase layout = MailDatCore.CreateTable(file, "24-1", new MDMessageLogger());
+            layout.InitTableInfo(string.Empty, file + "Temp", file.ToString(), 0);
+            return File.ReadAllLines(Path.Combine(folder, setName + "." + file.ToString().ToLower()), Encoding.ASCII)
+                .Select(r => layout.FieldMapping.Zip(layout.SplitRecord(r), (f, v) => new { f.Name, v }).ToDictionary(x => x.Name, x => x.v.Trim()))
+                .ToList();
+        }
+
+        private MDProcessBase Engine(MDMgrContext context)
+        {
+            switch (context.RunTarget)
+            {
+                case MDMgrContext.RunTargets.Merger: return new MDMerge(context.MergerOptions, "wbDBModel", "wbDB", _instance);
+                case MDMgrContext.RunTargets.Splitter: return new MDSplit(context.SplitterOptions, "wbDBModel", "wbDB", _instance);
+                case MDMgrContext.RunTargets.Converter: return new MDConverter(context.ConverterOptions, "wbDBModel", "wbDB", _instance);
+                default: throw new ArgumentException(context.RunTarget.ToString());
+            }
+        }
+
+        private MDMergerOptions MergerOptions(List<string> inputs, string jobID, string output)
+        {
+            return new MDMergerOptions
+            {
+                InputFileFullNamesList = inputs,
+                JobIDOutputData = jobID,
+                JobNameOutputData = "MERGED JOB",
+                FileProcessingOrder = (int)MergeFileProcessingOrder.Default,
+                OutputFilesPath = output,
+                OutputFlatFilesBaseName = "MRG0001",
+                OutputZipFileBaseName = "MRG0001",
+                WorkPathRoot = MailDatSets.NewFolder(),
+                MDComplianceLevel = (int)MDComplianceLevels.PostalOne,
+                ValidateInputFiles = true,
+                ValidateOutputFiles = true,
+                ExportDataAfterMerge = true
+            };
+        }
+
+        [Fact]
+        public void Two_sets_are_merged_into_one_with_the_new_job_id_and_a_short_job_id_is_refused()
+        {
+            var inputs = new List<string>
+            {
+                Zip(MailDatSets.Set2401(MailDatSets.NewFolder()), MailDatSets.NewFolder()),
+                Zip(MailDatSets.Set2401(MailDatSets.NewFolder(), epdCount: 2), MailDatSets.NewFolder())
+            };
+            string output = MailDatSets.NewFolder();
+
+            var context = new MDMgrContext(MergerOptions(inputs, "MRGJOB01", output));
+            using (MDProcessBase merge = Engine(context))
+            {
+                merge.Run();
+                Assert.Equal(string.Empty, merge.MsgLogger.ErrorsLines);
+                Assert.Equal(new[] { Path.Combine(output, "MRG0001.zip") }, merge.OutputFiles);
+                Assert.Equal(2, merge.ValidationLogFileFullNamesList.Count(l => l.Contains(context.MergerOptions.WorkPathRoot)));
+                Assert.Contains(Path.Combine(output, "ValidationLogs", "MRG0001-ValTSV.txt"), merge.ValidationLogFileFullNamesList);
+            }
+
+            Dictionary<string, string> header = Records(output, "MRG0001", MDFiles.HDR).Single();
+            Assert.Equal("MRGJOB01", header["JobID"]);
+            Assert.Equal("C", header["HistoryStatus"]);
+            Assert.Equal("MERGED JOB", header["JobName"]);
+            Assert.Equal("0000000004", header["ExtraPieceDetailRecordCount"]);
+            Assert.Equal("000002", header["COMHeaderRecordCount"]);
+            Assert.Equal("O", header["COMHeaderRecordStatus"]);
+            List<Dictionary<string, string>> pieces = Records(output, "MRG0001", MDFiles.EPD);
+            Assert.Equal(4, pieces.Count);
+            Assert.All(pieces, p => Assert.Equal("MRGJOB01", p["JobID"]));
+            Assert.Equal(2, Records(output, "MRG0001", MDFiles.CHR).Count);
+
+            // The merged job id must be 8 characters: nothing is written.
+            string refused = MailDatSets.NewFolder();
+            using (MDProcessBase merge = Engine(new MDMgrContext(MergerOptions(inputs, "MRG1", refused))))
+            {
+                merge.Run();
+                Assert.Contains("must be 8 characters", merge.MsgLogger.ErrorsLines);
+                Assert.Empty(merge.OutputFiles);
+            }
+            Assert.Empty(Directory.GetFiles(refused));
+        }
+
+        [Fact]
+        public void A_set_is_split_into_one_part_per_container_id_range()
+        {
+            const string v = "24-1";
+            string folder = MailDatSets.NewFolder();
+            var counts = new Dictionary<string, int> { ["IJCRelationRecCount"] = 4, ["COMHeaderRecordCount"] = 1 };
+            MailDatSets.Write(folder, "JOBSPLIT", false, "\r\n", new Dictionary<MDFiles, IEnumerable<string>>
+            {
+                [MDFiles.HDR] = new[] { MailDatSets.Record(MDFiles.HDR, v, MailDatSets.Header(v, "J0000007", "C", "0001", counts)) },
+                [MDFiles.ICR] = Enumerable.Range(1, 4).Select(c => MailDatSets.Record(MDFiles.ICR, v, new Dictionary<string, string>
+                    { ["JobID"] = "J0000007", ["ContainerID"] = c.ToString("000000"), ["RecordStatus"] = "O" })).ToList(),
+                [MDFiles.CHR] = new[] { MailDatSets.Record(MDFiles.CHR, v, new Dictionary<string, string> { ["JobID"] = "J0000007", ["COMHeaderID"] = "CH000001" }) }
+            });
+            string output = MailDatSets.NewFolder();
+            var options = new MDSplitterOptions
+            {
+                InputFilesPath = folder,
+                MDSetCommonName = "JOBSPLIT",
+                OutputFilesPath = output,
+                WorkPathRoot = MailDatSets.NewFolder(),
+                SplitProcessToRun = SplitProcesses.CSM,
+                CsmPalletContainerIdRangesToSplit = "1-3,4,9-12",
+                NamingOptionUseOriginalFileName = true
+            };
+
+            using (MDProcessBase split = Engine(new MDMgrContext(options)))
+            {
+                split.Run();
+                Assert.Equal(string.Empty, split.MsgLogger.ErrorsLines);
+                // No container is in 9-12, so that range makes no part.
+                Assert.Equal(new[] { "JOBSPLIT_1.zip", "JOBSPLIT_2.zip" }, split.OutputFiles.Select(Path.GetFileName));
+            }
+            Assert.Equal(new[] { "000001", "000002", "000003" }, Records(output, "JOBSPLIT_1", MDFiles.ICR).Select(r => r["ContainerID"]));
+            Assert.Equal(new[] { "000004" }, Records(output, "JOBSPLIT_2", MDFiles.ICR).Select(r => r["ContainerID"]));
+            Assert.Equal("00000003", Records(output, "JOBSPLIT_1", MDFiles.HDR).Single()["IJCRelationRecCount"]);
+            Assert.Equal("00000001", Records(output, "JOBSPLIT_2", MDFiles.HDR).Single()["IJCRelationRecCount"]);
+            Assert.Single(Records(output, "JOBSPLIT_2", MDFiles.CHR));
+
+            // A split that keys on a file without record layout is refused.
+            options.SplitProcessToRun = SplitProcesses.Segment;
+            using (MDProcessBase split = Engine(new MDMgrContext(options)))
+            {
+                split.Run();
+                Assert.Contains("Segment split", split.MsgLogger.ErrorsLines);
+            }
+        }
+
+        [Fact]
+        public void A_set_chosen_by_its_header_file_is_validated_and_its_log_read_for_the_run_window()
+        {
+            // The header claims two COM header records; the CHR file holds one.
+            string hdr = MailDatSets.Set2401(MailDatSets.NewFolder(), comHeaderCount: 2);
+            string logs = MailDatSets.NewFolder();
+            var options = new MDValidatorOptions
+            {
+                MDComplianceLevel = (int)MDComplianceLevels.PostalOne,
+                MDSetCommonName = Path.GetFileNameWithoutExtension(hdr),
+                InputFilesPath = Path.GetDirectoryName(hdr),
+                ValidationLogFilesPersistentPath = logs
+            };
+            var context = new MDMgrContext(options);
+            Assert.Equal(MDMgrContext.RunTargets.Validator, context.RunTarget);
+
+            // The run window always names the set's zip; the page took the header file.
+            string log;
+            using (var validate = new MDValidate(Path.Combine(options.InputFilesPath, options.MDSetCommonName + ".zip"), context.ValidatorOptions, "wbDBModel", "wbDB", _instance))
+            {
+                validate.Run();
+                log = validate.ValidationLogFileFullNamesList.Single();
+            }
+            Assert.Equal(Path.Combine(logs, "SET2401-ValTSV.txt"), log);
+
+            var logData = new ValidationLogDataLayer();
+            logData.LoadData(log);
+            DataRow finding = logData.Rows.Table.Rows.Cast<DataRow>().Single();
+            Assert.Equal("Error", finding["Severity"]);
+            Assert.Equal("HDR-1201 COMHeaderRecordCount", finding["FieldName"]);
+        }
+
+        [Fact]
+        public void A_23_1_set_is_converted_to_24_1()
+        {
+            string hdr = MailDatSets.Set2301Ebcdic(MailDatSets.NewFolder());
+            string input = Zip(hdr, MailDatSets.NewFolder());
+            string output = MailDatSets.NewFolder();
+            var context = new MDMgrContext(new MDConverterOptions
+            {
+                ProcessName = "Converter",
+                InputFileFullNamesList = new List<string> { Path.GetFileName(input) },
+                InputFilesPath = Path.GetDirectoryName(input),
+                OutputFilesPath = output,
+                WorkPathRoot = MailDatSets.NewFolder(),
+                MDVersionOutputFiles = MailDatVersionIDTypes.MailDatVersion2401
+            });
+            Assert.Equal(MDMgrContext.RunTargets.Converter, context.RunTarget);
+
+            using (MDProcessBase convert = Engine(context))
+            {
+                convert.Run();
+                Assert.Equal(string.Empty, convert.MsgLogger.ErrorsLines);
+                Assert.Equal(new[] { Path.Combine(output, "SET2301.zip") }, convert.OutputFiles);
+            }
+            Dictionary<string, string> header = Records(output, "SET2301", MDFiles.HDR).Single();
+            Assert.Equal("24-1", header["IDEAllianceVersion"]);
+            Assert.Equal("J2301001", header["JobID"]);
+            Assert.Equal("555555555555", Records(output, "SET2301", MDFiles.EPD).Single()["CRID"]);
+        }
+
+        [Fact]
+        public void A_zipped_set_is_read_for_the_viewer()
+        {
+            string zip = Zip(MailDatSets.Set2401(MailDatSets.NewFolder()), MailDatSets.NewFolder());
+            var payload = new MDFilePayload();
+            string hdr = payload.Unpack(zip);
+            Assert.Equal("SET2401.hdr", Path.GetFileName(hdr));
+
+            var reader = new MDImportManager("wbDBModel", "wbDB", _instance, string.Empty);
+            Assert.True(reader.ReaderStoreMailDatMetaData(hdr));
+            Assert.Equal("24-1", reader.MDVersion);
+            var loaded = new ManualResetEventSlim();
+            Assert.True(reader.ReaderLoadMailDatDataIntoDSAsyncAllFiles((s, e) => loaded.Set(), hdr, 10000, true, null));
+            Assert.True(loaded.Wait(TimeSpan.FromSeconds(60)));
+            Assert.Equal(new[] { "CBR", "CDR", "CFR", "CHR", "EPD", "HDR" }, reader.MDReaderDataSet.Tables.Cast<DataTable>().Select(t => t.TableName).OrderBy(n => n));
+            Assert.Equal(2, reader.MDReaderDataSet.Tables["HDR"].Rows.Count);
+            Assert.Equal("P000000000000000000002", ((string)reader.MDReaderDataSet.Tables["EPD"].Rows[1]["PieceID"]).Trim());
+
+            payload.Destroy();
+            Assert.False(Directory.Exists(Path.GetDirectoryName(hdr)));
+        }
+    }
+}
