@@ -65,7 +65,7 @@ namespace daltebex.DABOEF
         #region load
 
         /// <summary>Loads every file of the set that has a layout for its version into database dbName; dataLoaded is raised when done.</summary>
-        public void EditorLoadMailDatDataIntoDBAllFilesAsync(string connectionString, string dbName, EventHandler dataLoaded,
+        public void EditorLoadMailDatDataIntoDBAllFilesAsync(string connectionString, string dbName, MDReaderDataIsLoadedEvent dataLoaded,
             string hdrFileFullName, bool validateMailDatData)
         {
             EditorLoadMailDatDataIntoDBListOfFilesWithCustomDataWriterAsync(connectionString, dbName, dataLoaded, hdrFileFullName,
@@ -77,7 +77,7 @@ namespace daltebex.DABOEF
         /// when it is null) on a worker thread and raises dataLoaded when done. With
         /// validateMailDatData the records are then validated and the log written beside the header.
         /// </summary>
-        public void EditorLoadMailDatDataIntoDBListOfFilesWithCustomDataWriterAsync(string connectionString, string dbName, EventHandler dataLoaded,
+        public void EditorLoadMailDatDataIntoDBListOfFilesWithCustomDataWriterAsync(string connectionString, string dbName, MDReaderDataIsLoadedEvent dataLoaded,
             string hdrFileFullName, bool validateMailDatData, List<MDFiles> files, IDataWriter dataWriter)
         {
             _cancelRequested = false;
@@ -166,7 +166,7 @@ namespace daltebex.DABOEF
         /// Fills dataTable with the records of one file's table (all, or count records from start
         /// when usePaging) plus its key column, then raises fileLoaded with DataTableHasBeenLoadedEventArgs.
         /// </summary>
-        public void EditorLoadMailDatDBDataIntoDataTable1FileAsync(string connectionString, string dbName, EventHandler fileLoaded,
+        public void EditorLoadMailDatDBDataIntoDataTable1FileAsync(string connectionString, string dbName, MDReaderDataIsLoadedEvent fileLoaded,
             MDFiles fileType, int start, int count, DataTable dataTable, bool usePaging)
         {
             string connStr = WorkDatabaseConnectionString(connectionString, dbName);
@@ -211,7 +211,7 @@ namespace daltebex.DABOEF
         /// outputFolder\ValidationLogs, then zips the set into outputFolder\zipFileBaseName.zip and
         /// raises fileIsSaved (the zip is missing when the export failed).
         /// </summary>
-        public void EditorExportMailDatDBDataToFlatFilesAsyncNoNewHdrRecords(string connectionString, string dbName, EventHandler fileIsSaved,
+        public void EditorExportMailDatDBDataToFlatFilesAsyncNoNewHdrRecords(string connectionString, string dbName, MDReaderDataIsLoadedEvent fileIsSaved,
             string outputFolder, string fileBaseName, string zipFileBaseName)
         {
             string connStr = WorkDatabaseConnectionString(connectionString, dbName);

@@ -1,7 +1,5 @@
 using System.Windows;
 using System.Windows.Controls;
-using wbABC.UI.Main;
-using wbABC.ViewModel;
 namespace DalnoRix
 {
     /// <summary>

@@ -1,6 +1,5 @@
 using System;
 using Telerik.Windows.Controls;
-using daltebex.StorageProvider.pDall;
 
 namespace DalnoRix
 {

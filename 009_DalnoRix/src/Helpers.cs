@@ -7,7 +7,6 @@ using System.IO;
 using System.Runtime.InteropServices;
 using System.Text;
 using System.Timers;
-using daltebex.DaBo;
 using daltebex.Helpers.Misc;
 
 namespace DalnoRix

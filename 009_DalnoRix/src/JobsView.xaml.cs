@@ -3,8 +3,6 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Media;
 using Telerik.Windows.Controls;
-using wbDABOX;
-using wbUtilX.DataFormats;
 
 namespace DalnoRix
 {

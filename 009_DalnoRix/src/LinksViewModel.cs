@@ -56,4 +56,44 @@ namespace DalnoRix
         }
     }
 
+
+    /// <summary>
+    /// A tile of the links list: opens a page of the vendor's site in the browser and counts the
+    /// visit in the usage statistics.
+    /// </summary>
+    public abstract class LinksViewModel : FENDEFENViewModel
+    {
+        private static readonly NLog.Logger logger = NLog.LogManager.GetCurrentClassLogger();
+
+        protected LinksViewModel()
+        {
+            IsEnabled = true;
+            NavigateCommand = new DelegateCommand<object>(a => Navigate());
+        }
+
+        public DelegateCommand<object> NavigateCommand { get; private set; }
+
+        public virtual void Navigate()
+        {
+        }
+
+        public override void MakeStats()
+        {
+            StatsHelper.MakeStatInt("EDOCSMANAGERSTATS", "INT_LINK_" + GetType().Name.ToUpperInvariant(), 1);
+        }
+
+        protected void GoToLink(string url)
+        {
+            MakeStats();
+            try
+            {
+                logger.Debug("Opening URL " + url);
+                System.Diagnostics.Process.Start(new Uri(url).AbsoluteUri);
+            }
+            catch (Exception ex)
+            {
+                logger.ErrorException("Can not open " + url, ex);
+            }
+        }
+    }
 }

@@ -1,14 +1,9 @@
 using System.Windows;
 using System.Windows.Controls;
 using Telerik.Windows.Controls;
-using daltebex.DABOX.DAL;
-using daltebex.DABOX.BL;
 using daltebex.Shasta.Framework;
-using daltebex.DABOX.Core;
 using System.Runtime.CompilerServices;
 using System.Diagnostics.CodeAnalysis;
-using daltebex.MainWindows;
-using daltebex.StorageProvider;
 
 namespace DalnoRix
 {

@@ -1,8 +1,5 @@
 using System.Windows;
 using System.Windows.Controls;
-using wbABC.UI.Main;
-using wbABC.UI.Property;
-using wbABC.ViewModel;
 namespace DalnoRix
 {
     /// <summary>

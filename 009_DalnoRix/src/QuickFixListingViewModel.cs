@@ -11,8 +11,6 @@ using System.Windows;
 using System.Windows.Media;
 using System.Windows.Threading;
 using Telerik.Windows.Controls;
-using ValidationServiceLibrary;
-using WB.NotificationHandling;
 
 namespace DalnoRix
 { 

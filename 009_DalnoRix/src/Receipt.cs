@@ -1,7 +1,6 @@
 using System;
 using System.Data.SqlClient;
 using daltebex.Shasta.Framework;
-using PWDbEntities;
 
 namespace DalnoRix
 {

@@ -5,11 +5,8 @@ using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Threading;
 using daltebex.Helpers.Data;
-using daltebex.Helpers.Data.Desktop;
 using daltebex.Helpers.Files;
 using daltebex.Helpers.WinForm;
-using daltebex.StorageProvider.pDall;
-using daltebex.StorageProvider.pDentity;
 
 namespace DalnoRix
 {
