@@ -61,6 +61,12 @@ namespace DalnoRix
         ///     The <see cref="System.EventArgs" /> instance containing the
         ///     event data.
         /// </param>
+        /// <summary>The records selected in the file's grid are the ones its edited fields apply to.</summary>
+        private void RecordsGrid_SelectionChanged(object sender, SelectionChangedEventArgs e)
+        {
+            ((sender as FrameworkElement)?.DataContext as MDFile)?.SelectRows(((DataGrid)sender).SelectedItems);
+        }
+
         private void RgvValidation_OnDataLoaded(object sender, EventArgs e)
         {
             if (sender is RadGridView)

@@ -53,6 +53,9 @@ namespace DalnoRix
 
 
 
+        /// <summary>The results that the view's grid shows.</summary>
+        public System.Collections.ObjectModel.ObservableCollection<DPCValidationResult> FilteredDataSource => Repository.DPCValidationResults;
+
         public override void LoadAsync()
         {
             Repository.GetDPCValidationResultAsync("");

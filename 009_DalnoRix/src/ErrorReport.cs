@@ -3,6 +3,7 @@ using System.Reflection;
 using System.Runtime.InteropServices;
 using System.Text;
 using NLog;
+using IxreVia;
 using Converter = System.Convert;
 
 namespace DalnoRix

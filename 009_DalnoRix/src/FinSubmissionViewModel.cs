@@ -65,7 +65,19 @@ namespace DalnoRix
         }
         private void Refresh()
         {
+            Repository.GetFinSubmissionByConfigIdAsync();
         }
+
+        public override void LoadAsync()
+        {
+            Refresh();
+        }
+
+        /// <summary>The finalized statements of the selected configuration (the view's upper grid).</summary>
+        public ObservableCollection<FinSubmission> FinSubmissionItemsSource => Repository.FinSubmissions;
+
+        /// <summary>Those of them waiting to be sent to PostalWeb again (the view's lower grid).</summary>
+        public ObservableCollection<FinSubmission> FinReceiptItemsSource => Repository.FinReceiptsToReSend;
         public override void MakeStats()
         {
         }

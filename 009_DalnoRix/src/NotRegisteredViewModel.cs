@@ -2,6 +2,7 @@ using System.Windows;
 using NLog;
 using Telerik.Windows.Controls;
 using daltebex;
+using IxreVia;
 using daltebex.CommonX.ProductManager;
 
 namespace DalnoRix

@@ -304,6 +304,32 @@ namespace DalnoRix
                                                                        };
 
         /// <summary>
+        /// The notification pages, in the order of the view's tabs.
+        /// </summary>
+        public List<NotificationViewType> TabItems { get; } = new List<NotificationViewType>
+        {
+            NotificationViewType.SummaryReport, NotificationViewType.StatisticReport, NotificationViewType.FileCleanUpReminder,
+            NotificationViewType.QuickFixed, NotificationViewType.MdrOld, NotificationViewType.MdrUpdated,
+            NotificationViewType.LoginFailed, NotificationViewType.DpcStatus
+        };
+
+        /// <summary>
+        /// The tab shown; choosing one shows its page.
+        /// </summary>
+        public int SelectedIndex
+        {
+            get { return TabItems.IndexOf(SelectedNotificationViewType); }
+            set
+            {
+                if (value >= 0 && value < TabItems.Count)
+                {
+                    Show(TabItems[value].ToString());
+                    OnPropertyChanged("SelectedIndex");
+                }
+            }
+        }
+
+        /// <summary>
         /// Gets or sets the selected notification view type
         /// </summary>
         public NotificationViewType SelectedNotificationViewType

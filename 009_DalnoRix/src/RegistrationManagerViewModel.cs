@@ -1,6 +1,7 @@
 using NLog;
 using System.Collections.Generic;
 using daltebex;
+using IxreVia;
 
 namespace DalnoRix
 {

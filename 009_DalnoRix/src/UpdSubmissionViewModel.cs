@@ -68,6 +68,17 @@ namespace DalnoRix
             // The returned task is not awaited, so Refresh returns before the reload ends.
             Repository.GetUpdSubmissionByConfigIdAsync();
         }
+
+        public override void LoadAsync()
+        {
+            Refresh();
+        }
+
+        /// <summary>The generated, not finalized statements of the selected configuration (the view's upper grid).</summary>
+        public ObservableCollection<FinSubmission> FinSubmissionItemsSource => Repository.UpdSubmissions;
+
+        /// <summary>Those of them waiting to be sent to PostalWeb again (the view's lower grid).</summary>
+        public ObservableCollection<FinSubmission> FinReceiptItemsSource => Repository.UpdReceiptsToReSend;
         public override void MakeStats()
         {
         }
