@@ -88,6 +88,11 @@ namespace DalnoRix
             IsEnabled = true;
 
             registrationManager = regManager;
+            if (registrationManager != null)
+            {
+                registrationManager.Registred += RegistrationManagerRegistred;
+                registrationManager.RegistrationStarted += RegistrationManagerRegistrationStarted;
+            }
             StateMessage = "About";
             SetStateMessageTimers(7500d, messagesRefreshHelp);
         }

@@ -352,8 +352,9 @@ namespace DalnoRix
             {
                 SelectedPage = jobListPage;
             }
-            // This subscribes again on every reload and there is no matching unsubscribe here.
-            // After n reloads the handler runs n+1 times for each change.
+            // Unsubscribed first, so the handler stays attached once however often the pages are
+            // rebuilt.
+            stateMonitor.JobsItem.MonitorItemChanged -= StateMonitorJobsChanged;
             stateMonitor.JobsItem.MonitorItemChanged += StateMonitorJobsChanged;
 
             IsLoading = false;

@@ -268,7 +268,7 @@ namespace DalnoRix
         {
             return Table == null
                 ? Enumerable.Empty<string>()
-                : Table.Columns.Cast<DataColumn>().Select(c => c.ColumnName).Where(n => n.IndexOf("CRID", StringComparison.OrdinalIgnoreCase) >= 0);
+                : Table.Columns.Cast<DataColumn>().Select(c => c.ColumnName).Where(n => n.EndsWith("CRID", StringComparison.OrdinalIgnoreCase));
         }
 
         private string KeyColumn => FileType + "ID";

@@ -264,8 +264,7 @@ namespace DalnoRix
 
         /// <summary>
         /// This rebuilds all four pages unconditionally. A fresh collection is assigned first,
-        /// which raises JobPages changed, so bindings switch to the new list before it fills. It
-        /// subscribes to the monitor event again on each call.
+        /// which raises JobPages changed, so bindings switch to the new list before it fills.
         /// </summary>
         public async void ReLoadAsync()
         {
@@ -285,6 +284,7 @@ namespace DalnoRix
 
             SelectedPage = jobListPage;
 
+            stateMonitor.FailedJobsItem.MonitorItemChanged -= FailedJobsItem_MonitorItemChanged;
             stateMonitor.FailedJobsItem.MonitorItemChanged += FailedJobsItem_MonitorItemChanged;
 
             IsLoading = false;

@@ -14,6 +14,8 @@ namespace DalnoRix
         private QuickFixItem selectedFailedJob;
         private QuickFixItem selectedRejectedJob;
         private QuickFixItem selectedPreStagingJob;
+        private Task failedVLLoad = Task.FromResult(0);
+        private Task rejectedVLLoad = Task.FromResult(0);
 
         public ObservableCollection<ConfigStatus> ConfigurationsQFL { get; } = new ObservableCollection<ConfigStatus>();
         public ObservableCollection<QuickFixItem> FailedList { get; } = new ObservableCollection<QuickFixItem>();
@@ -49,7 +51,7 @@ namespace DalnoRix
             {
                 selectedFailedJob = value;
                 OnPropertyChanged("SelectedFailedJob");
-                LoadValidationLogsAsync(FailedVL, value);
+                failedVLLoad = LoadValidationLogsAsync(FailedVL, value);
             }
         }
 
@@ -60,7 +62,7 @@ namespace DalnoRix
             {
                 selectedRejectedJob = value;
                 OnPropertyChanged("SelectedRejectedJob");
-                LoadValidationLogsAsync(RejectedVL, value);
+                rejectedVLLoad = LoadValidationLogsAsync(RejectedVL, value);
             }
         }
 
@@ -79,9 +81,10 @@ namespace DalnoRix
             var configs = await Task.Run(() => ReadConfigurations());
             long selectedID = SelectedConfigQFL?.MDSMConfigStatusID ?? 0;
             Replace(ConfigurationsQFL, configs);
-            selectedConfigQFL = null;
-            SelectedConfigQFL = ConfigurationsQFL.FirstOrDefault(c => c.MDSMConfigStatusID == selectedID)
+            selectedConfigQFL = ConfigurationsQFL.FirstOrDefault(c => c.MDSMConfigStatusID == selectedID)
                                 ?? ConfigurationsQFL.FirstOrDefault(c => c.IsActive) ?? ConfigurationsQFL.FirstOrDefault();
+            OnPropertyChanged("SelectedConfigQFL");
+            await GetQFForCurrentConfig();
         }
 
         /// <summary>Reads the three folders of the selected configuration again.</summary>
@@ -93,11 +96,13 @@ namespace DalnoRix
         public async Task LoadQFList()
         {
             SelectedFailedJob = await LoadFolder(FailedList, SelectedConfigQFL?.UNCJobFail, SelectedFailedJob);
+            await failedVLLoad;
         }
 
         public async Task LoadRejectedList()
         {
             SelectedRejectedJob = await LoadFolder(RejectedList, SelectedConfigQFL?.UNCRejectedFiles, SelectedRejectedJob);
+            await rejectedVLLoad;
         }
 
         public async Task LoadPreStagingList()
@@ -132,7 +137,7 @@ namespace DalnoRix
             return items.FirstOrDefault(i => i.FileInfoPath == selected?.FileInfoPath) ?? items.FirstOrDefault();
         }
 
-        private async void LoadValidationLogsAsync(ObservableCollection<ValidationLog> logs, QuickFixItem item)
+        private async Task LoadValidationLogsAsync(ObservableCollection<ValidationLog> logs, QuickFixItem item)
         {
             long jobID = item?.JobId ?? 0;
             try

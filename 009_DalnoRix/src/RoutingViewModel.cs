@@ -40,7 +40,7 @@ namespace DalnoRix
 
         private void RoutingJobsItem_MonitorItemChanged(object sender, System.EventArgs e)
         {
-            LoadAsync();
+            Repository.GetRoutingJobsAsync();
         }
 
         /// <summary>

@@ -1,0 +1,233 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Threading.Tasks;
+using Xunit;
+
+namespace DalnoRix.Tests
+{
+    /// <summary>The submissions manager's repository on the service's database (the SQL Server stand-in).</summary>
+    [Collection("wbdb")]
+    public class RepositoryTests
+    {
+        private readonly SqlServerFixture db;
+
+        public RepositoryTests(SqlServerFixture db)
+        {
+            this.db = db;
+        }
+
+        [Fact]
+        public async Task Jobs_of_the_selected_configuration_come_with_what_was_logged_for_them_and_go_with_it()
+        {
+            string failed = db.NewFolder("failed");
+            int config = db.AddConfig("Jobs", failed, db.NewFolder("rejected"), db.NewFolder("export"));
+            db.AddConfig("Invalid", "", "", "", isValid: false);
+            long uploaded = db.AddJob(config, "SETUP", Helpers.LoggedEventSuccessfull, DateTime.UtcNow.AddHours(-2));
+            long failedJob = db.AddJob(config, "SETFAIL", Helpers.LoggedEventFailed, DateTime.UtcNow.AddHours(-1));
+            File.WriteAllText(Path.Combine(failed, "SETFAIL.zip"), "zip");
+            db.Exec("INSERT INTO [MDSMReceipt] ([MDSMJobID], [PSID]) VALUES (@job, 'PS2'), (@job, 'PS1'), (@job, 'PS1'), (@job, '')", SqlServerFixture.P("@job", failedJob));
+            db.Exec("INSERT INTO [MDSMVL] ([MDSMJobID], [ErrorType], [ErrorMDFilePrefix], [Message], [LogLineNumber]) VALUES (@job, 'ERROR', 'EPD', 'CRID is missing', 1)", SqlServerFixture.P("@job", failedJob));
+            db.Exec("INSERT INTO [MDSMDL] ([MDSMJobID], [MsgText], [LineDateTimeUTC]) VALUES (@job, 'Validating', GETUTCDATE())", SqlServerFixture.P("@job", failedJob));
+            long eventID = Convert.ToInt64(db.Exec("INSERT INTO [MailDropNotificationEvent] ([EventName], [Message]) OUTPUT INSERTED.[MailDropNotificationEventID] VALUES ('Failed', 'The job failed client validation')"));
+            db.Exec("INSERT INTO [MDSMEvent] ([MDSMJobID], [MailDropNotificationEventID], [DateTimeEvent]) VALUES (@job, @event, GETUTCDATE())",
+                SqlServerFixture.P("@job", failedJob), SqlServerFixture.P("@event", eventID));
+
+            var repository = new Repository(db.ConnectionString);
+            await repository.GetConfigurationsAsync();
+            repository.SelectedConfig = repository.Configurations.Single(c => c.MDSMConfigID == config);
+            await repository.RefreshJobsListAsync();
+
+            Assert.DoesNotContain(repository.Configurations, c => c.ConfigName == "Invalid");
+            Assert.Equal(new[] { failedJob, uploaded }, repository.JobList.Select(j => j.MDSMJobID));
+            var job = repository.SelectedJob;
+            Assert.Equal(failedJob, job.MDSMJobID);
+            Assert.Equal(Path.Combine(failed, "SETFAIL.zip"), job.PhysicalFilePath);
+            Assert.True(job.CanQuickFix);
+            Assert.False(repository.JobList[1].CanQuickFix);
+            Assert.Equal(4, repository.Receipts.Count);
+            Assert.Equal("CRID is missing", repository.ValidationLogsList.Single().Message);
+            Assert.Equal("Validating", repository.DebugLogs.Single().MsgText);
+            Assert.Equal("The job failed client validation", repository.Events.Single().EventText);
+            Assert.Equal("PS1, PS2", repository.GetPsidsForJob(failedJob));
+
+            Assert.Equal(1, await repository.DeleteJob(failedJob));
+            Assert.Equal(0, db.Count("MDSMReceipt", "[MDSMJobID] = @job", SqlServerFixture.P("@job", failedJob)));
+            Assert.Equal(0, db.Count("MDSMVL", "[MDSMJobID] = @job", SqlServerFixture.P("@job", failedJob)));
+            Assert.Equal(0, db.Count("MDSMEvent", "[MDSMJobID] = @job", SqlServerFixture.P("@job", failedJob)));
+            Assert.Equal(1, db.Count("MDSMJob", "[MDSMJobID] = @job", SqlServerFixture.P("@job", uploaded)));
+        }
+
+        [Fact]
+        public async Task Resubmitting_a_failed_set_takes_it_off_the_quick_fix_list_and_marks_the_job_for_the_service()
+        {
+            string failed = db.NewFolder("failed");
+            string export = db.NewFolder("export");
+            string preStaging = Directory.CreateDirectory(Path.Combine(export, "PreStaging")).FullName;
+            int config = db.AddConfig("Resubmit", failed, db.NewFolder("rejected"), export);
+            long failedJob = db.AddJob(config, "SETRF", Helpers.LoggedEventFailed, DateTime.UtcNow);
+            long stagedJob = db.AddJob(config, "SETSTAGE", "", DateTime.UtcNow.AddMinutes(-1));
+            db.Exec("INSERT INTO [MDSMVL] ([MDSMJobID], [ErrorType], [Message]) VALUES (@job, 'ERROR', 'Bad JobID')", SqlServerFixture.P("@job", failedJob));
+            File.WriteAllText(Path.Combine(failed, "SETRF.zip"), "zip");
+            File.WriteAllText(Path.Combine(failed, "UNKNOWN.zip"), "zip");
+            File.WriteAllText(Path.Combine(preStaging, "SETSTAGE.zip"), "zip");
+
+            var repository = new Repository(db.ConnectionString);
+            await repository.GetConfigQFLAsync();
+            repository.SelectedConfigQFL = repository.ConfigurationsQFL.Single(c => c.MDSMConfigID == config);
+            await repository.GetQFForCurrentConfig();
+
+            Assert.Equal(new[] { "SETRF", "UNKNOWN" }, repository.FailedList.Select(i => i.ZipFileName).OrderBy(n => n));
+            Assert.Equal(0, repository.FailedList.Single(i => i.ZipFileName == "UNKNOWN").JobId);
+            repository.SelectedFailedJob = repository.FailedList.Single(i => i.JobId == failedJob);
+            await repository.LoadQFList();
+            Assert.Equal("Bad JobID", repository.FailedVL.Single().Message);
+            Assert.Equal(stagedJob, repository.PreStagingList.Single().JobId);
+
+            // What the failed list's Resubmit does: the set goes back to the export folder under its name.
+            var item = repository.SelectedFailedJob;
+            File.Move(item.FileInfoPath, Path.Combine(repository.SelectedConfigQFL.UNCDATMAILExport, item.ZipFileName + ".zip"));
+            repository.MarkJobAsWaitingForResubmission(item.JobId);
+            repository.MarkJobAsOverrideStaging(stagedJob);
+            await repository.LoadQFList();
+
+            Assert.Equal(new[] { "UNKNOWN" }, repository.FailedList.Select(i => i.ZipFileName));
+            await repository.GetConfigurationsAsync();
+            repository.SelectedConfig = repository.Configurations.Single(c => c.MDSMConfigID == config);
+            await repository.RefreshJobsListAsync();
+            var job = repository.JobList.Single(j => j.MDSMJobID == failedJob);
+            Assert.Equal(Helpers.JobStatusWaitingForResubmissionYellow, job.StatusMessage);
+            Assert.False(job.CanQuickFix);
+            var staged = repository.JobList.Single(j => j.MDSMJobID == stagedJob);
+            Assert.True(staged.OverrideStaging);
+            Assert.True(staged.CanOverrideStaging);
+            Assert.Equal(Path.Combine(preStaging, "SETSTAGE.zip"), staged.PhysicalFilePath);
+        }
+
+        [Fact]
+        public async Task Statements_are_marked_for_resending_and_old_results_and_messages_are_purged()
+        {
+            int config = db.AddConfig("Purge", "", "", "");
+            long job = db.AddJob(config, "SETPS", Helpers.LoggedEventSuccessfull, DateTime.UtcNow);
+            long upd = Convert.ToInt64(db.Exec("INSERT INTO [MDSMReceipt] ([MDSMJobID], [PSID], [PSGenerated]) OUTPUT INSERTED.[MDSMReceiptID] VALUES (@job, 'PS-UPD', 'Y')", SqlServerFixture.P("@job", job)));
+            db.Exec("INSERT INTO [MDSMReceipt] ([MDSMJobID], [PSID], [PSGenerated], [PSFinalized]) VALUES (@job, 'PS-FIN', 'Y', 'Y')", SqlServerFixture.P("@job", job));
+            db.Exec("INSERT INTO [DPCValidationResult] ([MDFileName], [FileStatus], [ProcessedDate]) VALUES ('OLD.zip', 'fail', @old), ('NEW.zip', 'success', @new)",
+                SqlServerFixture.P("@old", DateTime.UtcNow.AddDays(-10)), SqlServerFixture.P("@new", DateTime.UtcNow));
+            db.Exec("INSERT INTO [MDSMDL] ([MDSMJobID], [MsgText], [LineDateTimeUTC]) VALUES (0, 'old check', @old), (0, 'new check', @new), (@job, 'old job line', @old)",
+                SqlServerFixture.P("@old", DateTime.UtcNow.AddDays(-10)), SqlServerFixture.P("@new", DateTime.UtcNow), SqlServerFixture.P("@job", job));
+
+            var repository = new Repository(db.ConnectionString);
+            await repository.GetConfigurationsAsync();
+            repository.SelectedConfig = repository.Configurations.Single(c => c.MDSMConfigID == config);
+            repository.MarkReceiptAsWaitingReSendToPWN(new List<long> { upd });
+            await repository.GetUpdSubmissionByConfigIdAsync();
+            await repository.GetFinSubmissionByConfigIdAsync();
+            Assert.Equal("PS-UPD", repository.UpdSubmissions.Single().PSID);
+            Assert.Equal(upd, repository.UpdReceiptsToReSend.Single().MDSMReceiptID);
+            Assert.Equal("PS-FIN", repository.FinSubmissions.Single().PSID);
+            Assert.Empty(repository.FinReceiptsToReSend);
+
+            await repository.GetDPCValidationResultAsync("");
+            int dpcBefore = repository.DPCValidationResults.Count;
+            Assert.Equal(1, await repository.DeleteDPCValidationResult(DateTime.UtcNow.AddDays(-7)));
+            await repository.GetDPCValidationResultAsync("NEW");
+            Assert.Equal("NEW.zip", repository.DPCValidationResults.Single().MDFileName);
+            await repository.GetDPCValidationResultAsync("");
+            Assert.Equal(dpcBefore - 1, repository.DPCValidationResults.Count);
+
+            Assert.Equal(1, await repository.DeleteGeneralMessages(DateTime.UtcNow.AddDays(-7)));
+            await repository.GetGeneralMessagesAcync();
+            Assert.Contains(repository.GeneralMessages, m => m.MsgText == "new check");
+            Assert.DoesNotContain(repository.GeneralMessages, m => m.MsgText == "old check");
+            Assert.Equal(1, db.Count("MDSMDL", "[MDSMJobID] = @job", SqlServerFixture.P("@job", job)));
+        }
+
+        [Fact]
+        public void Recipients_members_and_the_notification_schedule_are_saved_and_removed()
+        {
+            var repository = new Repository(db.ConnectionString);
+            var recipient = repository.Create<Recipient>("1");
+            recipient.RecipientName = "Ops";
+            recipient.EMailAddress = "not an address";
+            Assert.False(recipient.IsRecipientValid);
+            Assert.DoesNotContain(repository.GetRecipients(), r => r.RecipientName == "Ops");
+            recipient.EMailAddress = "ops@example.com";
+            recipient.DPCFailed = true;
+            recipient.Save();
+            recipient.QuickFixed = true;
+            recipient.Save();
+            var saved = repository.GetRecipients().Single(r => r.MailDropRecipientID == recipient.MailDropRecipientID);
+            Assert.True(saved.IsRecipientValid && saved.DPCFailed && saved.QuickFixed && !saved.SummaryReport);
+            saved.Delete();
+            Assert.DoesNotContain(repository.GetRecipients(), r => r.MailDropRecipientID == recipient.MailDropRecipientID);
+
+            long listID = Convert.ToInt64(db.Exec("INSERT INTO [MDSMDistributionList] ([DistributionListName]) OUTPUT INSERTED.[MDSMDistributionListID] VALUES ('Shipping')"));
+            var member = repository.Create<DistributionListMember>(listID.ToString());
+            member.RecipientName = "Dock";
+            member.EMailAddress = "dock@example.com";
+            member.Save();
+            Assert.Contains(repository.GetDistributionLists(), l => l.DistributionListName == "Shipping");
+            Assert.Equal("dock@example.com", repository.GetDistributionListMembers(listID).Single().EMailAddress);
+            member.Delete();
+            Assert.Empty(repository.GetDistributionListMembers(listID));
+
+            var notification = repository.GetNotification();
+            bool restart = false;
+            notification.ShowRestartMessage += (s, e) => restart = true;
+            notification.NotificationType = 3;
+            Assert.False(restart);
+            notification.FileCleanUpReminderNotificationType = 2;
+            Assert.True(restart);
+            notification.Save();
+            var again = repository.GetNotification();
+            Assert.Equal(notification.MailDropNotificationID, again.MailDropNotificationID);
+            Assert.Equal(3, again.NotificationType);
+            Assert.Equal(2, again.FileCleanUpReminderNotificationType);
+        }
+
+        [Fact]
+        public void The_monitor_reports_a_change_of_the_jobs_not_its_first_reading()
+        {
+            int config = db.AddConfig("Monitor", "", "", "");
+            using (var monitor = new Monitor(() => db.ConnectionString, TimeSpan.FromHours(1)))
+            {
+                int jobs = 0, failed = 0, routed = 0;
+                monitor.JobsItem.MonitorItemChanged += (s, e) => jobs++;
+                monitor.FailedJobsItem.MonitorItemChanged += (s, e) => failed++;
+                monitor.RoutingJobsItem.MonitorItemChanged += (s, e) => routed++;
+                monitor.Check();
+                monitor.Check();
+                Assert.Equal(new[] { 0, 0, 0 }, new[] { jobs, failed, routed });
+
+                long job = db.AddJob(config, "SETMON", "", DateTime.UtcNow.AddDays(1));
+                monitor.Check();
+                Assert.Equal(new[] { 1, 0, 0 }, new[] { jobs, failed, routed });
+
+                db.Exec("UPDATE [MDSMJob] SET [LoggedEvent] = @event, [ProviderName] = 'Provider' WHERE [MDSMJobID] = @job",
+                    SqlServerFixture.P("@event", Helpers.LoggedEventRejected), SqlServerFixture.P("@job", job));
+                monitor.Check();
+                Assert.Equal(new[] { 1, 1, 1 }, new[] { jobs, failed, routed });
+            }
+        }
+
+        [Fact]
+        public void Log_settings_start_from_defaults_and_keep_what_was_saved()
+        {
+            string path = Helpers.GetNLogSettingsFilePath();
+            // The program's folder names hold '\\'; Mono writes files below them as below '/'.
+            Directory.CreateDirectory(Path.GetDirectoryName(path.Replace('\\', '/')));
+            var manager = new LoggingManager();
+            var settings = manager.GetLoggingSettings();
+            Assert.Equal(7, settings.MaxArchiveFiles);
+            Assert.Equal(NLog.LogLevel.Warn, settings.NLogMinLevel);
+
+            settings.MaxArchiveFiles = 3;
+            settings.MinLevel = MinLogLevel.Verbose;
+            manager.SaveLoggingSettingsXml(settings);
+            var read = new LoggingManager().ReadLoggingSettingsXml();
+            Assert.Equal(3, read.MaxArchiveFiles);
+            Assert.Equal(NLog.LogLevel.Debug, read.NLogMinLevel);
+        }
+    }
+}
