@@ -18,7 +18,7 @@ namespace UspsSiteStandIn
 
         string SecureScript(HttpContext c) =>
             "<script>var p1Token = '" + (c.Request.Cookies.TryGetValue("P1SESSION", out string t) ? t : "") + "';\n" +
-            "function createSecureURL(u) { if (u.indexOf('://') < 0) u = 'https://' + u.replace(/^\\/+/, ''); return u + (u.indexOf('?') < 0 ? '?' : '&') + 'CFTOKEN=' + p1Token; }\n" +
+            "function createSecureURL(u) { if (u.indexOf('://') < 0 && u.charAt(0) != '/') u = 'https://' + u; return u + (u.indexOf('?') < 0 ? '?' : '&') + 'CFTOKEN=' + p1Token; }\n" +
             "function openDownload(p) { window.open(createSecureURL(location.host + p), 'download', 'width=500,height=300'); }</script>";
 
         async Task PostalOne(HttpContext c, string path)

@@ -21,9 +21,88 @@ namespace UspsSiteStandIn
 
         readonly ConcurrentDictionary<int, Upload> _uploads = new ConcurrentDictionary<int, Upload>();
 
-        Task<bool> CimWeb(HttpContext c, string path) => Task.FromResult(false);
+        /// <summary>
+        /// CIMweb (frame 1 of PostalOne!): Mailing Reports, View Transactions with its search of
+        /// the statements' payments, and the 3607 form of each, opened in a window of its own.
+        /// </summary>
+        async Task<bool> CimWeb(HttpContext c, string path)
+        {
+            switch (path)
+            {
+                case "/postal1/act_stop_backflow.cfm":
+                    c.Response.Redirect("https://www.uspspostalone.com/CIMweb/owner.do");
+                    return true;
+                case "/cimweb/owner.do":
+                    await Html(c, "Mailing Reports", "<h2>Mailing Reports</h2><a title=\"View Transactions\" href=\"/CIMweb/owner/reports/viewTransactions.do\">View Transactions</a>", SecureScript(c));
+                    return true;
+                case "/cimweb/owner/reports/viewtransactions.do":
+                case "/cimweb/owner/reports/searchtransactions.do":
+                    await Transactions(c, path.EndsWith("searchtransactions.do"));
+                    return true;
+            }
+            if (path.StartsWith("/cimweb/owner/reports/form3607/"))
+            {
+                var s = Statements.FirstOrDefault(x => x.Id == Path.GetFileNameWithoutExtension(path));
+                if (s == null)
+                    return false;
+                await Html(c, "PS Form 3607", "<h2>PS Form 3607 Receipt</h2><table border=\"1\">" +
+                    string.Concat(new[] { "Statement Seq. No.", "Mailer's Job ID", "Transaction Number", "Transaction Amount", "Payment Date and Time", "Location" }
+                        .Select(k => "<tr><td>" + E(k) + "</td><td>" + E(s.Get(k)) + "</td></tr>")) + "</table>");
+                return true;
+            }
+            return false;
+        }
 
-        Task<bool> Reports(HttpContext c, string path) => Task.FromResult(false);
+        async Task Transactions(HttpContext c, bool search)
+        {
+            var q = c.Request.Query;
+            string form = "<form method=\"get\" action=\"/CIMweb/owner/reports/searchTransactions.do\">" +
+                "<select name=\"transactionType\"><option value=\"ALL\">All</option><option value=\"FM\">Postage Statement</option></select>" +
+                "<input name=\"StartDate\"><input name=\"EndDate\">" +
+                "<select name=\"permitType\"><option value=\"\"></option><option value=\"PI\">PI</option><option value=\"MT\">MT</option><option value=\"PC\">PC</option></select>" +
+                "<select name=\"searchCondition\"><option value=\"is_value\">is</option></select><input name=\"permitNumber\">" +
+                "<input type=\"submit\" value=\"SEARCH\"></form>";
+            string table = "";
+            if (search)
+            {
+                DateTime.TryParse(q["StartDate"], Us, System.Globalization.DateTimeStyles.None, out DateTime from);
+                DateTime.TryParse(q["EndDate"], Us, System.Globalization.DateTimeStyles.None, out DateTime to);
+                var found = Statements.Where(s => (from == default || s.Date >= from) && (to == default || s.Date <= to.AddDays(1))).ToList();
+                var rows = new StringBuilder("<tr><th colspan=\"11\">Most Recent Transactions</th></tr><tr>" + string.Concat(Enumerable.Range(0, 11).Select(i => "<th>C" + i + "</th>")) + "</tr>");
+                foreach (var s in found)
+                    rows.Append("<tr><td>" + E(s.Get("Transaction Number")) + "</td>" + string.Concat(Enumerable.Range(1, 5).Select(i => "<td></td>")) +
+                        "<td><a href=\"javascript:open3607('/CIMweb/owner/reports/form3607/" + E(s.Id) + ".do')\">3607</a></td>" +
+                        "<td>" + E(s.Id) + "</td><td>" + E(s.JobId) + "</td><td>" + E(s.Get("Transaction Amount")) + "</td><td>" + E(s.Get("CAPS Transaction Number")) + "</td></tr>");
+                table = "<table summary=\"Most Recent Transactions\"><tr><td><table>" + rows + "</table></td></tr></table>";
+            }
+            await Html(c, "View Transactions", form + table,
+                SecureScript(c) + "<script>function open3607(p) { window.open(createSecureURL(p), 'form3607', 'width=700,height=500'); }</script>");
+        }
+
+        /// <summary>
+        /// The eDocs qualification report of a job (frame 1 of PostalOne!): its filter box, the
+        /// record count and the pages (50 records each) of the report table, the 12th table of the page.
+        /// </summary>
+        async Task<bool> Reports(HttpContext c, string path)
+        {
+            if (path != "/edocsweb/display_container.do")
+                return false;
+            string jobId = c.Request.Query["jobId"];
+            var lines = Statements.Where(s => s.JobId == jobId)
+                .SelectMany(s => System.IO.File.ReadAllLines(s.CsvPath).SkipWhile(l => !l.StartsWith("*** Postage Lines")).Skip(2)
+                    .TakeWhile(l => !l.StartsWith("---")).Select(l => new[] { s.Id }.Concat(l.Split(',').Take(6)).ToArray()))
+                .ToList();
+            int page = int.TryParse(c.Request.Query["page"], out int n) ? n : 0, pages = Math.Max(1, (lines.Count + 49) / 50);
+            var body = new StringBuilder(string.Concat(Enumerable.Range(0, 11).Select(i => "<table class=\"layout\"><tr><td>" + (i == 0 ? "Qualification Report, job " + E(jobId) : "") + "</td></tr></table>")));
+            body.Append("<input name=\"filterListValue\">");
+            body.Append("<div class=\"FieldSummary\">Records " + (page * 50 + 1) + " - " + Math.Min(lines.Count, page * 50 + 50) + " / " + lines.Count + "</div>");
+            body.Append("<div class=\"FieldSummary\"><span>Pages:</span><span> </span><span id=\"p" + page + "\">" + (page + 1) + "</span>" +
+                string.Concat(Enumerable.Range(0, Math.Min(10, pages)).Select(i => " <a id=\"l" + i + "\" href=\"/EDocsWeb/display_container.do?jobId=" + E(jobId) + "&amp;page=" + i + "\">" + (i + 1) + "</a>")) + "</div>");
+            body.Append("<table border=\"1\"><tr><th>Statement</th><th>Type</th><th>Category</th><th>Entry</th><th>Price Category</th><th>Postage</th><th>Pieces</th></tr>" +
+                string.Concat(lines.Skip(page * 50).Take(50).Select(l => "<tr>" + string.Concat(l.Select(v => "<td>" + E(v) + "</td>")) + "</tr>")) + "</table>");
+            await Html(c, "Qualification Report", body.ToString(), SecureScript(c));
+            return true;
+        }
 
         async Task Crosswalk(HttpContext c, string path)
         {

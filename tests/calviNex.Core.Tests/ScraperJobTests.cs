@@ -36,6 +36,28 @@ namespace calviNex.Core.Tests
         }
 
         [Fact]
+        public void Qal_PrintsTheQualificationReport()
+        {
+            var data = _usps.NewRun(PWNDocuments.None, "FIN");
+            using (var controller = new QalScraperDataflowController())
+                data = controller.DoWork(data, null).Result;
+
+            AssertSucceeded(data);
+            Assert.StartsWith("%PDF", File.ReadAllText(Path.Combine(data.ScraperSettings.FilesFolder, "QAL-70000001-1234567.pdf")));
+        }
+
+        [Fact]
+        public void Form3607_IsPrintedFromViewTransactions()
+        {
+            var data = _usps.NewRun(PWNDocuments.ANTQLQT);
+            using (var controller = new ScraperDataflowController())
+                data = controller.DoWork(data, null).Result;
+
+            AssertSucceeded(data);
+            Assert.StartsWith("%PDF", File.ReadAllText(Path.Combine(data.ScraperSettings.FilesFolder, "FIN3607-70000001-1234567.pdf")));
+        }
+
+        [Fact]
         public void Autobatch_CollectsTheJobListCsv()
         {
             var data = _usps.NewRun(PWNDocuments.None, "FIN");
