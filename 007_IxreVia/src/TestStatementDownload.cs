@@ -7,6 +7,7 @@ using DataLayer.AutoPrint;
 using daltebex.CommonX.Cryptography;
 using daltebex.CommonX.Enumerations;
 using daltebex.Shasta.Framework;
+using CompanyLocation = DataLayer.CompanyLocation;
 using daltebex.Shasta.Providers;
 // ReSharper disable UnusedMember.Global
 // ReSharper disable InconsistentNaming
@@ -29,7 +30,7 @@ namespace IxreVia
 
             List<AutoPrintSettings> autoPrints = Repository.Instance.UserSettingsManager.Settings.AutoPrintList;
             ObservableCollection<CompanyLocation> companyLocations = new ObservableCollection<CompanyLocation>(Repository.Instance.GetCompanyLocations());
-            ObservableCollection<string> printerList = Helpers.CreatePrinterList();
+            ObservableCollection<string> printerList = DataLayer.AutoPrint.Helpers.CreatePrinterList();
             foreach (var company in autoPrints)
             {
                 // get report type switch
