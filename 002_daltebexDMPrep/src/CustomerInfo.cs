@@ -5,7 +5,7 @@ using System.IO;
 using System.Linq;
 using System.Xml.Serialization;
 
-namespace daltebex
+namespace daltebex.DMPrep
 {
     /// <summary>
     /// The customer's company, address and contacts as the registration and customer windows edit
