@@ -36,7 +36,17 @@ namespace DalnoRix
             }
             sqlManager.ConnectionString = sqlManager.GetConnectionString().Result;
 
-            shell = new MainViewModel(sqlManager);
+            try
+            {
+                shell = new MainViewModel(sqlManager);
+            }
+            catch (Exception ex)
+            {
+                logger.ErrorException("The submissions manager could not start", ex);
+                RadWindow.Alert("The database of the service could not be read on " + sqlManager.CurrentSqlInstance.SQLInstance + ".\n" + ex.Message);
+                Shutdown();
+                return;
+            }
             new MainWindow { DataContext = shell }.Show();
             shell.Start();
         }

@@ -8,6 +8,7 @@ using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Media;
 using daltebex.CommonX.Enumerations;
+using IxreVia;
 using daltebex.DABOEF;
 using Telerik.Windows.Controls;
 
@@ -168,7 +169,7 @@ namespace DalnoRix
             var rows = Rows(SelectedRows).ToList();
             foreach (var cell in Cells.Where(c => c.HasChanges && c.CanChange))
             {
-                SetColumnValue(cell.Header, cell.CellValue, rows, ApplyToAllRows ? FileSelectionMode.All : rows.Count > 1 ? FileSelectionMode.Multiple : FileSelectionMode.Single);
+                SetColumnValue(cell.Header, cell.CellValue, rows, ApplyToAllRows ? FileSelectionModeQF.All : rows.Count > 1 ? FileSelectionModeQF.Multiple : FileSelectionModeQF.Single);
                 cell.OldCellValue = cell.CellValue;
             }
         }
@@ -177,11 +178,11 @@ namespace DalnoRix
         /// Sets a field of the given records (of every record for All) in the work database and in
         /// the records shown, and records the change; returns the number of records changed.
         /// </summary>
-        public int SetColumnValue(string column, string value, IList<DataRow> rows, FileSelectionMode mode)
+        public int SetColumnValue(string column, string value, IList<DataRow> rows, FileSelectionModeQF mode)
         {
             var parameters = new List<SqlParameter> { Repository.P("@value", value) };
             string sql = $"UPDATE [{FileType}] SET [{column}] = @value";
-            if (mode != FileSelectionMode.All)
+            if (mode != FileSelectionModeQF.All)
             {
                 if (rows.Count == 0)
                 {
@@ -190,9 +191,9 @@ namespace DalnoRix
                 parameters.AddRange(rows.Select((r, i) => Repository.P("@k" + i, r[KeyColumn])));
                 sql += $" WHERE [{KeyColumn}] IN ({string.Join(", ", rows.Select((r, i) => "@k" + i))})";
             }
-            string oldValues = string.Join(", ", (mode == FileSelectionMode.All ? Table.Rows.Cast<DataRow>() : rows).Select(r => Convert.ToString(r[column]).Trim()).Distinct());
+            string oldValues = string.Join(", ", (mode == FileSelectionModeQF.All ? Table.Rows.Cast<DataRow>() : rows).Select(r => Convert.ToString(r[column]).Trim()).Distinct());
             int changed = Execute(sql, parameters.ToArray());
-            foreach (DataRow row in mode == FileSelectionMode.All ? Table.Rows.Cast<DataRow>().ToList() : rows)
+            foreach (DataRow row in mode == FileSelectionModeQF.All ? Table.Rows.Cast<DataRow>().ToList() : rows)
             {
                 row[column] = value;
             }
@@ -201,7 +202,7 @@ namespace DalnoRix
                 FieldCode = column,
                 ColumnName = column,
                 FullColumnName = FileType + "." + column,
-                LineNumbers = mode == FileSelectionMode.All ? "All" : string.Join(",", rows.Select(r => r[KeyColumn])),
+                LineNumbers = mode == FileSelectionModeQF.All ? "All" : string.Join(",", rows.Select(r => r[KeyColumn])),
                 OldValue = oldValues,
                 NewValue = value,
                 SelectionMode = mode,
@@ -258,7 +259,7 @@ namespace DalnoRix
                     LineNumbers = "All",
                     OldValue = oldValue,
                     NewValue = newValue,
-                    SelectionMode = FileSelectionMode.All,
+                    SelectionMode = FileSelectionModeQF.All,
                     LinesCount = changed
                 });
             }

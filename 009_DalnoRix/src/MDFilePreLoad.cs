@@ -2,6 +2,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.Windows.Media;
 using daltebex.CommonX.Enumerations;
+using IxreVia;
 
 namespace DalnoRix
 {

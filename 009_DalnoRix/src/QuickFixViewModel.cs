@@ -14,6 +14,7 @@ using System.Text.RegularExpressions;
 using System.Windows;
 using System.Windows.Media;
 using daltebex.CommonX.Enumerations;
+using IxreVia;
 using daltebex.DABOEF;
 using daltebex.DABOX.MailDatCore;
 using daltebex.Helpers.Data;

@@ -13,6 +13,7 @@ using daltebex.Helpers.Files;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
 using Suite.Tests.MailDat;
+using IxreVia;
 using Xunit;
 
 namespace DalnoRix.Tests
@@ -88,7 +89,7 @@ namespace DalnoRix.Tests
 
             // Edit: a field of one record, and the job ID of every file.
             var second = epd.Table.Rows[1];
-            Assert.Equal(1, epd.SetColumnValue("CRID", "555555555555", new[] { second }, FileSelectionMode.Single));
+            Assert.Equal(1, epd.SetColumnValue("CRID", "555555555555", new[] { second }, FileSelectionModeQF.Single));
             foreach (var file in files.Values)
             {
                 file.ChangeJobID("J0000002", "J0000009");
