@@ -1,5 +1,9 @@
 using System;
+using System.IO;
 using System.Linq;
+using System.Xml.Serialization;
+using daltebex;
+using Suite.Tests.Common;
 using DataLayer;
 using Xunit;
 
@@ -99,6 +103,26 @@ namespace DataLayer.Tests
             second.ImportDateTime = DateTime.UtcNow;
             second.Save();
             Assert.Null(repo.GetNextPreStage(first));
+        }
+        [Fact]
+        public void Connection_check_tells_a_missing_wbdb_xml_from_an_unreachable_server()
+        {
+            string xml = Path.Combine(TestSettings.Folder, "wbdb.xml");
+            string saved = File.ReadAllText(xml);
+            try
+            {
+                File.Delete(xml);
+                Assert.Equal(ConnectionResult.ErrorLookingForWBDBXmlFile, repo.GetConnectionString());
+                using (var w = File.CreateText(xml))
+                    new XmlSerializer(typeof(DataBaseConnection)).Serialize(w,
+                        new DataBaseConnection { ServerInstance = "127.0.0.1," + StandIn.FreePort(), UserID = "sa", Password = "standin" });
+                Assert.Equal(ConnectionResult.ErrorCannotConnectToServer, repo.GetConnectionString());
+            }
+            finally
+            {
+                File.WriteAllText(xml, saved);
+            }
+            Assert.Equal(ConnectionResult.Success, repo.GetConnectionString());
         }
     }
 }
