@@ -58,6 +58,8 @@ namespace IxreVia.Tests
             Directory.CreateDirectory(Root);
             Assert.Equal(ConnectionResult.Success, Repository.Instance.GetConnectionString());
             Repository.Instance.UsePO = true;
+            Exec("INSERT INTO [MailDropRecipient] ([RecipientName], [EMailAddress], [SummaryReport], [StatisticReport], [FileCleanUpReminder], [QuickFixed], [MdrOld], [MdrUpdated], [LoginFailed], [DPCFailed], [DPCSuccessful])"
+                 + " VALUES ('Ops', 'ops@mailer.example', 1, 1, 1, 1, 1, 1, 1, 1, 1)");
         }
 
         /// <summary>
@@ -129,6 +131,9 @@ namespace IxreVia.Tests
                 [MDFiles.HDR] = new[] { MailDatSets.Record(MDFiles.HDR, v, header) },
                 [MDFiles.EPD] = epd
             });
+            // Upper-case extensions, as the readers of the sets look for *.HDR.
+            foreach (var file in Directory.GetFiles(work))
+                File.Move(file, Path.ChangeExtension(file, Path.GetExtension(file).ToUpperInvariant()));
             string zip = Path.Combine(folder, name + ".zip");
             ZipFile.CreateFromDirectory(work, zip);
             Directory.Delete(work, true);
