@@ -154,6 +154,17 @@ namespace IxreVia.Tests
             }
         }
 
+        /// <summary>The first value of a query on the service's database.</summary>
+        public object Scalar(string sql)
+        {
+            using (var conn = new SqlConnection(Repository.Instance.ConnectionString))
+            using (var cmd = new SqlCommand(sql, conn))
+            {
+                conn.Open();
+                return cmd.ExecuteScalar();
+            }
+        }
+
         public static void WaitUntil(Func<bool> condition, int seconds = 120)
         {
             var until = DateTime.UtcNow.AddSeconds(seconds);

@@ -60,5 +60,76 @@ namespace IxreVia.Tests
             var refreshed = Repository.Instance.GetConfigByID(config.MDSMConfigStatusID);
             Assert.Equal(1, refreshed.LastReadPositionVL);
         }
+
+        [Fact]
+        public void When_idle_a_dropped_receipt_is_read_and_a_hung_submission_goes_back_to_export()
+        {
+            var config = fx.NewSite(MDSMSite.PROD);
+            var job = Repository.Instance.Create<Job>("1");
+            job.MDSMConfigID = config.MDSMConfigID;
+            job.USPSSite = (byte)config.SiteID;
+            job.MDFileName = job.MDFileNameZip = "IDLESET01";
+            job.HDRJobID = "J0000111";
+            job.Save();
+            File.WriteAllText(Path.Combine(config.UNCReceiptRepository, "status_receipt_J0000111.xml"),
+                "<RECEIPT_SUMMARY><SOURCE_RECEIPT><JOB_RECEIPT><JOB><JOB_ID>J0000111</JOB_ID><MAIL_DAT_FILE_NAME>IDLESET01</MAIL_DAT_FILE_NAME>"
+                + "<VALIDATION>F</VALIDATION><ERROR><CODE>1234</CODE><MESSAGE>Job rejected by PostalOne!</MESSAGE></ERROR>"
+                + "<POSTAGE_STATEMENT><TOTAL_PIECES>12</TOTAL_PIECES></POSTAGE_STATEMENT></JOB></JOB_RECEIPT></SOURCE_RECEIPT></RECEIPT_SUMMARY>");
+            string hung = Path.Combine(config.UNCJobRepository, System.Guid.NewGuid().ToString());
+            EngineFixture.MailDatZip(Directory.CreateDirectory(hung).FullName, "HUNGSET01", "J0000112");
+
+            new Engine(config).ProcessExistingFilesInWatcherFolder(1, false);
+
+            job = Repository.Instance.GetJobByJobIDFileName("J0000111", "IDLESET01", config.SiteID);
+            Assert.Equal("F", job.StatusValidation);
+            Assert.Equal("Receipt error 1234", job.StatusMessage);
+            Assert.Equal(12, System.Convert.ToInt32(fx.Scalar($"SELECT [TotalPieces] FROM [MDSMReceipt] WHERE [MDSMJobID] = {job.MDSMJobID}")));
+            Assert.True(File.Exists(Path.Combine(config.UNCDATMAILExport, "HUNGSET01.zip")));
+            Assert.False(Directory.Exists(hung));
+        }
+
+        [Fact]
+        public void Loose_files_of_a_set_in_the_export_folder_are_zipped()
+        {
+            var config = fx.NewSite(MDSMSite.PROD);
+            string zip = EngineFixture.MailDatZip(config.UNCDATMAILExport, "LOOSESET1", "J0000113");
+            System.IO.Compression.ZipFile.ExtractToDirectory(zip, config.UNCDATMAILExport);
+            File.Delete(zip);
+            File.Move(Path.Combine(config.UNCDATMAILExport, "LOOSESET1.HDR"), Path.Combine(config.UNCDATMAILExport, "LOOSESET1.hdr"));
+
+            new Engine(config).ProcessUnzippedExistingFilesInWatcherFolder();
+
+            Assert.Equal(new[] { "LOOSESET1.zip" }, Directory.GetFiles(config.UNCDATMAILExport).Select(Path.GetFileName).ToArray());
+            using (var archive = System.IO.Compression.ZipFile.OpenRead(zip))
+                Assert.Equal(2, archive.Entries.Count);
+        }
+
+        [Fact]
+        public void A_failed_MDR_login_is_recorded_and_mailed()
+        {
+            var config = fx.NewSite(MDSMSite.PROD, password: "");
+
+            Assert.True(TasksManagerM.Instance.VersionCheckAuthentication(false, config));
+            Assert.True(TasksManagerM.Instance.VersionCheckAuthentication(false, config));
+
+            Assert.Equal(2, Repository.Instance.GetConfigByID(config.MDSMConfigStatusID).IsLoginFailed);
+            EngineFixture.WaitUntil(() => fx.Mails().Any(m => m.Contains("PWC: USPS MDRClient")));
+        }
+
+        [Fact]
+        public void A_newer_MDR_client_published_on_AWS_is_noticed()
+        {
+            var config = fx.NewSite(MDSMSite.PROD);
+            Assert.True(TasksManagerM.Instance.VersionCheckAuthentication(false, config));
+            var storage = new daltebex.Shasta.Providers.AmazonStorageProvider();
+            using (var content = new MemoryStream(System.Text.Encoding.ASCII.GetBytes("1.0.0_PROD")))
+                storage.PutPrivateBlockBlob(content, daltebex.Shasta.Framework.MiscHelper.SupportFilesContainer(), "MDRClient/PROD/UpdateClient.txt", null, "text/plain");
+            Assert.False(new AwsVersionManager().CheckAwsHasNewVersion(config));
+
+            using (var content = new MemoryStream(System.Text.Encoding.ASCII.GetBytes("2.0.0_PROD")))
+                storage.PutPrivateBlockBlob(content, daltebex.Shasta.Framework.MiscHelper.SupportFilesContainer(), "MDRClient/PROD/UpdateClient.txt", null, "text/plain");
+            Assert.True(new AwsVersionManager().CheckAwsHasNewVersion(config));
+            Assert.Equal("2.0.0_PROD", Repository.Instance.GetConfigByID(config.MDSMConfigStatusID).AwsMDRClientVersion);
+        }
     }
 }
