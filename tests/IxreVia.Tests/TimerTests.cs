@@ -110,6 +110,7 @@ namespace IxreVia.Tests
             string zip = EngineFixture.MailDatZip(general.MOInputFolder, "MOSET0001", "J0000301");
             System.IO.Compression.ZipFile.ExtractToDirectory(zip, general.MOInputFolder);
             File.Delete(zip);
+            File.Move(Path.Combine(general.MOInputFolder, "MOSET0001.HDR"), Path.Combine(general.MOInputFolder, "MOSET0001.hdr"));
 
             Fire("MoSyncTimer_Elapsed");
 
