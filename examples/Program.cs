@@ -17,11 +17,14 @@ namespace Examples
                     return EvlaVanExample.Run(args);
                 case "maildat":
                     return MailDatFlatFileExample.Run(args);
+                case "winforms":
+                    return WinFormsExample.Run(args);
                 default:
                     Console.WriteLine("Usage: Examples.exe <example> [arguments]");
                     Console.WriteLine("  fields [RECORD] [VERSION]   Mail.dat fields of draleRex's catalogue, e.g. fields SEG 24-1");
                     Console.WriteLine("  evlavan [request.xml]       a typed USPS postage-statement request (evlaVan), changed and printed");
                     Console.WriteLine("  maildat [SET.hdr] [LEVEL]   a Mail.dat set validated from its flat files (MailDatFlatFile); a sample set without SET.hdr");
+                    Console.WriteLine("  winforms [--seconds N]      the WinForms controls in a form (X display needed), closed after N seconds");
                     return 1;
             }
         }

@@ -328,7 +328,7 @@ namespace daltebex.Helpers.WinForm {
         public bool ValidateRequiredFields() {
             var success = true;
             // Get the child controls and check for proper input.
-            foreach (Control ctl in grpEmailSettings.Controls) {
+            foreach (Control ctl in grpEmailSettings.Controls.Cast<Control>().ToList()) {
                 if (ctl.Enabled && ctl.Tag != null) {
                     var str = ctl.Tag.ToString();
                     var index = str.LastIndexOf(";");
