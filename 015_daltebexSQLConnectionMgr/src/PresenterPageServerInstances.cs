@@ -79,7 +79,7 @@ namespace daltebex.SQLConnectionMgr
             // Attached after ReadWbDbXml because WbDbConnection is assigned there.
             this.WbDbConnection.PropertyChanged += (s, prop) =>
             {
-                if (prop.PropertyName == "ServerInstance" || prop.PropertyName == "LocalInstance")
+                if (prop.PropertyName == "ServerInstance" || prop.PropertyName == "LocalInstance" || prop.PropertyName == "UserID" || prop.PropertyName == "Password")
                 {
                     // Clearing the server name leaves nothing to save, so the page counts as
                     // clean. Any other change to either name marks it dirty.
@@ -552,18 +552,24 @@ namespace daltebex.SQLConnectionMgr
                 {
                     throw new Exception("Server name is missing");
                 }
-                // Uses Windows authentication against master, so the result depends on the current
-                // user's rights on that server.
+                // Uses the SQL login when one is set, else Windows authentication, against master, so
+                // the result depends on that login's rights on that server.
                 var build = new SqlConnectionStringBuilder()
                 {
 	                DataSource = server,
                     InitialCatalog = "master",
-                    IntegratedSecurity = true,
+                    IntegratedSecurity = String.IsNullOrEmpty(WbDbConnection.UserID),
 	                ApplicationName = "DalteBex SQL Connection Manager",
 	                PersistSecurityInfo = false,
 	                WorkstationID = System.Environment.MachineName,
 	                Enlist = false
                 };
+                // The login saved with the instances, the one the suite's database helper uses.
+                if (!build.IntegratedSecurity)
+                {
+                    build.UserID = WbDbConnection.UserID;
+                    build.Password = WbDbConnection.Password;
+                }
                 using (SqlConnection con = new SqlConnection(build.ToString()))
                 {
                     con.Open();

@@ -1,0 +1,65 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Threading;
+using System.Windows;
+using daltebex.CommonX;
+using daltebex.Helpers.Data;
+using daltebex.SQLConnectionMgr;
+using Suite.Tests.Common;
+using Xunit;
+
+namespace wbSQLConnectionMgr.Tests
+{
+    /// <summary>
+    /// The SQL connection manager's presenter (its window is WPF's stand-in under Mono): the instance
+    /// and login given are tested on the SQL Server stand-in and saved to wbdb.xml, which the suite's
+    /// database helper reads back.
+    /// </summary>
+    public class PresenterPageServerInstancesTests : IDisposable
+    {
+        readonly StandIn sql = new StandIn("SqlServer", "--schema", Path.Combine(StandIn.RepoRoot, "001_DataLayer", "Schema"));
+
+        public void Dispose() => sql.Dispose();
+
+        static string WaitForMessage(int before)
+        {
+            for (int i = 0; i < 300 && MessageBox.Shown.Count <= before; i++)
+                Thread.Sleep(100);
+            return MessageBox.Shown.Skip(before).FirstOrDefault();
+        }
+
+        [Fact]
+        public void A_reachable_instance_is_tested_and_saved_for_the_database_helper_and_an_unreachable_one_is_reported_and_not_saved()
+        {
+            File.Delete(Path.Combine(TestSettings.Folder, "wbdb.xml"));
+            var presenter = new PresenterPageServerInstances();
+            Assert.True(File.Exists(SuiteSettings.WbDbXmlPath));
+            string server = "127.0.0.1," + sql.Port;
+            presenter.WbDbConnection.UserID = "sa";
+            presenter.WbDbConnection.Password = "standin";
+            presenter.WbDbConnection.ServerInstance = server;
+
+            Assert.True(presenter.SaveCommand.CanExecute(null));
+            int shown = MessageBox.Shown.Count;
+            presenter.SaveCommand.Execute(null);
+            Assert.Equal("Success: Servers tested and Saved!", WaitForMessage(shown));
+            Assert.False(presenter.SaveCommand.CanExecute(null));
+
+            Assert.Equal(server, dbHelper.GetServerInstance(SuiteSettings.WbDbXmlPath, dbHelper.InstanceTypes.Server));
+            var instance = new DbHelperInstance().GetSQLInstances().Single();
+            Assert.Equal(server, instance.SQLInstance);
+            Assert.True(instance.IsAvailable);
+            Assert.Equal("wbdb", new DbHelperInstance(dbHelper.GetSQLConnectionString(server, "wbdb"), null).GetFirstFieldValueText("SELECT DB_NAME()"));
+
+            string unreachable = "127.0.0.1," + StandIn.FreePort();
+            presenter.WbDbConnection.ServerInstance = unreachable;
+            shown = MessageBox.Shown.Count;
+            presenter.SaveCommand.Execute(null);
+            Assert.Equal("Connection Error: Could not connect to " + unreachable, WaitForMessage(shown));
+            Thread.Sleep(500);
+            Assert.Equal(shown + 1, MessageBox.Shown.Count);
+            Assert.Equal(server, dbHelper.GetServerInstance(SuiteSettings.WbDbXmlPath, dbHelper.InstanceTypes.Server));
+        }
+    }
+}
