@@ -252,6 +252,33 @@ namespace daltebex.DMPrep.Tests
         }
 
         [Fact]
+        public void The_updater_writes_its_values_into_every_record_and_keeps_the_version()
+        {
+            string hdr = MailDatSets.Set2401(MailDatSets.NewFolder());
+            string output = MailDatSets.NewFolder();
+            var context = new MDMgrContext(new MDConverterOptions
+            {
+                ProcessName = "Updater",
+                ChangerMailDatFields = new MailDatChangerProperties { JobID = "UPD00001", eDocSenderCRID = "987654321" },
+                InputFileFullNamesList = new List<string> { hdr },
+                OutputFilesPath = output,
+                MDVersionOutputFiles = MailDatVersionIDTypes.Unknown
+            });
+            Assert.Equal(MDMgrContext.RunTargets.Updater, context.RunTarget);
+
+            // The run window runs the updater on the import manager itself.
+            var manager = new MDImportManager("wbDBModel", "wbDB", _instance);
+            manager.Run(context.ConverterOptions);
+            Assert.Equal(string.Empty, manager.MsgLogger.ErrorsLines);
+            Assert.Contains(Path.Combine(output, "SET2401.zip"), manager.MailDatOutputFileFullNamesList);
+            List<Dictionary<string, string>> headers = Records(output, "SET2401", MDFiles.HDR);
+            Assert.All(headers, h => Assert.Equal("UPD00001", h["JobID"]));
+            Assert.All(headers, h => Assert.Equal("987654321", h["eDocSenderCRID"]));
+            Assert.All(headers, h => Assert.Equal("24-1", h["IDEAllianceVersion"]));
+            Assert.All(Records(output, "SET2401", MDFiles.CFR), r => Assert.Equal("UPD00001", r["JobID"]));
+        }
+
+        [Fact]
         public void A_zipped_set_is_read_for_the_viewer()
         {
             string zip = Zip(MailDatSets.Set2401(MailDatSets.NewFolder()), MailDatSets.NewFolder());
