@@ -34,7 +34,7 @@ namespace IxreVia
             foreach (var company in autoPrints)
             {
                 // get report type switch
-                foreach (PWNDT stmtType in (PWNDT[])Enum.GetValues(typeof(PWNDT)))
+                foreach (PWNDT stmtType in ((PWNDT[])Enum.GetValues(typeof(PWNDT))).Distinct())
                 {
                     switch (stmtType)
                     {

@@ -1598,7 +1598,7 @@ namespace IxreVia
                 // Every PWNDT value is checked for each company. An Interval above 0 gets its own
                 // AutoPrintTimer. An Interval of 0 or below queues the print for immediate
                 // printing.
-                foreach (PWNDT type in Enum.GetValues(typeof(PWNDT)))
+                foreach (PWNDT type in Enum.GetValues(typeof(PWNDT)).Cast<PWNDT>().Distinct())
                 {
                     switch (type)
                     {

@@ -191,5 +191,34 @@ namespace IxreVia.Tests
             EngineFixture.WaitUntil(() => File.Exists(Path.Combine(general.ProcessedFolderIMAP, "IMAPSET01.zip")));
             Assert.Contains(Directory.GetFiles(Path.Combine(fx.Aws.DataDir, "s3", MiscHelper.DefaultContainer())), f => f.Contains("IMAPSET01.zip"));
         }
+
+        [Fact]
+        public void Auto_print_queues_immediate_prints_that_match_delivered_statements_and_times_the_others()
+        {
+            var settings = Repository.Instance.UserSettingsManager.Settings;
+            settings.IsAutoPrintByServiceEnabled = true;
+            settings.AutoPrintList.Add(new DataLayer.AutoPrint.AutoPrintSettings
+            {
+                CRID = "7999999", CompanyLocID = 79,
+                IsActiveFinalizedStatementPDF = true, FinPrintInterval = 0,
+                IsActiveFin3607StatementPDF = true, Fin3607PrintInterval = 4, StartFin3607At = "07:00:00"
+            });
+            try
+            {
+                manager.StartAutoPrint();
+
+                var immediate = TasksManagerM.Instance.AutoPrintImmediatelyList.Single(a => a.CRID == "7999999");
+                Assert.Equal(new MessageHelper().MessageDicHelp[ReadyQueueDocumentType.PostageStatementCloseOut].BlobType, immediate.StmtType);
+                var timer = Assert.Single(manager.AutoPrintTimers, t => t.CRID == "7999999");
+                Assert.Equal(new MessageHelper().MessageDicHelp[ReadyQueueDocumentType.Fin3607].BlobType, timer.StmtType);
+                Assert.True(timer.PrintTimer.Enabled);
+            }
+            finally
+            {
+                settings.IsAutoPrintByServiceEnabled = false;
+                settings.AutoPrintList.RemoveAll(a => a.CRID == "7999999");
+                TasksManagerM.Instance.AutoPrintImmediatelyList.RemoveAll(a => a.CRID == "7999999");
+            }
+        }
     }
 }
