@@ -61,11 +61,13 @@ namespace daltebex.DABOEF
         private void SaveCorrectedSet(string connStr, string folder, string name)
         {
             var helper = new Helpers.Data.DbHelperInstance(connStr, string.Empty);
+            string terminator = helper.GetFirstFieldValueText("Select Top 1 LineTerminatorType From HDR");
             foreach (MailDatTableImportBase table in LoadContext.Tables)
             {
                 helper.SqlExecuteNonQuery("Delete From [" + table.TableNameFinal + "]");
                 helper.SqlExecuteNonQuery(table.SqlBulkInsertTempToFinal);
             }
+            HDR.SetLineTerminatorInfoFinalTable(connStr, int.Parse(terminator));
             MDComplianceLevel = 0;
             ExportMailDatData(connStr, folder, name, name);
         }

@@ -201,7 +201,9 @@ namespace daltebex.DMPrep.Tests
                 MDComplianceLevel = (int)MDComplianceLevels.PostalOne,
                 MDSetCommonName = Path.GetFileNameWithoutExtension(hdr),
                 InputFilesPath = Path.GetDirectoryName(hdr),
-                ValidationLogFilesPersistentPath = logs
+                ValidationLogFilesPersistentPath = logs,
+                AutoCorrectFieldData = true,
+                SaveAutoCorrectedFile = true
             };
             var context = new MDMgrContext(options);
             Assert.Equal(MDMgrContext.RunTargets.Validator, context.RunTarget);
@@ -214,6 +216,8 @@ namespace daltebex.DMPrep.Tests
                 log = validate.ValidationLogFileFullNamesList.Single();
             }
             Assert.Equal(Path.Combine(logs, "SET2401-ValTSV.txt"), log);
+            // Auto-correction saves the corrected set beside the log.
+            Assert.True(File.Exists(Path.Combine(logs, "SET2401_Corrected.zip")));
 
             var logData = new ValidationLogDataLayer();
             logData.LoadData(log);
