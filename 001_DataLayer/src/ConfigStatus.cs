@@ -1429,7 +1429,7 @@ namespace DataLayer
             HasFileChanges = true;
         }
 
-        public void SaveChangesToConfigFile(string backupTemp, List<string> fileContent = null)
+        public void SaveChangesToConfigFile(string backupTemp = null, List<string> fileContent = null)
         {
             if (HasFileChanges && FileChangesList.Any())
             {

@@ -1,5 +1,4 @@
 using DataLayer;
-using PWConnector.Proxies.AppEx;
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;

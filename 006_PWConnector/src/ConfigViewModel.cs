@@ -7,7 +7,6 @@ using System.Reflection;
 using DataLayer;
 using NLog;
 using IxreVia;
-using PWConnector.Messages.Service;
 using Telerik.Windows.Controls;
 using System.Windows.Forms;
 using System.Threading.Tasks;

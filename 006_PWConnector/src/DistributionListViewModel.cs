@@ -76,6 +76,11 @@ namespace PWConnector
                     DisMemberList = null;
                     DisListMemberIsLoading = false;
                 }
+                else
+                {
+                    Members = new MembersViewModel(Repository.Instance.GetSubscribers(value.MDSMDistributionListID), value.MDSMDistributionListID.ToString());
+                    DisMemberList = Members.Members;
+                }
                 OnPropertyChanged("SelectedDistributionListItem");
 
             }
@@ -93,6 +98,13 @@ namespace PWConnector
                 disMemberList = value;
                 OnPropertyChanged("DisMemberList");
             }
+        }
+
+        private MembersViewModel members;
+        public MembersViewModel Members
+        {
+            get { return members; }
+            set { members = value; OnPropertyChanged("Members"); }
         }
 
         private DistributionListMember selectedDistributionListMemberItem;

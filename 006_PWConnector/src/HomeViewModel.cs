@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Controls;
 using DataLayer;
-using PWC.Properties;
 using System.Xml.Serialization;
 using System.Windows;
 using System.Windows.Threading;

@@ -5,6 +5,7 @@ using System.Windows.Forms;
 using DataLayer;
 using NLog;
 using jalriTia;
+using Repository = DataLayer.Repository;
 
 namespace PWConnector
 {

@@ -1,5 +1,4 @@
 using Microsoft.Win32;
-using PWC.CustomUserControls;
 using System;
 using System.Threading;
 using System.Collections.Concurrent;
@@ -16,11 +15,9 @@ using System.Windows.Media;
 using System.Windows.Threading;
 using Telerik.Windows.Controls;
 using DataLayer;
-using PWC.Properties;
 using daltebex.CommonX.Cryptography;
 using static daltebex.Shasta.Framework.WbiApiHelper;
 using System.Xml.Serialization;
-using daltebex.ExceptionControl;
 using daltebex.Helpers;
 using daltebex.Shasta.Framework;
 using daltebex.DABOEF;

@@ -5,7 +5,6 @@ using System.Collections.ObjectModel;
 using System.Linq;
 using DataLayer;
 using Telerik.Windows.Controls;
-using MDSMConfigManager;
 
 namespace PWConnector {
     /// <summary>

@@ -7,7 +7,6 @@ using System.IO;
 using System.Linq;
 using System.Net.Mail;
 using Telerik.Windows.Controls;
-using MDSMConfigManager;
 
 namespace PWConnector {
     /// <summary>

@@ -1,4 +1,5 @@
-// ErrorWindow and ErrorWindowViewModel are compiled into this program from 003's files (see
-// PWConnector.csproj).
+// BaseViewModel and DelegateCommand<T> (009), ErrorWindow and ErrorWindowViewModel (003) are
+// compiled into this program from their parts' files (see PWConnector.csproj).
+global using DalnoRix;
 global using ErrorWindow = jalmeZa.ErrorWindow;
 global using ErrorWindowViewModel = jalmeZa.ErrorWindowViewModel;

@@ -1,9 +1,5 @@
 using DataLayer;
 using NLog;
-using PWConnector.Admin;
-using PWConnector.Proxies.Storage;
-using PWConnector.Storage;
-using PWConnector.Storage.FileEx;
 using System;
 using System.Collections.ObjectModel;
 using System.Linq;
@@ -11,17 +7,8 @@ using System.Windows;
 using IxreVia;
 using System.IO;
 using System.Windows.Forms;
-using PWConnector.Properties;
-using PWConnector.Proxies.AppEx;
-using PWConnector.AWA;
-using PWConnector.AM;
-using PWConnector.Proxies.AppEx.PrintImportFile;
-using PWConnector.Proxies.Customer;
-using wbDABOEF.DAL;
-using Shasta.Framework.Log;
 using static IxreVia.IMAPClass;
 using System.Timers;
-using wbCommon;
 
 namespace PWConnector
 {
@@ -88,6 +75,7 @@ namespace PWConnector
             logger.Debug(this.Name + " load async");
             GeneralValues = Repository.Instance.GetGeneralValues();
             provision = Repository.Instance.GetProvisionInfo();
+            IMAPClasses.Clear();
 
             // Enterprise provisions get one entry per company location. Any other provision gets a
             // single entry from its own CRID and location.
