@@ -10,6 +10,7 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
 using System;
+using FileInfo = jalmeZa.Core.FileInfo;
 
 namespace PWConnector
 {

@@ -13,7 +13,7 @@ namespace PWConnector
     /// Shell of the configuration program. It checks the wbdb connection (an error page with a
     /// reload otherwise), then the registration (the not-registered page until a key validates or
     /// the light version is chosen), then creates the pages, follows the service's state and saves
-    /// the general settings that a page leaves changed.
+    /// the settings that a page leaves changed.
     /// </summary>
     public class MainViewModel : BaseViewModel
     {
@@ -39,7 +39,7 @@ namespace PWConnector
                 }
                 if (currentItem != null)
                 {
-                    SaveGeneral(currentItem.Page);
+                    SaveChanges(currentItem.Page);
                     currentItem.IsCurrent = false;
                 }
                 currentItem = value;
@@ -171,14 +171,26 @@ namespace PWConnector
         }
 
         /// <summary>
-        /// Writes the general settings of the page when they have changes not yet saved.
+        /// Writes the general and notification settings that a page, or the notification panel
+        /// that it shows, leaves changed: their setters only record the change.
         /// </summary>
-        public void SaveGeneral(BaseViewModel page)
+        public static void SaveChanges(object page)
         {
-            var property = page.GetType().GetProperty("GeneralValues") ?? page.GetType().GetProperty("General");
-            if (property?.GetValue(page) is General general && general.HasChanges)
+            if (page == null)
             {
-                general.Save();
+                return;
+            }
+            foreach (var property in page.GetType().GetProperties())
+            {
+                if ((property.PropertyType == typeof(General) || property.PropertyType == typeof(Notification)) &&
+                    property.GetValue(page) is MailDropEntity entity && entity.HasChanges)
+                {
+                    entity.Save();
+                }
+            }
+            if (page is NotificationViewModel notification)
+            {
+                SaveChanges(notification.CurrentNotificationControl);
             }
         }
 
@@ -187,7 +199,7 @@ namespace PWConnector
             serviceTimer.Stop();
             if (currentItem != null)
             {
-                SaveGeneral(currentItem.Page);
+                SaveChanges(currentItem.Page);
             }
         }
     }

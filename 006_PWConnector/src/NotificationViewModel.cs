@@ -249,6 +249,7 @@ namespace PWConnector
             NotificationViewType notificationViewType;
             if (Enum.TryParse<NotificationViewType>(param, out notificationViewType))
             {
+                MainViewModel.SaveChanges(CurrentNotificationControl);
                 SelectedNotificationViewType = notificationViewType;
 
                 switch (selectedNotificationViewType)
