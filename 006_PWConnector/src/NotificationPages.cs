@@ -18,14 +18,7 @@ namespace PWConnector
         public NotificationMdrOldViewModel(ObservableCollection<Recipient> recipients, Recipient selected) : base(recipients, selected)
         {
             Name = "Notification MDR Client Old";
-            SendTestEmailCommand = new DelegateCommand<object>(a => SendTestEmailAsync(r => r.MdrOld, Send), p => CanSend(r => r.MdrOld));
-        }
-
-        private Task<bool> Send(List<Recipient> list)
-        {
-            var report = new MdrClientStatus { Version = "TEST", UspsSite = "TEST" };
-            report.InitForMdrOld();
-            return new NotificationHelper().SendMDRClientStatusReportEmailTask(report, list);
+            SendTestEmailCommand = new DelegateCommand<object>(a => SendTestEmailAsync(r => r.MdrOld, NotificationTestEmail.MdrOld), p => CanSend(r => r.MdrOld));
         }
     }
 
@@ -39,19 +32,12 @@ namespace PWConnector
         public NotificationMdrUpdatedViewModel(ObservableCollection<Recipient> recipients, Recipient selected) : base(recipients, selected)
         {
             Name = "Notification MDR Client Updated";
-            SendTestEmailCommand = new DelegateCommand<object>(a => SendTestEmailAsync(r => r.MdrUpdated, Send), p => CanSend(r => r.MdrUpdated));
-        }
-
-        private Task<bool> Send(List<Recipient> list)
-        {
-            var report = new MdrClientStatus { Version = "TEST", OldVersion = "OLD TEST", UspsSite = "TEST" };
-            report.InitForMdrUpdated();
-            return new NotificationHelper().SendMDRClientStatusReportEmailTask(report, list);
+            SendTestEmailCommand = new DelegateCommand<object>(a => SendTestEmailAsync(r => r.MdrUpdated, NotificationTestEmail.MdrUpdated), p => CanSend(r => r.MdrUpdated));
         }
     }
 
     /// <summary>
-    /// Quick Fix report; the test mail is a report of a sample file without changes.
+    /// Quick Fix report; the test mail is the report of a sample file without changes.
     /// </summary>
     public class NotificationQuickFixedViewModel : NotificationBaseViewModel
     {
@@ -60,13 +46,7 @@ namespace PWConnector
         public NotificationQuickFixedViewModel(ObservableCollection<Recipient> recipients, Recipient selected) : base(recipients, selected)
         {
             Name = "Notification Quick Fixes";
-            SendTestEmailCommand = new DelegateCommand<object>(a => SendTestEmailAsync(r => r.QuickFixed, Send), p => CanSend(r => r.QuickFixed));
-        }
-
-        private Task<bool> Send(List<Recipient> list)
-        {
-            var audit = new AuditInfo { MDFileName = "TEST", HdrJobID = "TEST", HdrJobName = "TEST", UspsSite = "TEST" };
-            return Task.Run(() => new NotificationHelper().SendQFReport(audit, list));
+            SendTestEmailCommand = new DelegateCommand<object>(a => SendTestEmailAsync(r => r.QuickFixed, NotificationTestEmail.QuickFixed), p => CanSend(r => r.QuickFixed));
         }
     }
 
@@ -81,12 +61,8 @@ namespace PWConnector
         public NotificationMdrLoginFailedViewModel(ObservableCollection<Recipient> recipients, Recipient selected) : base(recipients, selected)
         {
             Name = "Notification MDR Login Failed";
-            SendTestEmailCommand = new DelegateCommand<object>(a => SendTestEmailAsync(IsSubscribed, l => new NotificationHelper().SendMdrLoginFailedEmailTask(l, "TEST")), p => CanSend(IsSubscribed));
-        }
-
-        private static bool IsSubscribed(Recipient r)
-        {
-            return r.LoginFailed || r.LoginFailedCAT || r.LoginFailedTEM || r.LoginFailedPREPROD;
+            SendTestEmailCommand = new DelegateCommand<object>(a => SendTestEmailAsync(NotificationTestEmail.IsLoginFailedSubscriber, NotificationTestEmail.MdrLoginFailed),
+                p => CanSend(NotificationTestEmail.IsLoginFailedSubscriber));
         }
     }
 
@@ -101,14 +77,52 @@ namespace PWConnector
         public NotificationDPCStatusViewModel(ObservableCollection<Recipient> recipients, Recipient selected) : base(recipients, selected)
         {
             Name = "NotificationDPC";
-            SendTestEmailCommand = new DelegateCommand<object>(a => SendTestEmailAsync(r => r.DPCFailed || r.DPCSuccessful, Send), p => CanSend(r => r.DPCFailed || r.DPCSuccessful));
+            SendTestEmailCommand = new DelegateCommand<object>(a => SendTestEmailAsync(r => r.DPCFailed || r.DPCSuccessful, NotificationTestEmail.DPCStatus),
+                p => CanSend(r => r.DPCFailed || r.DPCSuccessful));
+        }
+    }
+
+    /// <summary>
+    /// The test e-mails of the notification pages above: the service's own notices filled with
+    /// sample values.
+    /// </summary>
+    public static class NotificationTestEmail
+    {
+        public static Task<bool> MdrOld(List<Recipient> recipients)
+        {
+            var report = new MdrClientStatus { Version = "TEST", UspsSite = "TEST" };
+            report.InitForMdrOld();
+            return new NotificationHelper().SendMDRClientStatusReportEmailTask(report, recipients);
+        }
+
+        public static Task<bool> MdrUpdated(List<Recipient> recipients)
+        {
+            var report = new MdrClientStatus { Version = "TEST", OldVersion = "OLD TEST", UspsSite = "TEST" };
+            report.InitForMdrUpdated();
+            return new NotificationHelper().SendMDRClientStatusReportEmailTask(report, recipients);
+        }
+
+        public static Task<bool> QuickFixed(List<Recipient> recipients)
+        {
+            var audit = new AuditInfo { MDFileName = "TEST", HdrJobID = "TEST", HdrJobName = "TEST", UspsSite = "TEST" };
+            return Task.Run(() => new NotificationHelper().SendQFReport(audit, recipients));
+        }
+
+        public static bool IsLoginFailedSubscriber(Recipient r)
+        {
+            return r.LoginFailed || r.LoginFailedCAT || r.LoginFailedTEM || r.LoginFailedPREPROD;
+        }
+
+        public static Task<bool> MdrLoginFailed(List<Recipient> recipients)
+        {
+            return new NotificationHelper().SendMdrLoginFailedEmailTask(recipients, "TEST");
         }
 
         /// <summary>
         /// The report imitates a successful import so recipients see what a real notice looks
         /// like.
         /// </summary>
-        private Task<bool> Send(List<Recipient> list)
+        public static Task<bool> DPCStatus(List<Recipient> recipients)
         {
             var report = new DPCReport
             {
@@ -118,7 +132,7 @@ namespace PWConnector
                 IsSuccess = true,
                 ProcessedDate = DateTime.Now
             };
-            return new NotificationHelper().SendDPCNotificationTask(report, list.Select(r => r.EMailAddress).ToList());
+            return new NotificationHelper().SendDPCNotificationTask(report, recipients.Select(r => r.EMailAddress).ToList());
         }
     }
 }

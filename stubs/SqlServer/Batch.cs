@@ -967,6 +967,9 @@ namespace SqlServerStandIn
                         }
                         break;
                     }
+                case "sp_spaceused":
+                    SpaceUsed(Values.ToText(Arg(0)));
+                    break;
                 case "sp_tablecollations_100": case "sp_tablecollations_90": case "sp_tablecollations":
                     TableCollations(Values.ToText(Arg(0)));
                     break;

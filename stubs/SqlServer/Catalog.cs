@@ -1,5 +1,6 @@
 // Stand-in for Microsoft SQL Server: the catalog (INFORMATION_SCHEMA, sys.*, OBJECT_ID, DB_ID),
-// built from SQLite's own schema for each statement that reads it, and bulk copy (INSERT BULK).
+// built from SQLite's own schema for each statement that reads it, table sizes (sp_spaceused) and bulk
+// copy (INSERT BULK).
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -170,6 +171,30 @@ namespace SqlServerStandIn
             };
             r.Decl = r.Types.Select(x => x.ToString()).ToArray();
             r.OriginDb = r.OriginTable = r.OriginCol = new string[4];
+            SendResult(r, CmdSelect);
+        }
+
+        /// <summary>
+        /// EXEC sp_spaceused 'table': its name, row count and the bytes its values take, in KB as
+        /// SQL Server writes them (SQLite keeps no size per table; indexes count as none).
+        /// </summary>
+        void SpaceUsed(string table)
+        {
+            var parts = Lexer.Lex(table).Where(x => x.IsName).Select(x => x.T).ToList();
+            string prefix = parts.Count >= 3 ? SchemaFor(parts[parts.Count - 3]) : "";
+            string sch = prefix == "" ? "main" : prefix.TrimEnd('.').Trim('"');
+            string name = parts.Last();
+            var cols = RunSql($"SELECT name FROM pragma_table_info({Q(name)}, {Q(sch)})").Rows.Select(c => $"COALESCE(LENGTH(CAST({Translator.Quote((string)c[0])} AS BLOB)), 0)");
+            var size = RunSql($"SELECT COUNT(*), COALESCE(SUM({string.Join(" + ", cols)}), 0) FROM {prefix}{Translator.Quote(name)}").Rows[0];
+            long rows = Convert.ToInt64(size[0]), data = (Convert.ToInt64(size[1]) + 1023) / 1024;
+            var r = new Result
+            {
+                Names = new[] { "name", "rows", "reserved", "data", "index_size", "unused" },
+                Types = new[] { SqlType.Parse("nvarchar(128)"), SqlType.Parse("char(20)"), SqlType.Parse("varchar(18)"), SqlType.Parse("varchar(18)"), SqlType.Parse("varchar(18)"), SqlType.Parse("varchar(18)") },
+                Rows = new List<object[]> { new object[] { name, rows.ToString().PadRight(20), data + " KB", data + " KB", "0 KB", "0 KB" } }
+            };
+            r.Decl = r.Types.Select(x => x.ToString()).ToArray();
+            r.OriginDb = r.OriginTable = r.OriginCol = new string[6];
             SendResult(r, CmdSelect);
         }
 
