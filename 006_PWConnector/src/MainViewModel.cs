@@ -39,7 +39,7 @@ namespace PWConnector
                 }
                 if (currentItem != null)
                 {
-                    SaveChanges(currentItem.Page);
+                    PageChanges.Save(currentItem.Page);
                     currentItem.IsCurrent = false;
                 }
                 currentItem = value;
@@ -170,36 +170,12 @@ namespace PWConnector
             }
         }
 
-        /// <summary>
-        /// Writes the general and notification settings that a page, or the notification panel
-        /// that it shows, leaves changed: their setters only record the change.
-        /// </summary>
-        public static void SaveChanges(object page)
-        {
-            if (page == null)
-            {
-                return;
-            }
-            foreach (var property in page.GetType().GetProperties())
-            {
-                if ((property.PropertyType == typeof(General) || property.PropertyType == typeof(Notification)) &&
-                    property.GetValue(page) is MailDropEntity entity && entity.HasChanges)
-                {
-                    entity.Save();
-                }
-            }
-            if (page is NotificationViewModel notification)
-            {
-                SaveChanges(notification.CurrentNotificationControl);
-            }
-        }
-
         public void Close()
         {
             serviceTimer.Stop();
             if (currentItem != null)
             {
-                SaveChanges(currentItem.Page);
+                PageChanges.Save(currentItem.Page);
             }
         }
     }

@@ -249,7 +249,7 @@ namespace PWConnector
             NotificationViewType notificationViewType;
             if (Enum.TryParse<NotificationViewType>(param, out notificationViewType))
             {
-                MainViewModel.SaveChanges(CurrentNotificationControl);
+                PageChanges.Save(CurrentNotificationControl);
                 SelectedNotificationViewType = notificationViewType;
 
                 switch (selectedNotificationViewType)
