@@ -1,4 +1,4 @@
-// Stands in for WPF's FrameworkElement, Window and Application under Mono (tests only): a window that
+// Stands in for WPF's FrameworkElement, Control, Window and Application under Mono (tests only): a window that
 // keeps its DataContext and Tag, is never shown, and loads no XAML.
 using System.Windows.Threading;
 
@@ -28,5 +28,12 @@ namespace System.Windows
         public static void LoadComponent(object component, Uri resourceLocator)
         {
         }
+    }
+}
+
+namespace System.Windows.Controls
+{
+    public class Control : FrameworkElement
+    {
     }
 }
