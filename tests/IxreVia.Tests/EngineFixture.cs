@@ -154,6 +154,21 @@ namespace IxreVia.Tests
             }
         }
 
+        /// <summary>The rows of a query on the service's database, read into the data layer's classes.</summary>
+        public List<T> Rows<T>(string sql, Func<SqlDataReader, T> read)
+        {
+            var rows = new List<T>();
+            using (var conn = new SqlConnection(Repository.Instance.ConnectionString))
+            using (var cmd = new SqlCommand(sql, conn))
+            {
+                conn.Open();
+                using (var reader = cmd.ExecuteReader())
+                    while (reader.Read())
+                        rows.Add(read(reader));
+            }
+            return rows;
+        }
+
         /// <summary>The first value of a query on the service's database.</summary>
         public object Scalar(string sql)
         {
