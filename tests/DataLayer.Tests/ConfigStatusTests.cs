@@ -90,6 +90,46 @@ namespace DataLayer.Tests
         }
 
         [Fact]
+        public void Wrong_mdrsettings_lines_are_corrected_a_folder_changed_in_the_file_is_taken_and_an_empty_password_invalidates()
+        {
+            ConfigStatus config = repo.CreateNewConfig(MDSMSite.CAT);
+            string dir = Path.Combine(db.WorkDir, "CAT-" + Guid.NewGuid().ToString("N"));
+            string Folder(string name) => Directory.CreateDirectory(Path.Combine(dir, name)).FullName;
+            config.UNCDATMAILExport = Folder("Export");
+            config.UNCJobSuccess = Folder("Success");
+            config.MDRSettingsConfPath = Path.Combine(Folder("config"), "mdrsettings.conf");
+            config.IsActive = 1;
+            config.Save();
+            string conf = config.MDRSettingsConfPath, failFromFile = Path.Combine(dir, "FailFromFile");
+            File.WriteAllLines(conf, new[]
+            {
+                "job.fail.directory=" + failFromFile, "job.success.directory=", "batch.web.sleep=1000",
+                "automatic.updates=N", "login.username=p1user", "login.password="
+            });
+
+            config.ReadSettings();
+
+            var lines = File.ReadAllLines(conf);
+            Assert.Contains("batch.web.sleep=300000", lines);
+            Assert.Contains("automatic.updates=Y", lines);
+            Assert.Contains("job.success.directory=" + config.UNCJobSuccess, lines);
+            Assert.Empty(lines.Intersect(new[] { "batch.web.sleep=1000", "automatic.updates=N", "job.success.directory=" }));
+            ConfigStatus stored = repo.GetConfigByID(config.MDSMConfigStatusID);
+            Assert.Equal(failFromFile, stored.UNCJobFail);
+            Assert.True(Directory.Exists(failFromFile));
+            Assert.True(config.MdrConfigMapping.NeedRunCredTool);
+            Assert.False(stored.IsValid);
+            Assert.Equal((byte?)0, stored.IsActive);
+
+            // With the login complete, a missing export folder still leaves it invalid.
+            File.WriteAllLines(conf, lines.Select(l => l == "login.password=" ? "login.password=p1pass" : l));
+            Directory.Delete(config.UNCDATMAILExport);
+            stored.ReadSettings();
+            Assert.False(stored.MdrConfigMapping.NeedRunCredTool);
+            Assert.False(repo.GetConfigByID(config.MDSMConfigStatusID).IsValid);
+        }
+
+        [Fact]
         public void Client_output_sets_version_login_and_postalone_state()
         {
             ConfigStatus config = repo.CreateNewConfig(MDSMSite.PREPROD);

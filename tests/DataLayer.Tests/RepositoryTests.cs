@@ -105,7 +105,7 @@ namespace DataLayer.Tests
             Assert.Null(repo.GetNextPreStage(first));
         }
         [Fact]
-        public void Connection_check_tells_a_missing_wbdb_xml_from_an_unreachable_server()
+        public void Connection_check_tells_a_missing_or_unreadable_wbdb_xml_an_unreachable_server_and_a_missing_database_apart()
         {
             string xml = Path.Combine(TestSettings.Folder, "wbdb.xml");
             string saved = File.ReadAllText(xml);
@@ -117,6 +117,16 @@ namespace DataLayer.Tests
                     new XmlSerializer(typeof(DataBaseConnection)).Serialize(w,
                         new DataBaseConnection { ServerInstance = "127.0.0.1," + StandIn.FreePort(), UserID = "sa", Password = "standin" });
                 Assert.Equal(ConnectionResult.ErrorCannotConnectToServer, repo.GetConnectionString());
+                // A server without the suite's database, and a wbdb.xml that can't be read.
+                using (var empty = new StandIn("SqlServer", "--schema", Directory.CreateDirectory(Path.Combine(db.WorkDir, "no-schema")).FullName))
+                {
+                    using (var w = File.CreateText(xml))
+                        new XmlSerializer(typeof(DataBaseConnection)).Serialize(w,
+                            new DataBaseConnection { ServerInstance = "127.0.0.1," + empty.Port, UserID = "sa", Password = "standin" });
+                    Assert.Equal(ConnectionResult.ErrorCannotConnectToDb, repo.GetConnectionString());
+                }
+                File.WriteAllText(xml, "not xml");
+                Assert.Equal(ConnectionResult.ErrorConnectionStringFromDAL, repo.GetConnectionString());
             }
             finally
             {
