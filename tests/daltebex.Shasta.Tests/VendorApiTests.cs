@@ -91,5 +91,19 @@ namespace daltebex.Shasta.Tests
             Assert.Equal("", RM.GetRegistrationByUser((m, l, e) => { }));
             Assert.False(RM.ValidateRegistration(RM.GetRegistrationByUser((m, l, e) => { }), (m, l, e) => { }, out info));
         }
+
+        [Fact]
+        public void The_licence_gate_refuses_without_a_key_and_when_the_service_cannot_be_reached()
+        {
+            RM.SetProduct(ProductManager.ProductIDs.PostalWEBConnector);
+            RM.DeleteRegistrationByUser();
+
+            Assert.False(RM.ValidateRegistration(" ", (m, l, e) => { }, out var info));
+            Assert.Equal("NOKEY", info.ErrNo);
+            TestSettings.Set("LicenceServiceUrl", "http://127.0.0.1:" + StandIn.FreePort());
+            Assert.False(RM.ValidateRegistration("ABCD-EFGH-IJKL", (m, l, e) => { }, out info));
+            Assert.Equal("NOSERVICE", info.ErrNo);
+            Assert.Equal("", RM.GetRegistrationByUser((m, l, e) => { }));
+        }
     }
 }

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Concurrent;
 using System.IO;
+using System.Linq;
 using System.Threading;
 using draleRex.Core.Model;
 using Xunit;
@@ -46,6 +47,32 @@ namespace draleRex.Core.Tests
                 Assert.Empty(found);
             }
             Directory.Delete(folder, true);
+        }
+
+        [Fact]
+        public void Another_folder_or_a_refresh_reports_its_sets_anew()
+        {
+            string first = Path.Combine(Path.GetTempPath(), "wam-" + Guid.NewGuid().ToString("N")), second = first + "-2";
+            Directory.CreateDirectory(first);
+            Directory.CreateDirectory(second);
+            File.WriteAllText(Path.Combine(first, "A.zip"), "zip");
+            File.WriteAllText(Path.Combine(second, "B.HDR"), "header");
+            var found = new BlockingCollection<FileEventArgs>();
+            using (var manager = new FileManagerWAM())
+            {
+                manager.NewFileFinded += (s, e) => found.Add(e);
+                manager.Initialize(first, false, false);
+                Assert.Equal("A.zip", Wait(found).File.FileName);
+
+                manager.Path = second;
+                Assert.Equal("B.HDR", Wait(found).File.FileName);
+                Assert.Equal(new[] { "B.HDR" }, manager.Files.Select(f => f.FileName));
+                manager.Refresh(true);
+                Assert.Equal("B.HDR", Wait(found).File.FileName);
+                Assert.Single(manager.Files);
+            }
+            Directory.Delete(first, true);
+            Directory.Delete(second, true);
         }
     }
 }
