@@ -320,7 +320,7 @@ namespace PWConnector
                 if (!(arg is FileInfo))
                     return;
                 var fi = arg as FileInfo;
-                if (fi.FileSender.Exception.InnerException == null)
+                if (fi.FileSender.Exception?.InnerException == null)
                     return;
                 var vm = new ErrorWindowViewModel(fi.FileSender.Exception);
 
