@@ -59,15 +59,31 @@ namespace jalriTia.Tests
         }
 
         [Fact]
-        public void A_contact_without_a_valid_address_fails_validation()
+        public void A_contact_is_saved_only_with_a_name_and_a_valid_address_that_no_other_contact_has()
         {
-            var repository = new wbdbRepository(standIns.Wbdb);
+            var repository = new wbdbRepository(standIns.Wbdb) { ContactsCollection = new ObservableCollection<Contact>() };
+            var viewModel = new ContactsViewModel(repository);
+            Contact other = repository.Create<Contact>("1");
+            other.RecipientName = "Ann Lee";
+            other.EMailAddress = "ann@check.example";
+            other.Save();
             Contact contact = repository.Create<Contact>("1");
+            repository.ContactsCollection.Add(other);
+            repository.ContactsCollection.Add(contact);
+            repository.SelectedContact = contact;
+
+            Assert.False(viewModel.SaveRecipientCommand.CanExecute(null));
+            Assert.Equal("Please enter Contact Name", viewModel.ValidationErrorMessage);
             contact.RecipientName = "No Address";
             contact.EMailAddress = "no-address.example";
-            Assert.False(contact.IsContactValid);
+            Assert.False(viewModel.SaveRecipientCommand.CanExecute(null));
+            Assert.Equal("Please enter valid e-mail address", viewModel.ValidationErrorMessage);
+            contact.EMailAddress = "ann@check.example";
+            Assert.False(viewModel.SaveRecipientCommand.CanExecute(null));
+            Assert.Equal("Contact with e-mail address 'ann@check.example' already exists with Contact Name 'Ann Lee'", viewModel.ValidationErrorMessage);
             contact.EMailAddress = "no@address.example";
-            Assert.True(contact.IsContactValid);
+            Assert.True(viewModel.SaveRecipientCommand.CanExecute(null));
+            Assert.False(viewModel.NeedShowErrorMessage);
         }
 
         [Fact]
