@@ -15,15 +15,16 @@ namespace calviNex.Core.Tests
     {
         static string Fixture(string name) => Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Data", name);
 
+        const string IssuedPage = "<html><body><table><tr><td>Issue Date: 03/01/2024</td></tr></table></body></html>";
+
         [Fact]
         public void Parser3602_ReadsStatementCsvAndPage()
         {
             var parser = IocContainer.Get<IPostageStatementParser>("3602");
             var job = new JobItem { JobID = "1234567", StatementID = "70000001" };
-            const string html = "<html><body><table><tr><td>Issue Date: 03/01/2024</td></tr></table></body></html>";
             PostageStatements result;
             using (var reader = new StreamReader(Fixture("statement-3602.csv")))
-                result = parser.Parse(html, reader, job, null, new StatementScraperData());
+                result = parser.Parse(IssuedPage, reader, job, null, new StatementScraperData());
 
             var ps = result.PostageStatement.Single();
             Assert.Equal("3.3.0.11", result.SchemaVersion);
@@ -37,6 +38,22 @@ namespace calviNex.Core.Tests
             Assert.Equal("1234", ps.PermitHolderAddress.ZipPlus4);
             Assert.Equal(2, ps.PostageLines.Length);
             Assert.Equal("IL", ps.PostOffice.State);
+        }
+
+        [Theory]
+        [InlineData("3600")]
+        [InlineData("3602")]
+        [InlineData("3605")]
+        public void Parsers_ReadTheStatementFromItsCsvAloneWhenAuthorizationFailed(string form)
+        {
+            var job = new JobItem { JobID = "1234567", StatementID = "70000001" };
+            PostageStatements result;
+            using (var reader = new StreamReader(Fixture("statement-3602.csv")))
+                result = IocContainer.Get<IPostageStatementParser>(form).Parse(IssuedPage, reader, job, null, new StatementScraperData { IsAuthorizationFailed = true });
+
+            var ps = result.PostageStatement.Single();
+            Assert.Equal(new object[] { "70000001", 612.75m, "3333333", "123", default(DateTime) },
+                new object[] { ps.PostageStatementNumber, ps.NetPostageDue, ps.PreparerCRID, job.PermitNumber, ps.IssueDate });
         }
 
         [Fact]
