@@ -29,6 +29,32 @@ namespace IxreVia.Tests
             Assert.Equal(3, manager.CurrentInterval.Duration);
         }
 
+        [Theory]
+        [InlineData(NotificationInterval.Hour, 3600000d, NotificationInterval.Hour)]
+        [InlineData(NotificationInterval.Day, 23 * 3600000d, NotificationInterval.Day)]
+        [InlineData(NotificationInterval.SendEveryMinute, 10000d, NotificationInterval.Day)]
+        public void The_summary_waits_its_interval_or_until_the_daily_time_and_a_retired_option_becomes_daily(NotificationInterval stored, double interval, NotificationInterval saved)
+        {
+            var notification = Repository.Instance.GetNotification();
+            notification.NotificationType = (int)stored;
+            notification.SummaryTime = TimeSpan.FromTicks((DateTime.Now.TimeOfDay - TimeSpan.FromHours(1) + TimeSpan.FromDays(1)).Ticks % TimeSpan.TicksPerDay);
+            notification.Save();
+            var manager = new TimersManagerM();
+            try
+            {
+                EngineFixture.Call(manager, "StartNotification");
+
+                var timer = (System.Timers.Timer)typeof(TimersManagerM).GetField("sendTimer", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(manager);
+                Assert.InRange(timer.Interval, interval - 5000, interval);
+                Assert.True(timer.Enabled);
+                Assert.Equal((int)saved, Repository.Instance.GetNotification().NotificationType);
+            }
+            finally
+            {
+                manager.Stop();
+            }
+        }
+
         [Fact]
         public void Custom_naming_builds_folders_and_file_name_from_the_templates_with_placeholders_for_missing_values()
         {
