@@ -94,6 +94,31 @@ namespace IxreVia.Tests
         }
 
         [Fact]
+        public void A_receipt_poll_mails_an_old_client_once_and_then_its_update()
+        {
+            var config = fx.NewSite(MDSMSite.PROD);
+            Func<string, int> mails = type => fx.Mails().Count(m => m.Contains("PROD MDRClient '1.0.0_PROD'") && m.Contains("<b>NotificationType</b></td><td>MDRClient version " + type));
+            int old = mails("is out of date"), updated = mails("was updated");
+            Environment.SetEnvironmentVariable("MDRCLIENT_MIN_VERSION", "9");
+            try
+            {
+                Assert.Equal(0, new ReceiptParser().GetReceipts(config, false));
+                Assert.Equal(1, config.IsMDRClientOld);
+                EngineFixture.WaitUntil(() => mails("is out of date") > old);
+                Assert.Equal(0, new ReceiptParser().GetReceipts(config, false));
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("MDRCLIENT_MIN_VERSION", null);
+            }
+            Assert.Equal(0, new ReceiptParser().GetReceipts(config, false));
+
+            Assert.Equal(0, Repository.Instance.GetConfigByID(config.MDSMConfigStatusID).IsMDRClientOld);
+            EngineFixture.WaitUntil(() => mails("was updated") > updated);
+            Assert.Equal(old + 1, mails("is out of date"));
+        }
+
+        [Fact]
         public void Validation_log_lines_are_stored_once_by_their_fields_and_a_replaced_log_is_read_from_its_start()
         {
             var config = fx.NewSite(MDSMSite.PROD);
