@@ -86,6 +86,30 @@ namespace IxreVia.Tests
         }
 
         [Fact]
+        public void A_mail_owner_is_asked_for_once_a_day()
+        {
+            fx.Provision();
+            File.WriteAllText(Helpers.GetMoSyncSentListFileName(), Newtonsoft.Json.JsonConvert.SerializeObject(new MoSyncSentList
+            {
+                SentList =
+                {
+                    new MoSyncSentItem { ItemType = MoSyncType.MailOwnerCRID, ItemValue = "5550902", SentTime = DateTime.Now.AddDays(-2) },
+                    new MoSyncSentItem { ItemType = MoSyncType.MailOwnerCRID, ItemValue = "5550903", SentTime = DateTime.Now.AddHours(-1) }
+                }
+            }));
+            var items = new[] { "5550901", "5550901", "5550902", "5550903" }.Select(v => new MoSyncItemBase { ItemType = MoSyncType.MailOwnerCRID, ItemValue = v }).ToList();
+
+            var checker = new DuplicatesChecker();
+            new MailOwnerSyncManager().CallPWApi(items, checker);
+            checker.SaveMoSyncFile();
+            new MailOwnerSyncManager().CallPWApi(items, new DuplicatesChecker());
+
+            var asked = Newtonsoft.Json.Linq.JObject.Parse(File.ReadAllText(Path.Combine(fx.Api.DataDir, "state.json")))["MailOwnerRequests"]
+                .Select(r => (string)r["Value"]).Where(v => v.StartsWith("555090")).ToList();
+            Assert.Equal(new[] { "5550901", "5550902" }, asked);
+        }
+
+        [Fact]
         public void Old_rows_are_purged_in_batches_until_a_short_one_and_a_zero_day_setting_purges_nothing()
         {
             const int marker = 7071;
