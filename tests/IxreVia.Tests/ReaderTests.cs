@@ -157,6 +157,24 @@ namespace IxreVia.Tests
         }
 
         [Fact]
+        public void After_an_accepted_release_the_next_one_waiting_in_PreStaging_moves_to_the_repository()
+        {
+            var config = fx.NewSite(MDSMSite.PROD);
+            string preStaging = Directory.CreateDirectory(Path.Combine(config.UNCDATMAILExport, "PreStaging")).FullName;
+            var accepted = NewJob(config, "J0000250", "PRESET001");
+            var waiting = NewJob(config, "J0000250", "PRESET002");
+            File.WriteAllText(Path.Combine(preStaging, "PRESET002.zip"), "zip");
+
+            new StagePreStageOperationsManager().MoveToStage(config.UNCJobRepository, preStaging, accepted);
+
+            Assert.True(File.Exists(Path.Combine(config.UNCJobRepository, "PRESET002.zip")));
+            var moved = Repository.Instance.GetJobByJobIDFileName("J0000250", "PRESET002", config.SiteID);
+            Assert.Equal("Moved to USPS MD Client Jobs Repository", moved.StatusMessage);
+            Assert.NotNull(moved.ImportDateTime);
+            Assert.Null(Repository.Instance.GetNextPreStage(accepted));
+        }
+
+        [Fact]
         public void Receipts_of_unknown_jobs_and_unreadable_receipts_go_to_Unmatched()
         {
             var config = fx.NewSite(MDSMSite.PROD);
