@@ -45,6 +45,41 @@ namespace IxreVia.Tests
             Assert.Equal("1.0.0_PROD", refreshed.CurrentMDRClientVersion);
         }
 
+        [Theory]
+        [InlineData("PostalOne! down", "1")]
+        [InlineData("login failed twice", "2")]
+        [InlineData("old client, no auto-update", "3")]
+        public void The_sets_wait_in_the_export_folder(string reason, string n)
+        {
+            var config = fx.NewSite(MDSMSite.PROD);
+            var general = Repository.Instance.GetGeneralValues();
+            bool turnOff = general.TurnOffClientAutoUpdate;
+            if (reason == "PostalOne! down")
+                config.IsPostalOneDown = true;
+            else if (reason == "login failed twice")
+                config.IsLoginFailed = 2;
+            else
+            {
+                config.IsMDRClientOld = 1;
+                general.TurnOffClientAutoUpdate = true;
+                general.Save();
+            }
+            config.Save();
+            string zip = EngineFixture.MailDatZip(config.UNCDATMAILExport, "WAITSET0" + n, "J000012" + n);
+            try
+            {
+                Tick(new Engine(config));
+            }
+            finally
+            {
+                general.TurnOffClientAutoUpdate = turnOff;
+                general.Save();
+            }
+
+            Assert.True(File.Exists(zip));
+            Assert.Null(Repository.Instance.GetJobByJobIDFileName("J000012" + n, "WAITSET0" + n, config.SiteID));
+        }
+
         [Fact]
         public void A_set_that_fails_client_validation_goes_to_fail_with_its_validation_log_rows()
         {
