@@ -32,6 +32,8 @@ namespace daltebex.DABOEF
             [MDFiles.MSR] = "ManifestSummaryRecCount",
             [MDFiles.PLR] = "PackageLabelRecCount",
             [MDFiles.RMR] = "ReferenceableMailRecordCount",
+            [MDFiles.RMS] = "ReferenceableMailSummaryRecordCount",
+            [MDFiles.RMB] = "ReferenceableMailBarcodeRecordCount",
             [MDFiles.MPA] = "MailerPostageRecCount",
             [MDFiles.MPU] = "MailPieceUnitRecCount",
             [MDFiles.OCI] = "OriginalContainerIdentRecCount",

@@ -43,7 +43,7 @@ namespace daltebex.DABOX.MailDatCore
                 get { return _mdFileSetName; }
             }
 
-            /// <summary>The files of the set: the files beside the header that share its name.</summary>
+            /// <summary>The files of the set: the files beside the header that share its name and have a Mail.dat extension.</summary>
             public List<string> MDFileFullNamesList
             {
                 get { return _mdFileFullNamesList; }
@@ -74,7 +74,8 @@ namespace daltebex.DABOX.MailDatCore
                 _mdFileSetName = Path.GetFileNameWithoutExtension(hdrFileFullName);
                 string folder = Path.GetDirectoryName(Path.GetFullPath(hdrFileFullName));
                 _mdFileFullNamesList = Directory.Exists(folder)
-                    ? Directory.GetFiles(folder).Where(f => Path.GetFileNameWithoutExtension(f).Equals(_mdFileSetName, System.StringComparison.OrdinalIgnoreCase)).ToList()
+                    ? Directory.GetFiles(folder).Where(f => Path.GetFileNameWithoutExtension(f).Equals(_mdFileSetName, System.StringComparison.OrdinalIgnoreCase)
+                        && System.Enum.IsDefined(typeof(MDFiles), Path.GetExtension(f).TrimStart('.').ToUpper())).ToList()
                     : new List<string>();
                 if (!File.Exists(hdrFileFullName))
                 {

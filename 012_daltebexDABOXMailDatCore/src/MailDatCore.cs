@@ -406,7 +406,7 @@ namespace daltebex.DABOX.MailDatCore
             return count;
         }
 
-        /// <summary>The terminator text of a set's line terminator type (CRLF when none was detected in an EBCDIC or fixed set).</summary>
+        /// <summary>The terminator text of a set's line terminator type (none for a set without terminators).</summary>
         protected static string LineTerminatorText(MDImportFileTerminators terminatorType)
         {
             switch (terminatorType)
