@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using daltebex.CommonX.Enumerations;
@@ -41,6 +42,26 @@ namespace MailDatFlatFile.Tests
             string[] log = File.ReadAllLines(Path.Combine(Path.GetDirectoryName(hdr), "ValidationLogs", "SET2401-ValTSV.txt"));
             Assert.Equal(3, log.Length);
             Assert.StartsWith("Error\t1\tHDR-1188 ExtraPieceDetailRecordCount\t0000000003\t", log[1]);
+        }
+
+        [Fact]
+        public void A_file_status_must_say_records_when_its_count_has_some_and_a_required_field_must_not_be_blank()
+        {
+            const string v = "24-1";
+            Dictionary<string, string> header = MailDatSets.Header(v, "J0000002", "C", "0001", new Dictionary<string, int> { ["ExtraPieceDetailRecordCount"] = 2 });
+            header["ExtraPieceDetailFileStatus"] = "N";
+            string hdr = MailDatSets.Write(MailDatSets.NewFolder(), "STATUS", false, "\r\n", new Dictionary<MDFiles, IEnumerable<string>>
+            {
+                [MDFiles.HDR] = new[] { MailDatSets.Record(MDFiles.HDR, v, header) },
+                [MDFiles.EPD] = new[] { "P1", "" }.Select(p => MailDatSets.Record(MDFiles.EPD, v, new Dictionary<string, string>
+                    { ["JobID"] = "J0000002", ["PieceID"] = p, ["CRIDType"] = "O", ["CRID"] = "123", ["RecordStatus"] = "O" })).ToList()
+            });
+
+            Assert.Equal(new[]
+            {
+                "HDR-1189 1 the value must be one of 'C,D,O,R,U'",
+                "EPD-1002 2 Required field must contain valid data"
+            }, Findings(ValidationCriteriaHelper.ValidateMailDatSet(hdr, MDImportComplianceLevels.Unqualified)));
         }
 
         [Fact]

@@ -1,5 +1,6 @@
 using System.Linq;
 using daltebex.CommonX.Enumerations;
+using daltebex.DABOX.MailDatCore;
 using draleRex.Core.Helper;
 using draleRex.Core.Rules;
 using Xunit;
@@ -19,6 +20,18 @@ namespace draleRex.Core.Tests
             Assert.All(version.AllowedValues, v => Assert.Equal(new[] { v.Value }, v.Versions));
             // Every version that may be chosen is one the field exists in.
             Assert.Empty(Rule.AllowedVersionValues.Except(version.Versions));
+        }
+
+        [Fact]
+        public void Each_header_field_names_the_column_of_its_code_in_every_header_layout_of_its_versions()
+        {
+            foreach (FieldInfo field in MiscHelper.AvailableFields.Where(f => f.MDFile == MDFiles.mail))
+                foreach (string version in field.Versions.Where(v => string.CompareOrdinal(v, "18-1") >= 0))
+                {
+                    MailDatTableImportBase layout = MailDatCore.CreateTable(MDFiles.HDR, version, new MDMessageLogger());
+                    layout.InitTableInfo(string.Empty, "HDRTemp", "HDR", 0);
+                    Assert.Equal(field.Name, "HDR-" + layout.FieldMapping.Single(f => f.Name == field.DbName).IDEAllianceFieldCode);
+                }
         }
 
         [Fact]
