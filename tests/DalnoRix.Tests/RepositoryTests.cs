@@ -144,6 +144,55 @@ namespace DalnoRix.Tests
         }
 
         [Fact]
+        public async Task A_configuration_is_activated_and_its_login_failure_cleared_for_the_service()
+        {
+            int config = db.AddConfig("Login", "", "", "");
+            db.Exec("UPDATE [MDSMConfigStatus] SET [IsActive] = 0, [IsLoginFailed] = 1, [MDRLoginMessage] = 'Invalid login' WHERE [MDSMConfigID] = @config",
+                SqlServerFixture.P("@config", config));
+            var repository = new Repository(db.ConnectionString);
+            // Nothing selected: the page's buttons do nothing.
+            await repository.ActivateSelectedConfigAsync();
+            await repository.ResetLoginFailedForSelectedConfigAsync();
+
+            await repository.GetConfigurationsAsync();
+            var selected = repository.SelectedConfig = repository.Configurations.Single(c => c.MDSMConfigID == config);
+            Assert.True(!selected.IsActive && selected.IsLoginFailed);
+            await repository.ActivateSelectedConfigAsync();
+            await repository.ResetLoginFailedForSelectedConfigAsync();
+
+            Assert.True(selected.IsActive && !selected.IsLoginFailed);
+            Assert.Equal("1 0 ", string.Concat(db.Exec("SELECT CAST([IsActive] AS varchar(1)) + ' ' + CAST([IsLoginFailed] AS varchar(1)) + ' ' + [MDRLoginMessage] FROM [MDSMConfigStatus] WHERE [MDSMConfigID] = @config",
+                SqlServerFixture.P("@config", config))));
+        }
+
+        [Fact]
+        public async Task The_report_times_the_processing_validation_and_upload_of_each_selected_job()
+        {
+            int config = db.AddConfig("Report", "", "", "");
+            long job = db.AddJob(config, "SETREP", Helpers.LoggedEventSuccessfull, DateTime.UtcNow);
+            long silent = db.AddJob(config, "SETNOLOG", Helpers.LoggedEventSuccessfull, DateTime.UtcNow);
+            var start = new DateTime(2024, 5, 2, 10, 0, 0);
+            db.Exec("UPDATE [MDSMJob] SET [PieceBarcodeRecCount] = 1500, [ContQuantityRecCount] = 3 WHERE [MDSMJobID] = @job", SqlServerFixture.P("@job", job));
+            db.Exec("INSERT INTO [MDSMDL] ([MDSMJobID], [MsgText], [LineDateTimeUTC]) VALUES (@job, 'start', @start), (@job, 'end', @end)",
+                SqlServerFixture.P("@job", job), SqlServerFixture.P("@start", start), SqlServerFixture.P("@end", start.AddSeconds(90)));
+            db.Exec("INSERT INTO [MDSMReceipt] ([MDSMJobID], [ClientValidationDateTime], [JobAcceptanceDateTime]) VALUES (@job, @validated, @accepted)",
+                SqlServerFixture.P("@job", job), SqlServerFixture.P("@validated", start.AddSeconds(30)), SqlServerFixture.P("@accepted", start.AddSeconds(75)));
+
+            var repository = new Repository(db.ConnectionString);
+            // As the report page lists the selected jobs; an id that is no number or no job is left out.
+            await repository.GetDataForReportAcync(new List<string> { job + ",J-SETREP", silent + ",J-SETNOLOG", "x,J-BAD", "999999,J-GONE" });
+
+            Assert.Equal(new[] { "J-SETREP", "J-SETNOLOG" }, repository.ReportPoints.Select(p => p.HDRJobID));
+            var point = repository.ReportPoints[0];
+            Assert.Equal(new[] { 90.0, 30.0, 45.0 }, new[] { point.ProcTime, point.ValTime, point.UploadTime });
+            Assert.Equal(1500, point.PieceBarcodeRecCount);
+            Assert.Equal(3, point.ContQuantityRecCount);
+            // A job that logged nothing has no times.
+            Assert.Null(repository.ReportPoints[1].ProcessDuration);
+            Assert.Null(repository.ReportPoints[1].UploadDuration);
+        }
+
+        [Fact]
         public void Recipients_members_and_the_notification_schedule_are_saved_and_removed()
         {
             var repository = new Repository(db.ConnectionString);
