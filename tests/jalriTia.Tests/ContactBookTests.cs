@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Linq;
 using Xunit;
@@ -84,6 +85,78 @@ namespace jalriTia.Tests
             contact.EMailAddress = "no@address.example";
             Assert.True(viewModel.SaveRecipientCommand.CanExecute(null));
             Assert.False(viewModel.NeedShowErrorMessage);
+        }
+
+        [Fact]
+        public void Adding_or_editing_a_contact_blocks_the_other_commands_and_cancel_undoes_it()
+        {
+            var repository = new wbdbRepository(standIns.Wbdb) { ContactsCollection = new ObservableCollection<Contact>() };
+            Contact ann = repository.Create<Contact>("1");
+            ann.RecipientName = "Ann Edit";
+            ann.EMailAddress = "ann@edit.example";
+            repository.ContactsCollection.Add(ann);
+            repository.SelectedContact = ann;
+            var viewModel = new ContactsViewModel(repository);
+
+            viewModel.AddRecipientCommand.Execute(null);
+            Contact added = repository.SelectedContact;
+            Assert.NotSame(ann, added);
+            Assert.True(viewModel.IsInEditMode);
+            Assert.False(viewModel.AddRecipientCommand.CanExecute(null) || viewModel.EditRecipientCommand.CanExecute(null)
+                         || viewModel.DeleteRecipientCommand.CanExecute(null) || viewModel.AddInToCommand.CanExecute(null));
+            viewModel.CancelCommand.Execute(null);
+            Assert.Same(ann, Assert.Single(repository.ContactsCollection));
+            Assert.Same(ann, repository.SelectedContact);
+
+            viewModel.EditRecipientCommand.Execute(null);
+            ann.RecipientName = "Someone Else";
+            ann.EMailAddress = "else@edit.example";
+            viewModel.CancelCommand.Execute(null);
+            Assert.Equal("Ann Edit", ann.RecipientName);
+            Assert.Equal("ann@edit.example", ann.EMailAddress);
+            Assert.False(viewModel.IsInEditMode);
+            Assert.True(viewModel.EditRecipientCommand.CanExecute(null));
+
+            viewModel.EditRecipientCommand.Execute(null);
+            ann.CompanyName = "Kept";
+            viewModel.SaveRecipientCommand.Execute(null);
+            Assert.False(viewModel.IsInEditMode);
+            Assert.True(ann.StatementViewerContactID > 0);
+            Assert.Equal("Kept", LoadedRepository().ContactsCollection.Single(c => c.EMailAddress == "ann@edit.example").CompanyName);
+        }
+
+        [Fact]
+        public void Imported_contacts_are_saved_once_each_and_known_or_empty_addresses_are_reported_or_skipped()
+        {
+            var repository = new wbdbRepository(standIns.Wbdb);
+            var import = new List<ContactForImport>
+            {
+                new ContactForImport { FirstName = "Ida", LastName = "Port", CompanyName = "Mailer", Email1Address = "ida@import.example" },
+                new ContactForImport { FirstName = "Solo", Email1Address = "solo@import.example" },
+                new ContactForImport { FirstName = "Known", Email1Address = "known@import.example" },
+                new ContactForImport { FirstName = "Sending", Email1Address = "sending@import.example" },
+                new ContactForImport { FirstName = "Ida", LastName = "Again", Email1Address = "ida@import.example" },
+                new ContactForImport { FirstName = "No", LastName = "Address" }
+            };
+            Assert.Equal("The 'Contacts Collection' object is loading yet. Please wait and try again", repository.ImportContactsFromOutlook(import));
+
+            repository.ContactsCollection = new ObservableCollection<Contact>();
+            Contact known = repository.Create<Contact>("1");
+            known.EMailAddress = "known@import.example";
+            repository.ContactsCollection.Add(known);
+            Contact sending = repository.Create<Contact>("1");
+            sending.EMailAddress = "sending@import.example";
+            repository.ContactsForSendCollection.Add(sending);
+
+            string report = repository.ImportContactsFromOutlook(import);
+
+            Assert.Contains("2 Contacts from Outlook were SUCCESSFULLY IMPORTED.", report);
+            Assert.Contains("'ida@import.example' : 'Ida Port'", report);
+            Assert.Contains("'solo@import.example' : 'Solo'", report);
+            Assert.Contains("Found 3 DUPLICATED Contacts", report);
+            var saved = LoadedRepository().ContactsCollection.Where(c => c.EMailAddress.EndsWith("@import.example")).ToList();
+            Assert.Equal(new[] { "Ida Port", "Solo" }, saved.Select(c => c.RecipientName).OrderBy(n => n));
+            Assert.Equal("Mailer", saved.Single(c => c.RecipientName == "Ida Port").CompanyName);
         }
 
         [Fact]
