@@ -283,6 +283,49 @@ namespace daltebex.DMPrep.Tests
         }
 
         [Fact]
+        public void The_home_page_keeps_its_folders_and_the_last_used_and_named_favorites_in_their_files()
+        {
+            string programFolder = Helpers.GetOrCreateMyDocumentsProgramLocation();
+            File.Delete(Path.Combine(programFolder, "DMPrepCommon.XML"));
+            File.Delete(Path.Combine(programFolder, "DMPrepFavorites.XML"));
+
+            // A first start writes the defaults.
+            var common = new DMPrepCommon();
+            Assert.Equal(string.Empty, common.FolderInBound);
+            Assert.False(common.IsDirty);
+            string inBound = MailDatSets.NewFolder();
+            common.FolderInBound = inBound;
+            common.FolderOutBound = "/out";
+            common.MinimizeOnRun = true;
+            common.MergeFileNameSequenceNum = "1A";
+            Assert.True(common.IsDirty);
+            common.FolderOutBound = string.Empty;
+            common.SaveDMPrepCommon();
+            Assert.False(common.IsDirty);
+            var read = new DMPrepCommon();
+            Assert.Equal(new[] { inBound, string.Empty, "1A" }, new[] { read.FolderInBound, read.FolderOutBound, read.MergeFileNameSequenceNum });
+            Assert.True(read.MinimizeOnRun);
+
+            // Favorites: "*Last Used" always, and one saved under a name; a removed one is gone
+            // after the next save.
+            var favorites = new DMPrepFavorites();
+            favorites.ReloadDMPrepFavorites();
+            Assert.Equal(new[] { favorites.LastUsedConst }, favorites.ListFavorites.Select(f => f.NameFavorite));
+            var options = new DMPrepFavorite { ComplianceLevel = 2, CsmPalletContainerIdRangesToSplit = "1-3,4", ValidateInputFiles = true };
+            favorites.SetLastUsed(options);
+            favorites.SaveAsFavorite(options, "Pallets");
+            favorites.SaveDMPrepFavorite();
+            var again = new DMPrepFavorites();
+            again.ReloadDMPrepFavorites();
+            Assert.Equal(new[] { favorites.LastUsedConst, "Pallets" }, again.ListFavorites.Select(f => f.NameFavorite));
+            Assert.All(again.ListFavorites, f => Assert.True(f.ComplianceLevel == 2 && f.CsmPalletContainerIdRangesToSplit == "1-3,4" && f.ValidateInputFiles && !f.IsDirty));
+            again.ListFavorites.RemoveAll(f => f.NameFavorite == "Pallets");
+            again.SaveDMPrepFavorite();
+            favorites.ReloadDMPrepFavorites();
+            Assert.Equal(new[] { favorites.LastUsedConst }, favorites.ListFavorites.Select(f => f.NameFavorite));
+        }
+
+        [Fact]
         public void A_zipped_set_is_read_for_the_viewer()
         {
             string zip = Zip(MailDatSets.Set2401(MailDatSets.NewFolder()), MailDatSets.NewFolder());
