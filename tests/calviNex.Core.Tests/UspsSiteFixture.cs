@@ -47,7 +47,9 @@ namespace calviNex.Core.Tests
             };
             Directory.CreateDirectory(settings.FilesFolder);
             var data = new StatementScraperData().Initialize(null, null, settings, new ApiStatememtRequestQMsg(), true);
-            data.TaskTimeout = TimeSpan.FromMinutes(1);
+            // The whole run's budget (the controller cancels a run past it): a run takes 15-30 s
+            // alone, several times that while the whole suite runs in parallel.
+            data.TaskTimeout = TimeSpan.FromMinutes(5);
             return data;
         }
 
