@@ -36,6 +36,20 @@ namespace calviNex.Core.Tests
         }
 
         [Fact]
+        public void StatementScraper_RefusedLoginFailsTheRunWithTheSitesMessageAndFetchesNothing()
+        {
+            var data = _usps.NewRun(PWNDocuments.FINBCG, "FIN");
+            data.ScraperSettings.Password = "wrong";
+            using (var controller = new ScraperDataflowController())
+                data = controller.DoWork(data, null).Result;
+
+            Assert.True(data.IsFailed);
+            Assert.IsType<FatalException>(data.Exception);
+            Assert.Contains("The username or password you entered is invalid.", data.Exception.Message);
+            Assert.Empty(Directory.GetFiles(data.ScraperSettings.FilesFolder));
+        }
+
+        [Fact]
         public void Qal_PrintsTheQualificationReport()
         {
             var data = _usps.NewRun(PWNDocuments.None, "FIN");
