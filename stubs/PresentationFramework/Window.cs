@@ -1,4 +1,4 @@
-// Stands in for WPF's FrameworkElement, Control, Window and Application under Mono (tests only): a window that
+// Stands in for WPF's FrameworkElement, Control, UserControl, Window and Application under Mono (tests only): a window that
 // keeps its DataContext and Tag, is never shown, and loads no XAML.
 using System.Windows.Threading;
 
@@ -34,6 +34,10 @@ namespace System.Windows
 namespace System.Windows.Controls
 {
     public class Control : FrameworkElement
+    {
+    }
+
+    public class UserControl : Control
     {
     }
 }
