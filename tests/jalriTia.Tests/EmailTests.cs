@@ -76,6 +76,40 @@ namespace jalriTia.Tests
         }
 
         [Fact]
+        public void An_email_the_mail_server_refuses_counts_no_use_of_its_contacts_and_is_not_kept_as_sent()
+        {
+            var repository = new wbdbRepository(standIns.Wbdb) { ContactsCollection = new System.Collections.ObjectModel.ObservableCollection<Contact>() };
+            Contact to = repository.Create<Contact>("1");
+            to.RecipientName = "Rita Refused";
+            to.EMailAddress = "rita@refused.example";
+            to.Save();
+            repository.ContactsCollection.Add(to);
+            repository.SelectedContactRows = new System.Collections.ObjectModel.ObservableCollection<object> { to };
+            repository.AddContactsForSend(SendMode.TO);
+            var former = new EmailFormer();
+            former.AddItem("PW0404", "4", "PS-404", "Owner");
+            string statement = Path.Combine(Path.GetTempPath(), "FIN-PW0404-4.pdf");
+            File.WriteAllText(statement, "%PDF-1.4\n%%EOF\n");
+
+            // No mail server listens on the port named in the settings.
+            Suite.Tests.Common.TestSettings.Set("SmtpPort", Suite.Tests.Common.StandIn.FreePort().ToString());
+            try
+            {
+                Assert.ThrowsAny<Exception>(() => new StatementEmailSender(repository, new AWSNotificationProvider()).Send(former, new[] { statement }));
+            }
+            finally
+            {
+                Suite.Tests.Common.TestSettings.Set("SmtpPort", standIns.Smtp.Port.ToString());
+            }
+
+            var reloaded = new wbdbRepository(standIns.Wbdb);
+            StandIns.Load(reloaded.GetContactsAcync, () => reloaded.ContactsCollection != null && !reloaded.ContactsIsLaoding);
+            Assert.Equal(0, reloaded.ContactsCollection.Single(c => c.EMailAddress == "rita@refused.example").Usage);
+            StandIns.Load(reloaded.GetSentItemsAcync, () => reloaded.SentItemsCollection != null && !reloaded.SentItemIsLoading);
+            Assert.DoesNotContain(reloaded.SentItemsCollection, s => s.Subject == former.Subject);
+        }
+
+        [Fact]
         public void Purging_keeps_the_ten_newest_of_the_sent_items_older_than_thirty_days()
         {
             for (int i = 0; i < 12; i++)
