@@ -136,5 +136,29 @@ namespace DalnoRix.Tests
             Assert.Equal(0, db.Count("MDSMVL", "[MDSMJobID] = @job", SqlServerFixture.P("@job", jobID)));
             Assert.Equal(Helpers.JobStatusWaitingForResubmissionYellow, db.Exec("SELECT [StatusMessage] FROM [MDSMJob] WHERE [MDSMJobID] = @job", SqlServerFixture.P("@job", jobID)));
         }
+
+        [Fact]
+        public void The_validation_view_lists_the_findings_of_the_log_and_tells_whether_any_is_an_error()
+        {
+            string work = db.NewFolder("validation");
+            Assert.Empty(new ValidationViewModel(work).OCValView);
+
+            string logs = Directory.CreateDirectory(Path.Combine(work, "ValidationLogs")).FullName;
+            string log = Path.Combine(logs, "SET2401-ValTSV.txt");
+            File.WriteAllLines(log, new[]
+            {
+                "Severity\tRow\tField\tData\tError\tErrorData",
+                "Warning\t2\tEPD-1107 CRID\t\tCRID missing\t",
+                "a line that is no finding",
+                "error\t1\tHDR-1201 COMHeaderRecordCount\t2\tCount mismatch\t1"
+            });
+            var view = new ValidationViewModel(work);
+            Assert.Equal(new[] { "EPD-1107 CRID", "HDR-1201 COMHeaderRecordCount" }, view.OCValView.Select(v => v.FieldName));
+            Assert.Equal("Count mismatch", view.OCValView[1].ErrorDesc);
+            Assert.Equal("Validation errors present", view.ValidationReult);
+
+            File.WriteAllLines(log, new[] { "Severity\tRow\tField\tData\tError\tErrorData", "Warning\t2\tEPD-1107 CRID\t\tCRID missing\t" });
+            Assert.Equal("Congratulation. Validation finished without errors", new ValidationViewModel(work).ValidationReult);
+        }
     }
 }

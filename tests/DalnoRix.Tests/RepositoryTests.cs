@@ -236,6 +236,44 @@ namespace DalnoRix.Tests
         }
 
         [Fact]
+        public void A_list_member_is_saved_only_with_a_name_and_an_address_no_other_member_has_and_cancel_undoes_an_edit()
+        {
+            long listID = Convert.ToInt64(db.Exec("INSERT INTO [MDSMDistributionList] ([DistributionListName]) OUTPUT INSERTED.[MDSMDistributionListID] VALUES ('Members page')"));
+            var repository = new Repository(db.ConnectionString);
+            var ann = repository.Create<DistributionListMember>(listID.ToString());
+            ann.RecipientName = "Ann";
+            ann.EMailAddress = "ann@members.example";
+            ann.Save();
+            var page = new MembersViewModel(repository.GetDistributionListMembers(listID), listID.ToString(), repository);
+            Assert.Equal("ann@members.example", page.SelectedMember.EMailAddress);
+
+            page.AddMemberCommand.Execute(null);
+            Assert.False(page.AddMemberCommand.CanExecute(null) || page.EditMemberCommand.CanExecute(null) || page.DeleteMemberCommand.CanExecute(null));
+            Assert.False(page.SaveMemberCommand.CanExecute(null));
+            Assert.Equal("Please enter Member Name", page.ValidationErrorMessage);
+            page.SelectedMember.RecipientName = "Bob";
+            page.SelectedMember.EMailAddress = "bob at members";
+            Assert.False(page.SaveMemberCommand.CanExecute(null));
+            Assert.Equal("Please enter valid e-mail address", page.ValidationErrorMessage);
+            page.SelectedMember.EMailAddress = "ann@members.example";
+            Assert.False(page.SaveMemberCommand.CanExecute(null));
+            Assert.Equal("Member with e-mail address 'ann@members.example' already exists with Member Name 'Ann'", page.ValidationErrorMessage);
+            page.SelectedMember.EMailAddress = "bob@members.example";
+            Assert.True(page.SaveMemberCommand.CanExecute(null));
+            page.SaveMemberCommand.Execute(null);
+            Assert.False(page.IsInEditMode);
+
+            page.AddMemberCommand.Execute(null);
+            page.CancelCommand.Execute(null);
+            page.SelectedMember = page.Members.Single(m => m.RecipientName == "Ann");
+            page.EditMemberCommand.Execute(null);
+            page.SelectedMember.EMailAddress = "changed@members.example";
+            page.CancelCommand.Execute(null);
+            Assert.Equal(new[] { "ann@members.example", "bob@members.example" }, page.Members.Select(m => m.EMailAddress));
+            Assert.Equal(new[] { "ann@members.example", "bob@members.example" }, repository.GetDistributionListMembers(listID).Select(m => m.EMailAddress).OrderBy(a => a));
+        }
+
+        [Fact]
         public void The_monitor_reports_a_change_of_the_jobs_not_its_first_reading()
         {
             int config = db.AddConfig("Monitor", "", "", "");
