@@ -5,6 +5,7 @@ using System.IO;
 using System.IO.Compression;
 using System.Linq;
 using System.Net;
+using System.Net.Http;
 using System.Threading;
 using System.Threading.Tasks;
 using daltebex.CommonX.Enumerations;
@@ -14,6 +15,7 @@ using daltebex.Shasta.Framework;
 using draleRex.Core.Model;
 using jalmeZa.Core.SendFiles;
 using Newtonsoft.Json.Linq;
+using Suite.Tests.Common;
 using Xunit;
 
 namespace jalmeZa.Core.Tests
@@ -49,7 +51,10 @@ namespace jalmeZa.Core.Tests
 
             var manager = new SendManager(target, true, good, plain, rejected, notMailDat);
             await manager.SendFiles();
-            Sets.WaitUntil(() => manager.Files.All(f => f.FileSender.IsFinished) && !manager.IsBatching);
+            // IsBatching drops as soon as nothing is sending, possibly before the valid sets are
+            // moved: wait for the moves themselves.
+            Sets.WaitUntil(() => manager.Files.All(f => f.FileSender.IsFinished)
+                && good.File.Path == Path.Combine(target, "GOOD.zip") && plain.File.Path == Path.Combine(target, "PLAIN.HDR"));
 
             Assert.True(good.FileSender.IsSuccess);
             Assert.Equal(new[] { "J0000001", "NO-J0000001", "JOB J0000001", "H0000001" },
@@ -70,6 +75,43 @@ namespace jalmeZa.Core.Tests
             Assert.Contains("No Mail.dat flat files", notMailDat.FileSender.Exception.InnerException.Message);
             Assert.Equal(2, manager.SuccessfulCount);
             Assert.Equal(2, manager.FaultedCount);
+
+            // Clearing the unsuccessful ones makes them new again, as if never sent.
+            manager.ClearUnsuccessful();
+            Assert.Equal(new[] { good, plain }, manager.Files);
+            Assert.True(rejected.FileSender.IsNew && rejected.FileSender.Exception == null);
+        }
+
+        [Fact]
+        public async Task A_set_fails_with_the_reason_when_its_header_names_no_sender_cannot_be_read_or_the_API_is_down()
+        {
+            string folder = Sets.NewFolder();
+            var blank = Zip(Sets.Zip(folder, "BLANK", "J0000011", ""));
+            var unreadable = Zip(Sets.NotMailDat(folder, "BADHDR", "BADHDR.HDR"));
+            var manager = new SendManager(null, false, blank, unreadable);
+            await manager.SendFiles();
+            Sets.WaitUntil(() => manager.Files.All(f => f.FileSender.IsFinished));
+
+            Assert.Contains("The set names no eDoc sender CRID", blank.FileSender.Exception.InnerException.Message);
+            // A header the loader cannot read reaches the API with no HDR record (and is sent twice).
+            var refused = Assert.IsType<HttpErrorException>(unreadable.FileSender.Exception.InnerException);
+            Assert.Equal(HttpStatusCode.BadRequest, refused.StatusCode);
+            Assert.Contains("holds no Mail.dat header", refused.Message);
+
+            TestSettings.Set("VendorApiUrl", "http://127.0.0.1:" + StandIn.FreePort());
+            try
+            {
+                var good = Zip(Sets.Zip(folder, "DOWN", "J0000012", StandIns.LocationCrid));
+                manager.Files.Add(good);
+                await manager.SendFiles();
+                Sets.WaitUntil(() => good.FileSender.IsFinished);
+                Assert.True(good.FileSender.IsFaulted);
+                Assert.IsType<HttpRequestException>(good.FileSender.Exception.InnerException);
+            }
+            finally
+            {
+                TestSettings.Set("VendorApiUrl", "http://127.0.0.1:" + standIns.Api.Port);
+            }
         }
 
         [Fact]
@@ -121,6 +163,33 @@ namespace jalmeZa.Core.Tests
                 Sets.WaitUntil(() => manager.FaultedCount == 11);
                 Assert.Equal(11, manager.Files.Single(f => f.File.FileName == "AUTOBAD.zip").FailsCount);
                 Assert.Empty(Directory.GetFiles(input));
+
+                // The clean-up timer's call drops valid sets processed more than 30 s ago only.
+                manager.Files.Single(f => f.File.FileName == "AUTO.zip").ProcessedDate = DateTime.Now.AddSeconds(-31);
+                manager.RemoveOldProcessedFiles();
+                Assert.Equal(new[] { "AUTOBAD.zip" }, manager.Files.Select(f => f.File.FileName));
+            }
+        }
+
+        [Fact]
+        public void Auto_mode_stopped_while_sending_leaves_nothing_sending_and_sends_all_when_started_again()
+        {
+            string input = Sets.NewFolder(), processed = Sets.NewFolder();
+            using (var manager = new SendManagerAuto(input, processed, Sets.NewFolder()))
+            {
+                var files = Enumerable.Range(1, 3).Select(i => Zip(Sets.Zip(input, "STOP" + i, "J000002" + i, StandIns.LocationCrid))).ToArray();
+                foreach (var file in files)
+                    manager.RegisterFile(file);
+                manager.Start();
+                Sets.WaitUntil(() => files.Any(f => f.FileSender.IsSending));
+                manager.Stop();
+                Assert.False(manager.IsBatching);
+                Sets.WaitUntil(() => files.All(f => !f.FileSender.IsSending));
+
+                manager.Start();
+                Sets.WaitUntil(() => Directory.GetFiles(processed).Length == 3);
+                Assert.Equal(0, manager.FaultedCount);
+                Assert.Empty(Directory.GetFiles(input));
             }
         }
 
@@ -145,6 +214,19 @@ namespace jalmeZa.Core.Tests
                 Assert.True(sent.Single(p => p.File.File.FileName == "JUNK.zip").IsFaulted);
                 Assert.True(File.Exists(Path.Combine(processed, "SERVICE.zip")));
                 Assert.True(File.Exists(Path.Combine(failed, "JUNK.zip")));
+            }
+        }
+
+        [Fact]
+        public void The_service_forgets_a_set_taken_from_its_input_folder_before_its_turn()
+        {
+            string input = Sets.NewFolder();
+            using (var manager = new SendManagerPWC(input, Sets.NewFolder(), Sets.NewFolder(), StandIns.CompanyID, StandIns.Provisioned))
+            {
+                string zip = Sets.Zip(input, "TAKEN", "J0000030", StandIns.LocationCrid);
+                Sets.WaitUntil(() => manager.Files.Count == 1 && manager.NewCount == 1);
+                File.Delete(zip);
+                Sets.WaitUntil(() => manager.Files.Count == 0 && manager.NewCount == 0);
             }
         }
 

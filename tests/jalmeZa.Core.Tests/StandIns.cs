@@ -116,12 +116,12 @@ namespace jalmeZa.Core.Tests
             return zip;
         }
 
-        /// <summary>NAME.zip holding a text file and no Mail.dat set.</summary>
-        public static string NotMailDat(string folder, string name)
+        /// <summary>NAME.zip holding a text file (entry) and no Mail.dat set.</summary>
+        public static string NotMailDat(string folder, string name, string entry = "readme.txt")
         {
             string zip = Path.Combine(folder, name + ".zip");
             using (var archive = ZipFile.Open(zip, ZipArchiveMode.Create))
-            using (var writer = new StreamWriter(archive.CreateEntry("readme.txt").Open()))
+            using (var writer = new StreamWriter(archive.CreateEntry(entry).Open()))
                 writer.Write("not a Mail.dat set");
             return zip;
         }
