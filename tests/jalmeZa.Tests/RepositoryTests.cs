@@ -139,5 +139,44 @@ namespace jalmeZa.Tests
                     File.WriteAllText(file, backup);
             }
         }
+
+        [Fact]
+        public void Settings_come_from_the_old_folder_when_the_current_one_has_none_else_the_defaults()
+        {
+            string current = Path.Combine(Helpers.Get_AppDataLocation(), "ValidationSettings.xml");
+            string bfv = Path.Combine(Helpers.Get_BfvAppDataLocation(), "ValidationSettings.xml");
+            string backup = File.Exists(current) ? File.ReadAllText(current) : null;
+            var repository = new Repository(null);
+            Action<string, string> save = (path, folder) =>
+            {
+                using (var stream = File.Create(path))
+                    new XmlSerializer(typeof(BatchProcessSettings)).Serialize(stream, new BatchProcessSettings { Folder = folder });
+            };
+            try
+            {
+                File.Delete(current);
+                var defaults = repository.GetBatchProcessSettings();
+                Assert.Null(defaults.Folder);
+                Assert.EndsWith("AutoImport", defaults.AutoImportFolder);
+
+                // The data folder of the old name: read, then merged into the current folder
+                // without its old log. (The old documents folder is not tried: Mono has no shared
+                // documents folder.)
+                save(bfv, "/bfv/in");
+                File.WriteAllText(Path.Combine(Path.GetDirectoryName(bfv), "wbByForValidate.log"), "old log");
+                Assert.Equal("/bfv/in", repository.GetBatchProcessSettings().Folder);
+                Assert.False(Directory.Exists(Path.GetDirectoryName(bfv)));
+                Assert.False(File.Exists(Path.Combine(Helpers.Get_AppDataLocation(), "wbByForValidate.log")));
+                Assert.Equal("/bfv/in", repository.GetBatchProcessSettings().Folder);
+            }
+            finally
+            {
+                File.Delete(bfv);
+                if (backup == null)
+                    File.Delete(current);
+                else
+                    File.WriteAllText(current, backup);
+            }
+        }
     }
 }
