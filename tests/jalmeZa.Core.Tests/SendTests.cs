@@ -204,8 +204,10 @@ namespace jalmeZa.Core.Tests
                 manager.Start();
                 Sets.Zip(input, "SERVICE", "J0000007", StandIns.LocationCrid);
                 Sets.NotMailDat(input, "JUNK");
+                File.WriteAllText(Path.Combine(input, "LOOSE.CPT"), "companion");
+                Sets.Header(input, "LOOSE", "J0000031", "9999999");
 
-                Sets.WaitUntil(() => sent.Count == 2);
+                Sets.WaitUntil(() => sent.Count == 3);
                 var ok = sent.Single(p => p.File.File.FileName == "SERVICE.zip");
                 Assert.True(ok.IsSuccess);
                 Assert.Equal("J0000007", ok.JobID);
@@ -214,6 +216,10 @@ namespace jalmeZa.Core.Tests
                 Assert.True(sent.Single(p => p.File.File.FileName == "JUNK.zip").IsFaulted);
                 Assert.True(File.Exists(Path.Combine(processed, "SERVICE.zip")));
                 Assert.True(File.Exists(Path.Combine(failed, "JUNK.zip")));
+                // A set of loose files goes zipped, with its companions.
+                using (var archive = ZipFile.OpenRead(Path.Combine(failed, "LOOSE.zip")))
+                    Assert.Equal(new[] { "LOOSE.CPT", "LOOSE.HDR" }, archive.Entries.Select(e => e.FullName).OrderBy(n => n));
+                Assert.Empty(Directory.GetFiles(input));
             }
         }
 
