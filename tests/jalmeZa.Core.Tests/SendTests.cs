@@ -181,7 +181,7 @@ namespace jalmeZa.Core.Tests
                 foreach (var file in files)
                     manager.RegisterFile(file);
                 manager.Start();
-                Sets.WaitUntil(() => files.Any(f => f.FileSender.IsSending));
+                Sets.WaitUntil(() => files.Any(f => !f.FileSender.IsNew));
                 manager.Stop();
                 Assert.False(manager.IsBatching);
                 Sets.WaitUntil(() => files.All(f => !f.FileSender.IsSending));
