@@ -31,15 +31,24 @@ namespace daltebex.CommonX
 
         public static string SettingsPath => Path.Combine(Folder, "settings.xml");
 
-        /// <summary>The value of key in settings.xml (&lt;settings&gt;&lt;add key="" value=""/&gt;), or defaultValue.</summary>
+        /// <summary>
+        /// The value of key in settings.xml (&lt;settings&gt;&lt;add key="" value=""/&gt;), or defaultValue
+        /// (also when settings.xml is not readable XML, e.g. left empty by an interrupted write).
+        /// </summary>
         public static string Get(string key, string defaultValue = null)
         {
             string path = SettingsPath;
             if (!File.Exists(path))
                 return defaultValue;
-            foreach (XElement add in XElement.Load(path).Elements("add"))
-                if ((string)add.Attribute("key") == key)
-                    return (string)add.Attribute("value");
+            try
+            {
+                foreach (XElement add in XElement.Load(path).Elements("add"))
+                    if ((string)add.Attribute("key") == key)
+                        return (string)add.Attribute("value");
+            }
+            catch (System.Xml.XmlException)
+            {
+            }
             return defaultValue;
         }
 
