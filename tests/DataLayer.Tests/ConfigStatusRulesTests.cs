@@ -48,15 +48,14 @@ namespace DataLayer.Tests
             Assert.Contains("count.additional.username=0", lines);
             Assert.DoesNotContain("application.reporting.timezone=GMT--5", lines);
             Assert.DoesNotContain("status.receipt.filter=Everything", lines);
-            ConfigStatus stored = repo.GetConfigByID(config.MDSMConfigStatusID);
-            Assert.True(stored.IsValid);
-            Assert.Equal((byte?)1, stored.IsActive);
+            Assert.True(repo.GetConfigByID(config.MDSMConfigStatusID).IsValid);
+            Assert.Contains(config.MDSMConfigStatusID, repo.GetActiveConfigIDs());
 
+            // Once the file is gone no engine runs the configuration, and it loads without a client.
             File.Delete(conf);
-            stored.ReadSettings();
-            stored = repo.GetConfigByID(config.MDSMConfigStatusID);
-            Assert.False(stored.IsValid);
-            Assert.Equal((byte?)0, stored.IsActive);
+            config.ReadSettings();
+            Assert.DoesNotContain(config.MDSMConfigStatusID, repo.GetActiveConfigIDs());
+            Assert.Equal("", repo.GetConfigByID(config.MDSMConfigStatusID).MDRSettingsConfPath);
         }
 
         [Fact]

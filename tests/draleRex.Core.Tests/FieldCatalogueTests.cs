@@ -45,5 +45,21 @@ namespace draleRex.Core.Tests
             Assert.Matches(permitZip.AllowedValues.Single().Value, "A1A2A3A4A");
             Assert.DoesNotMatch(permitZip.AllowedValues.Single().Value, "1234567890");
         }
+
+        [Fact]
+        public void Each_field_is_found_by_its_name_calculated_ones_name_no_file_and_a_selectable_one_offers_values_in_each_of_its_versions()
+        {
+            var fields = MiscHelper.AvailableFields;
+            Assert.Equal(fields.Count, fields.Select(f => f.Name).Distinct().Count());
+            Assert.Contains(fields, f => f.DbName == null);
+            foreach (FieldInfo field in fields)
+            {
+                // A calculated value has no column and belongs to no file of the set.
+                Assert.Equal(field.DbName != null, System.Enum.IsDefined(typeof(MDFiles), field.MDFile));
+                if (field.EditorType == FieldEditorType.Selectable)
+                    Assert.All(field.Versions, v => Assert.Contains(field.AllowedValues, a => a.Versions.Contains(v)));
+                Assert.All(field.AllowedValues ?? new ValueInfo[0], a => Assert.Empty((a.Versions ?? new string[0]).Except(field.Versions)));
+            }
+        }
     }
 }
