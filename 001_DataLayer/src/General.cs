@@ -1075,7 +1075,7 @@ namespace DataLayer
                     // DateTimeUpdated in local time and MDSMConfigLastEditTime in UTC.
                     var sqlSettings = new StringBuilder(
                         string.Format("[DateTimeUpdated] = '{0}', [MDSMConfigLastEditTime] = '{1}'", 
-                        DateTime.Now, DateTime.UtcNow));
+                        DateTime.Now.ToString("s"), DateTime.UtcNow.ToString("s")));
                     foreach (var setting in ChangesList)
                     {
                         if (string.Equals(setting.Key, "MailerUsesDATMAIL", StringComparison.InvariantCultureIgnoreCase))

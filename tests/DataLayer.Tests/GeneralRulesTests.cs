@@ -1,4 +1,6 @@
 using System;
+using System.Globalization;
+using System.Threading;
 using DataLayer;
 using Xunit;
 
@@ -32,6 +34,24 @@ namespace DataLayer.Tests
             stored.IsReversedON = reversed;
             Assert.Equal(reversed, repo.GetProvisionInfo().IsReversedON);
             Assert.Equal(reversed, repo.GetGeneralValues().IsReversedON);
+        }
+
+        [Fact]
+        public void A_mirrored_setting_reaches_the_configurations_whatever_the_machines_date_format()
+        {
+            ConfigStatus config = repo.CreateNewConfig(MDSMSite.TEM);
+            General general = repo.GetGeneralValues();
+            CultureInfo culture = Thread.CurrentThread.CurrentCulture;
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("ko-KR");
+            try
+            {
+                general.EnableProviders = !general.EnableProviders;
+            }
+            finally
+            {
+                Thread.CurrentThread.CurrentCulture = culture;
+            }
+            Assert.Equal(general.EnableProviders, repo.GetConfigByID(config.MDSMConfigStatusID).EnableProviders);
         }
     }
 }
