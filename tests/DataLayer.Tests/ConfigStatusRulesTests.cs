@@ -24,18 +24,19 @@ namespace DataLayer.Tests
         }
 
         [Fact]
-        public void Time_zone_filter_and_additional_user_lines_are_repaired_and_a_missing_file_invalidates()
+        public void Folder_time_zone_filter_and_additional_user_lines_are_repaired_and_a_missing_file_stops_the_configuration()
         {
             ConfigStatus config = repo.CreateNewConfig(MDSMSite.PROD);
             string dir = Path.Combine(db.WorkDir, "PROD-" + Guid.NewGuid().ToString("N"));
             config.UNCDATMAILExport = Directory.CreateDirectory(Path.Combine(dir, "Export")).FullName;
             config.MDRSettingsConfPath = Path.Combine(Directory.CreateDirectory(Path.Combine(dir, "config")).FullName, "mdrsettings.conf");
+            config.UNCJobFail = Directory.CreateDirectory(Path.Combine(dir, "Fail")).FullName;
             config.IsActive = 1;
             config.Save();
-            string conf = config.MDRSettingsConfPath;
+            string conf = config.MDRSettingsConfPath, blocked = Path.Combine(conf, "Fail");
             File.WriteAllLines(conf, new[]
             {
-                "application.reporting.timezone=GMT--5", "status.receipt.filter=Everything", "login.username=p1user", "login.password=p1pass",
+                "job.fail.directory=" + blocked, "application.reporting.timezone=GMT--5", "status.receipt.filter=Everything", "login.username=p1user", "login.password=p1pass",
                 "status.receipt.filename=status_receipt_{0}_{1}.{5}", "status.receipt.field.delimiter=,", "batch.web.retries=3",
                 "batch.web.sleep=300000", "automatic.updates=Y"
             });
@@ -48,6 +49,9 @@ namespace DataLayer.Tests
             Assert.Contains("count.additional.username=0", lines);
             Assert.DoesNotContain("application.reporting.timezone=GMT--5", lines);
             Assert.DoesNotContain("status.receipt.filter=Everything", lines);
+            // A folder of the file that can't be made gives way to the stored one.
+            Assert.Contains("job.fail.directory=" + config.UNCJobFail, lines);
+            Assert.DoesNotContain("job.fail.directory=" + blocked, lines);
             Assert.True(repo.GetConfigByID(config.MDSMConfigStatusID).IsValid);
             Assert.Contains(config.MDSMConfigStatusID, repo.GetActiveConfigIDs());
 
