@@ -40,7 +40,7 @@ namespace daltebex.Helpers.Tests
                 Assert.Equal(dbHelper.InstanceTypes.Local, only.InstanceType);
                 Assert.False(only.IsAvailable);
                 string connection = dbh.GetSQLConnectionString(dbh.GetServerInstance(dbh.GetWbDBXmlFileFullName(), dbh.GetCurrentSQLInstance()), "wbdb");
-                Assert.Null(dbh.ExecuteQueryDataReader("SELECT 1", connection));
+                Assert.Null(dbh.ExecuteQueryDataReader("SELECT 1", new SqlConnectionStringBuilder(connection) { ConnectTimeout = 2 }.ConnectionString));
             }
             finally
             {
