@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Threading;
 using System.Windows;
 using daltebex.CommonX;
@@ -60,6 +61,75 @@ namespace wbSQLConnectionMgr.Tests
             Thread.Sleep(500);
             Assert.Equal(shown + 1, MessageBox.Shown.Count);
             Assert.Equal(server, dbHelper.GetServerInstance(SuiteSettings.WbDbXmlPath, dbHelper.InstanceTypes.Server));
+        }
+
+        static PresenterPageServerInstances Presenter()
+        {
+            var presenter = new PresenterPageServerInstances();
+            var refresh = (System.ComponentModel.BackgroundWorker)typeof(PresenterPageServerInstances)
+                .GetField("bwRefresh", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(presenter);
+            for (int i = 0; i < 300 && refresh.IsBusy; i++)
+                Thread.Sleep(100);
+            presenter.WbDbConnection.UserID = "sa";
+            presenter.WbDbConnection.Password = "standin";
+            return presenter;
+        }
+
+        [Fact]
+        public void A_local_instance_given_must_pass_too_and_cancel_returns_to_the_saved_instances()
+        {
+            var presenter = Presenter();
+            string server = "127.0.0.1," + sql.Port, local = "localhost," + sql.Port, unreachable = "127.0.0.1," + StandIn.FreePort();
+            presenter.WbDbConnection.ServerInstance = server;
+            presenter.WbDbConnection.LocalInstance = unreachable;
+            int shown = MessageBox.Shown.Count;
+            presenter.SaveCommand.Execute(null);
+            Assert.Equal("Connection Error: Could not connect to " + unreachable, WaitForMessage(shown));
+            Assert.NotEqual(server, dbHelper.GetServerInstance(SuiteSettings.WbDbXmlPath, dbHelper.InstanceTypes.Server));
+
+            presenter.WbDbConnection.LocalInstance = local;
+            shown = MessageBox.Shown.Count;
+            presenter.SaveCommand.Execute(null);
+            Assert.Equal("Success: Servers tested and Saved!", WaitForMessage(shown));
+            Assert.Equal(local, dbHelper.GetServerInstance(SuiteSettings.WbDbXmlPath, dbHelper.InstanceTypes.Local));
+
+            presenter.WbDbConnection.ServerInstance = "elsewhere";
+            Assert.True(presenter.CancelCommand.CanExecute(null));
+            presenter.CancelCommand.Execute(null);
+            Assert.Equal((server, local), (presenter.WbDbConnection.ServerInstance, presenter.WbDbConnection.LocalInstance));
+            Assert.False(presenter.CancelCommand.CanExecute(null));
+        }
+
+        [Fact]
+        public void An_instance_chosen_from_the_list_goes_to_the_name_being_edited_as_server_or_server_backslash_instance()
+        {
+            var presenter = Presenter();
+            var test = (System.ComponentModel.BackgroundWorker)typeof(PresenterPageServerInstances)
+                .GetField("bwTestServer", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(presenter);
+            void Choose(string server, string instance)
+            {
+                presenter.SelectedInstance = presenter.SQLServersList.First(s => s.ServerName == server && s.InstanceName == instance);
+                presenter.SelectCommand.Execute(null);
+                for (int i = 0; i < 300 && test.IsBusy; i++)
+                    Thread.Sleep(100);
+            }
+            string here = Environment.MachineName, server = "127.0.0.1," + sql.Port;
+            presenter.AddInstance(server, "");
+            presenter.AddInstance(here, "SQLEXPRESS");
+            presenter.AddInstance(here, "SQLEXPRESS");
+            presenter.AddInstance("", "SHARED");
+
+            presenter.EditCommand.Execute("Local");
+            Assert.Equal(new[] { here }, presenter.SQLServersList.Select(s => s.ServerName));
+            Choose(here, "SQLEXPRESS");
+            Assert.Equal(here + "\\SQLEXPRESS", presenter.WbDbConnection.LocalInstance);
+
+            presenter.EditCommand.Execute("Server");
+            Assert.Equal(3, presenter.SQLServersList.Count);
+            Choose("", "SHARED");
+            Assert.Equal(".\\SHARED", presenter.WbDbConnection.ServerInstance);
+            Choose(server, "");
+            Assert.Equal(server, presenter.WbDbConnection.ServerInstance);
         }
     }
 }
