@@ -89,5 +89,36 @@ namespace daltebex.Helpers.WinForm.Tests
                 Assert.Contains("This is a test.", text);
             }
         }
+
+        [Fact]
+        public void The_test_text_goes_to_the_phone_at_its_carriers_gateway_and_only_enabled_fields_are_checked()
+        {
+            using (var smtp = new StandIn("Smtp"))
+            {
+                var settings = new XElement("Notification",
+                    new XElement("SendOnSuccess", "true"), new XElement("SendEmailMsg", "false"), new XElement("SendTextMsg", "true"),
+                    new XElement("SmtpHost", "127.0.0.1"), new XElement("SmtpPort", smtp.Port.ToString()),
+                    new XElement("SendFrom", "pwc@mailer.test"), new XElement("SendTo", ""),
+                    new XElement("MobilePhoneNum", "555-1234"), new XElement("MobileServiceProvider", "Verizon"));
+                control.SetNotificationProperties(settings.Elements());
+                var button = (Button)control.Controls.Find("btnSendTestMsgPhone", true).Single();
+                var errors = (ErrorProvider)typeof(EmailUserControl).GetField("errorProvider", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(control);
+                Control Field(string name) => control.Controls.Find(name, true).Single();
+
+                button.PerformClick();
+                Assert.Equal("Invalid phone number", errors.GetError(Field("txtPhoneNum")));
+                Assert.Equal("", errors.GetError(Field("txtSendTo")));
+                Assert.Empty(Directory.GetFiles(smtp.DataDir, "*.eml"));
+
+                control.PhoneNumber = "5551234567";
+                button.PerformClick();
+                string eml = null;
+                for (int i = 0; i < 50 && eml == null; i++, Thread.Sleep(100))
+                    eml = Directory.GetFiles(smtp.DataDir, "*.eml").SingleOrDefault();
+                string text = File.ReadAllText(eml);
+                Assert.Contains("X-Envelope-To: 5551234567@vtext.com", text);
+                Assert.Contains("This is a test.", text);
+            }
+        }
     }
 }
