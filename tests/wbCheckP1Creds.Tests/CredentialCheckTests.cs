@@ -36,11 +36,19 @@ namespace wbCheckP1Creds.Tests
         {
             string requestFile = Path.Combine(_dir, "request.xml");
             request.Save(requestFile);
-            var psi = new ProcessStartInfo("mono", $"\"{Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "wbCheckP1Creds.exe")}\" \"{requestFile}\"") { UseShellExecute = false };
+            Exit($"\"{requestFile}\"");
+            return XElement.Load(Path.Combine(_dir, "response.xml"));
+        }
+
+        int Exit(string args)
+        {
+            var psi = new ProcessStartInfo("mono", $"\"{Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "wbCheckP1Creds.exe")}\" {args}") { UseShellExecute = false };
             psi.EnvironmentVariables["MONO_IOMAP"] = "all";
             using (var process = Process.Start(psi))
+            {
                 Assert.True(process.WaitForExit(300000), "wbCheckP1Creds did not end");
-            return XElement.Load(Path.Combine(_dir, "response.xml"));
+                return process.ExitCode;
+            }
         }
 
         [Fact]
@@ -70,6 +78,16 @@ namespace wbCheckP1Creds.Tests
             Assert.Equal("false", (string)response.Element("Result"));
             Assert.Equal("false", (string)response.Element("IsP1Down"));
             Assert.Equal(expected, (string)response.Element("Message"));
+        }
+
+        [Fact]
+        public void NoArgument_MissingFile_OrForeignRequest_WriteNoResponseAndExitWith0()
+        {
+            string response = Path.Combine(_dir, "response.xml"), request = Path.Combine(_dir, "request.xml");
+            new XElement("CredRequest", new XElement("ResponseFile", response)).Save(request);
+            foreach (var args in new[] { "", $"\"{Path.Combine(_dir, "none.xml")}\"", $"\"{request}\"" })
+                Assert.Equal(0, Exit(args));
+            Assert.False(File.Exists(response));
         }
 
         public void Dispose()
