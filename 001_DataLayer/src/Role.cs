@@ -8,6 +8,13 @@ namespace DataLayer
     /// </summary>
     public class Role
     {
+        /// <summary>
+        /// No role yet (SecRoleID 0), as a new user starts.
+        /// </summary>
+        public Role()
+        {
+        }
+
         public Role(SqlDataReader reader)
         {
             SecRoleID = (long)reader["SecRoleID"];

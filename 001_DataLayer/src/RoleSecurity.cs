@@ -73,6 +73,7 @@ namespace DataLayer
             : base(Repository.Instance, "1")
         {
             TableName = tableName;
+            roleName = new Role();
         }
 
         /// <summary>

@@ -1,3 +1,4 @@
+using System.Collections.ObjectModel;
 using System.IO;
 using System.Linq;
 using DataLayer;
@@ -86,6 +87,64 @@ namespace PWConnector.Tests
             {
                 fx.Exec("DELETE FROM [CompanyLocation] WHERE [CompanyLocID] IN (81, 82)");
             }
+        }
+
+        [Fact]
+        public void The_service_provider_and_user_pages_refuse_to_save_an_incomplete_or_repeated_entry()
+        {
+            // Service providers: one listed, a second being added.
+            var listed = repo.Create<ServiceProvider>("1");
+            listed.ServiceProviderName = ServiceProviderName.Consolidator.ToString();
+            var providers = PwcFixture.Page<ServiceProvidersViewModel>();
+            var added = repo.Create<ServiceProvider>("1");
+            providers.ServiceProviders = new ObservableCollection<ServiceProvider> { listed, added };
+            providers.SelectedServiceProvider = added;
+            string Provider()
+            {
+                Assert.False((bool)PwcFixture.Call(providers, "CanSave"));
+                return providers.ValidationErrorMessage;
+            }
+            Assert.Equal("Please enter Service Provider Name", Provider());
+            added.ServiceProviderName = listed.ServiceProviderName;
+            Assert.StartsWith("You can't add the same Service Provider  more than once.", Provider());
+            added.ServiceProviderName = ServiceProviderName.Presort.ToString();
+            Assert.Equal("Please enter Account Number", Provider());
+            added.AccountNumber = "ACC-2";
+            Assert.Equal("Please enter Service Provider Import Folder", Provider());
+            added.ServiceProviderImportFolder = Path.Combine(fx.Root, "no-such-folder");
+            Assert.Equal("Service Provider Import Folder does not exist. Please select another one.", Provider());
+            added.ServiceProviderImportFolder = fx.Root;
+            Assert.Equal("Please enter Company Name", Provider());
+            added.CompanyName = "Carrier";
+            Assert.True((bool)PwcFixture.Call(providers, "CanSave"));
+
+            // Role security: a user is one per domain and user name, with a role and an address.
+            fx.Exec("INSERT INTO [SecRole] ([RoleName]) VALUES ('Auditor')");
+            var lee = new RoleSecurity { Domain = "CORP", UserName = "lee", EMailAddress = "lee@corp.example", RoleName = repo.GetRolesTask().Result.First(r => r.RoleName == "Auditor") };
+            lee.Save();
+            var users = PwcFixture.Page<RoleSecurityViewModel>();
+            users.Roles = new ObservableCollection<Role>(repo.GetRolesTask().Result);
+            users.RoleSecurityList = new ObservableCollection<RoleSecurity> { lee };
+            // The page's Add button.
+            PwcFixture.Call(users, "AddRoleSecurity");
+            var user = users.SelectedRoleSecurity;
+            Assert.Equal(2, users.RoleSecurityList.Count);
+            string User()
+            {
+                Assert.False((bool)PwcFixture.Call(users, "CanSave"));
+                return users.ValidationErrorMessage;
+            }
+            Assert.Equal("Please enter Domain", User());
+            user.Domain = "CORP";
+            Assert.Equal("Please enter User Name", User());
+            user.UserName = "lee";
+            Assert.Equal("Please select Role", User());
+            user.RoleName = users.Roles.First(r => r.RoleName == "Auditor");
+            Assert.Equal("Please enter valid e-mail address", User());
+            user.EMailAddress = "lee2@corp.example";
+            Assert.Equal("RoleSecurity with Domain 'CORP' and User Name 'lee' already exists", User());
+            user.Domain = "BRANCH";
+            Assert.True((bool)PwcFixture.Call(users, "CanSave"));
         }
     }
 }
