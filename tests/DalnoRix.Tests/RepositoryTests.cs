@@ -2,7 +2,12 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Threading;
 using System.Threading.Tasks;
+using System.Xml.Serialization;
+using daltebex;
+using daltebex.Helpers.Data;
+using Suite.Tests.Common;
 using Xunit;
 
 namespace DalnoRix.Tests
@@ -295,6 +300,39 @@ namespace DalnoRix.Tests
                     SqlServerFixture.P("@event", Helpers.LoggedEventRejected), SqlServerFixture.P("@job", job));
                 monitor.Check();
                 Assert.Equal(new[] { 1, 1, 1 }, new[] { jobs, failed, routed });
+            }
+        }
+
+        [Fact]
+        public async Task The_sql_instances_of_wbdb_xml_are_offered_and_choosing_another_switches_the_connection()
+        {
+            string wbdbXml = Path.Combine(TestSettings.Folder, "wbdb.xml");
+            string kept = File.ReadAllText(wbdbXml);
+            string local = "127.0.0.1," + StandIn.FreePort();
+            using (var w = File.CreateText(wbdbXml))
+                new XmlSerializer(typeof(DataBaseConnection)).Serialize(w, new DataBaseConnection { ServerInstance = db.Server, LocalInstance = local, UserID = "sa", Password = "standin" });
+            try
+            {
+                var manager = new SqlInstanceManager();
+                foreach (var instance in await manager.GetSqlInstancesCollection())
+                    manager.OcsqlInstances.Add(instance);
+                Assert.Equal(new[] { true, false }, manager.OcsqlInstances.Select(i => i.IsAvailable));
+                var changed = new SemaphoreSlim(0);
+                manager.InstancesChanged += (s, e) => changed.Release();
+
+                manager.SetCurrentInstance(dbHelper.InstanceTypes.Server);
+                Assert.True(await changed.WaitAsync(TimeSpan.FromSeconds(30)));
+                Assert.Equal(db.ConnectionString, manager.ConnectionString);
+                manager.SetCurrentInstance(dbHelper.InstanceTypes.Server);
+                manager.CurrentSqlInstance = manager.OcsqlInstances[1];
+                Assert.True(await changed.WaitAsync(TimeSpan.FromSeconds(30)));
+                Assert.False(await changed.WaitAsync(TimeSpan.FromMilliseconds(500)));
+                Assert.Equal(dbHelper.GetSQLConnectionString(local, "wbdb"), manager.ConnectionString);
+                Assert.Equal(dbHelper.InstanceTypes.Local, await manager.GetSelectedType());
+            }
+            finally
+            {
+                File.WriteAllText(wbdbXml, kept);
             }
         }
 
