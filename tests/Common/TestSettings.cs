@@ -1,9 +1,13 @@
 // Test helper: gives the test process its own suite settings folder (DALTEBEX_SETTINGS_DIR) and
 // writes settings.xml keys there, so that the suite's own code finds the stand-ins.
+// The test classes of one process share that folder, and Mono's assembly loading is not safe from
+// several test threads at once, so each test assembly runs its classes one after another.
 using System;
 using System.IO;
 using System.Linq;
 using System.Xml.Linq;
+
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
 
 namespace Suite.Tests.Common
 {

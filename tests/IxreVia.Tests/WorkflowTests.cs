@@ -3,8 +3,6 @@ using System.Linq;
 using DataLayer;
 using Xunit;
 
-[assembly: CollectionBehavior(DisableTestParallelization = true)]
-
 namespace IxreVia.Tests
 {
     /// <summary>

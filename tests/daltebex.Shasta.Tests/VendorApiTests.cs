@@ -8,8 +8,6 @@ using daltebex.Shasta.Framework;
 using Suite.Tests.Common;
 using Xunit;
 
-[assembly: CollectionBehavior(DisableTestParallelization = true)]
-
 namespace daltebex.Shasta.Tests
 {
     public class VendorApiTests : System.IDisposable
