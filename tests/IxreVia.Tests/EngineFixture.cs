@@ -180,15 +180,7 @@ namespace IxreVia.Tests
             }
         }
 
-        public static void WaitUntil(Func<bool> condition, int seconds = 120)
-        {
-            var until = DateTime.UtcNow.AddSeconds(seconds);
-            while (!condition())
-            {
-                Assert.True(DateTime.UtcNow < until, "timed out");
-                Thread.Sleep(200);
-            }
-        }
+        public static void WaitUntil(Func<bool> condition, int seconds = 120) => Wait.Until(condition, seconds, 200);
 
         /// <summary>Calls a private member of TimersManagerM as its timers do.</summary>
         public static object Call(object target, string method, params object[] args) =>

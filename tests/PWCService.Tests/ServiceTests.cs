@@ -30,15 +30,7 @@ namespace PWCService.Tests
                 return reader.ReadToEnd().Substring(from);
         }
 
-        static void WaitUntil(Func<bool> condition)
-        {
-            var until = DateTime.UtcNow.AddSeconds(60);
-            while (!condition())
-            {
-                Assert.True(DateTime.UtcNow < until, "timed out");
-                Thread.Sleep(200);
-            }
-        }
+        static void WaitUntil(Func<bool> condition) => Wait.Until(condition, 60, 200);
 
         [Fact]
         public void Unregistered_the_service_starts_no_timer_and_stops_on_SIGTERM()

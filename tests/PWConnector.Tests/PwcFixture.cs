@@ -67,15 +67,7 @@ namespace PWConnector.Tests
             }
         }
 
-        public static void WaitUntil(Func<bool> condition, int seconds = 60)
-        {
-            var until = DateTime.UtcNow.AddSeconds(seconds);
-            while (!condition())
-            {
-                Assert.True(DateTime.UtcNow < until, "timed out");
-                Thread.Sleep(100);
-            }
-        }
+        public static void WaitUntil(Func<bool> condition, int seconds = 60) => Wait.Until(condition, seconds);
 
         public void Dispose()
         {

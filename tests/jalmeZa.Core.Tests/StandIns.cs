@@ -126,14 +126,6 @@ namespace jalmeZa.Core.Tests
             return zip;
         }
 
-        public static void WaitUntil(Func<bool> condition, int seconds = 120)
-        {
-            var until = DateTime.UtcNow.AddSeconds(seconds);
-            while (!condition())
-            {
-                Assert.True(DateTime.UtcNow < until, "timed out");
-                Thread.Sleep(100);
-            }
-        }
+        public static void WaitUntil(Func<bool> condition, int seconds = 120) => Wait.Until(condition, seconds);
     }
 }
