@@ -64,7 +64,8 @@ namespace IxreVia.Tests
 
         /// <summary>
         /// An active, valid configuration of a USPS site with its own folders and an MDR client
-        /// folder whose config/mdrsettings.conf names them and the PostalOne! login.
+        /// folder whose config/mdrsettings.conf names them and the PostalOne! login (password), and
+        /// whose account.txt holds the account the client's stand-in accepts (mailer/secret).
         /// </summary>
         public ConfigStatus NewSite(MDSMSite site, string password = "secret")
         {
@@ -91,6 +92,7 @@ namespace IxreVia.Tests
                 "login.username=mailer",
                 "login.password=" + password
             });
+            File.WriteAllLines(Path.Combine(config.UNCMDRClient, "account.txt"), new[] { "mailer", "secret" });
             config.IsActive = 1;
             config.IsValid = true;
             config.Save();

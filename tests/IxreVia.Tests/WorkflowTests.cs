@@ -138,9 +138,9 @@ namespace IxreVia.Tests
         }
 
         [Fact]
-        public void A_failed_MDR_login_is_recorded_and_mailed()
+        public void A_wrong_MDR_password_fails_the_login_which_is_recorded_and_mailed()
         {
-            var config = fx.NewSite(MDSMSite.PROD, password: "");
+            var config = fx.NewSite(MDSMSite.PROD, password: "wrong");
 
             Assert.True(TasksManagerM.Instance.VersionCheckAuthentication(false, config));
             Assert.True(TasksManagerM.Instance.VersionCheckAuthentication(false, config));
