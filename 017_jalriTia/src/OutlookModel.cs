@@ -1,7 +1,10 @@
 // Stands in for the contact import from Microsoft Outlook (its COM object model), a host that
-// can't be had here: it reads no contacts and says so.
+// can't be had here: it reads the contacts that Outlook would hold from OutlookContacts.csv in the
+// suite's settings folder (Outlook's CSV export of contacts), and says so when there is no such file.
 using System;
 using System.Collections.Generic;
+using System.IO;
+using daltebex.CommonX;
 
 namespace jalriTia
 {
@@ -12,7 +15,10 @@ namespace jalriTia
         /// </summary>
         public static Tuple<bool, List<ContactForImport>, string> GetOutlookContacts()
         {
-            return Tuple.Create(false, new List<ContactForImport>(), "Outlook is not available on this computer. No contacts were imported.");
+            string path = Path.Combine(SuiteSettings.Folder, "OutlookContacts.csv");
+            if (!File.Exists(path))
+                return Tuple.Create(false, new List<ContactForImport>(), "Outlook is not available on this computer. No contacts were imported.");
+            return Tuple.Create(true, ContactForImport.ReadCsv(path, "First Name", "Last Name", "Company", "E-mail Address"), string.Empty);
         }
     }
 }

@@ -1,6 +1,8 @@
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
+using System.IO;
 using System.Linq;
+using Suite.Tests.Common;
 using Xunit;
 
 namespace jalriTia.Tests
@@ -157,6 +159,36 @@ namespace jalriTia.Tests
             var saved = LoadedRepository().ContactsCollection.Where(c => c.EMailAddress.EndsWith("@import.example")).ToList();
             Assert.Equal(new[] { "Ida Port", "Solo" }, saved.Select(c => c.RecipientName).OrderBy(n => n));
             Assert.Equal("Mailer", saved.Single(c => c.RecipientName == "Ida Port").CompanyName);
+        }
+
+        [Fact]
+        public void The_contacts_exported_from_Outlook_and_Google_are_imported_except_the_known_one()
+        {
+            Contact known = new wbdbRepository(standIns.Wbdb).Create<Contact>("1");
+            known.RecipientName = "Kim Known";
+            known.EMailAddress = "kim@csv.example";
+            known.Save();
+            var viewModel = new ContactsViewModel(LoadedRepository());
+            File.WriteAllText(Path.Combine(TestSettings.Folder, "OutlookContacts.csv"),
+                "\"Title\",\"First Name\",\"Middle Name\",\"Last Name\",\"Company\",\"Notes\",\"E-mail Address\"\r\n" +
+                "\"\",\"Ola\",\"\",\"Out\",\"Out, \"\"Big\"\" Ltd\",\"two\r\nlines\",\"ola@csv.example\"\r\n" +
+                "\"\",\"Kim\",\"\",\"Known\",\"\",\"\",\"kim@csv.example\"\r\n\"\",\"Solo\",\"\",\"\",\"\",\"\",\"solo@csv.example\"\r\n");
+            File.WriteAllText(Path.Combine(TestSettings.Folder, "GmailContacts.csv"),
+                "First Name,Middle Name,Last Name,Organization Name,Labels,E-mail 1 - Label,E-mail 1 - Value\n" +
+                "Gus,,Gee,Gee Mail,* myContacts,* Work,gus@csv.example\nKim,,Known,,* myContacts,,kim@csv.example\n" +
+                "Gia,,,,* myContacts,* Home,gia@csv.example\n");
+
+            viewModel.ImportFromOutlookCommand.Execute(null);
+            Assert.Contains("2 Contacts from Outlook were SUCCESSFULLY IMPORTED.", viewModel.ImportResult);
+            Assert.Contains("Found 1 DUPLICATED Contacts", viewModel.ImportResult);
+            viewModel.ImportFromGmailCommand.Execute(null);
+            Assert.Contains("2 Contacts from Gmail were SUCCESSFULLY IMPORTED.", viewModel.ImportResult);
+            Assert.Contains("'kim@csv.example'", viewModel.ImportResult);
+
+            var saved = LoadedRepository().ContactsCollection.Where(c => c.EMailAddress.EndsWith("@csv.example")).ToList();
+            Assert.Equal(new[] { "Gia", "Gus Gee", "Kim Known", "Ola Out", "Solo" }, saved.Select(c => c.RecipientName).OrderBy(n => n));
+            Assert.Equal("Out, \"Big\" Ltd", saved.Single(c => c.RecipientName == "Ola Out").CompanyName);
+            Assert.Equal("Gee Mail", saved.Single(c => c.RecipientName == "Gus Gee").CompanyName);
         }
 
         [Fact]
