@@ -1,10 +1,9 @@
 namespace daltebex.DABOX.MailDatCore
 {
     /// <summary>
-    /// Code lists of Mail.dat fields that the validators offer as choices or name in messages.
-    /// Only the class names are known in this suite (the field catalogue of draleRex.Core); the
-    /// lists that are not known return an empty list, which the validators read as "no choice
-    /// check".
+    /// Code lists of Mail.dat fields that the validators offer as choices (comma separated) or
+    /// name in messages. Class names and processing categories are those of the field catalogue
+    /// of draleRex.Core (SEG-1102, SEG-1103).
     /// </summary>
     public static class MDTypes
     {
@@ -36,34 +35,37 @@ namespace daltebex.DABOX.MailDatCore
             return SegmentClassDesc(classDefiningPreparation) + " " + (code ?? string.Empty).Trim();
         }
 
+        /// <summary>The domestic processing categories of 24-1 (the catalogue holds no list per class, so every class gets them all).</summary>
         public static string ProcessingCategoriesForClassCSV(string classDefiningPreparation)
         {
-            return string.Empty;
+            return "LT,MP,FL,IR,CD,PF,CM,NP";
         }
 
+        /// <summary>Record status (xxx-2000): O original, D delete, I insert, U update.</summary>
         public static string RecordStatusValues()
         {
-            return string.Empty;
+            return "O,D,I,U";
         }
 
+        /// <summary>The international processing categories, one per international rate type (1 to 4).</summary>
         public static string IntlRateUA()
         {
-            return string.Empty;
+            return "UA";
         }
 
         public static string IntlRateUL()
         {
-            return string.Empty;
+            return "UL";
         }
 
         public static string IntlRateUM()
         {
-            return string.Empty;
+            return "UM";
         }
 
         public static string IntlRateUR()
         {
-            return string.Empty;
+            return "UR";
         }
     }
 }

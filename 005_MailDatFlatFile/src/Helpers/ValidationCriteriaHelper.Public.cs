@@ -23,7 +23,8 @@ namespace MailDatFlatFile.Helpers
         /// <summary>
         /// Validates the set whose header is hdrFileFullName at a compliance level and writes the
         /// validation log (tab separated) to hdr folder\ValidationLogs\set-ValTSV.txt. Returns the
-        /// messages; a header that cannot be read gives one Fatal message.
+        /// messages; a header that cannot be read or names a version with no header layout gives
+        /// one Fatal message, and each file of the set without a layout one warning (not read).
         /// </summary>
         public static MDMessageLogger ValidateMailDatSet(string hdrFileFullName, MDImportComplianceLevels complianceLevel)
         {
@@ -34,9 +35,17 @@ namespace MailDatFlatFile.Helpers
                 msgLogger.LogMessage(MDImportErrorLevels.Fatal, MDFiles.HDR.ToString(), MDImportErrorNumbers.GeneralErrorOccurred,
                     string.Join(" ", info.ErrorLog));
             }
+            else if (MailDatCore.CreateTable(MDFiles.HDR, info.MDVersion, msgLogger) == null)
+            {
+                msgLogger.LogMessage(MDImportErrorLevels.Fatal, MDFiles.HDR.ToString(), MDImportErrorNumbers.GeneralErrorOccurred,
+                    "Mail.dat version '" + info.MDVersion + "' is not supported.");
+            }
             else
             {
                 var mdStream = new MDFileStream(info);
+                foreach (MDFiles fileType in mdStream.NotRead)
+                    msgLogger.LogMessage(MDImportErrorLevels.Warning, fileType.ToString(), MDImportErrorNumbers.GeneralErrorOccurred,
+                        "No " + fileType + " record layout for Mail.dat version " + info.MDVersion + "; the file is not read.");
                 var depReferences = new DependentReferences(mdStream);
                 var vHelper = new ValidationHelper(msgLogger);
                 foreach (MDRecordFile file in mdStream.Files)
@@ -81,6 +90,8 @@ namespace MailDatFlatFile.Helpers
                     ComplianceValidationDataExt valData = rule.Clone();
                     string val = row[valData.IDEAllianceFieldCode.Substring(prefix.Length)];
                     PrepareValidationCriteriaCommon(complianceLevel, val, valData.IDEAllianceFieldCode, row, depReferences, mdStream, valData, mdTable, vHelper.MsgLogger);
+                    if (mdStream.NotRead.Any(f => valData.FieldNameRelated == f + " record count"))
+                        valData.ValidFieldDataChoices = string.Empty; // the file was not read, so its count is not judged
                     ValidateField(rowNum, val, valData, vHelper);
                 }
                 row.OnValidate(complianceLevel, rowNum, mdStream, mdTable, mdVersion, depReferences, validationData, vHelper);

@@ -216,7 +216,8 @@ namespace MailDatFlatFile.Helpers
                 case "HDR-1111":
                     // The header count must equal the rows actually read for SEG, written as "=n",
                     // for example "=12". A missing SEG stream gives "=0", so a header that claims
-                    // records for an absent file fails the check.
+                    // records for an absent file fails the check. (A file of the set that has no
+                    // layout, so is not read, is not judged: ValidateFile clears the choice.)
                     valData.ValidFieldDataChoices = "=" + (mdStream.SEG?.RowsCount.ToString() ?? "0");
 
                     valData.FieldNameRelated = "SEG record count";

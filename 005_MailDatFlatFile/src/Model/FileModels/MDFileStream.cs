@@ -1,4 +1,7 @@
+using System;
 using System.Collections.Generic;
+using System.IO;
+using System.Linq;
 using daltebex.CommonX.Enumerations;
 using daltebex.DABOX.MailDatCore;
 
@@ -6,13 +9,16 @@ namespace MailDatFlatFile.Model.FileModels
 {
     /// <summary>
     /// The files of a Mail.dat set read with the layouts of its version: one MDRecordFile per file
-    /// type, null when the set has no such file or no layout of it is known.
+    /// type, null when the set has no such file or no layout of it is known (NotRead lists the latter).
     /// </summary>
     public class MDFileStream
     {
         private readonly Dictionary<MDFiles, MDRecordFile> _files = new Dictionary<MDFiles, MDRecordFile>();
 
         public HDR.Info HeaderInfo { get; private set; }
+
+        /// <summary>The files of the set that have no layout for its version, so are not read.</summary>
+        public List<MDFiles> NotRead { get; private set; }
 
         public MDFileStream(HDR.Info headerInfo)
         {
@@ -23,6 +29,8 @@ namespace MailDatFlatFile.Model.FileModels
                 if (file != null)
                     _files[table.TableNameType] = new MDRecordFile(table, file, headerInfo);
             }
+            NotRead = headerInfo.MDFileFullNamesList.Select(f => (MDFiles)Enum.Parse(typeof(MDFiles), Path.GetExtension(f).TrimStart('.').ToUpper()))
+                .Where(f => !_files.ContainsKey(f)).Distinct().OrderBy(f => f).ToList();
         }
 
         public IEnumerable<MDRecordFile> Files
