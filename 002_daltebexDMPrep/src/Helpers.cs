@@ -70,12 +70,25 @@ namespace daltebex.DMPrep
                 return dialog.ShowDialog() == System.Windows.Forms.DialogResult.OK ? dialog.SelectedPath : cur;
         }
 
-        /// <summary>Creates the folders of the settings that are set.</summary>
+        /// <summary>
+        /// Gives each empty folder setting its default beside the program's files (as on a first
+        /// start, before the home page is saved), then creates the folders.
+        /// </summary>
         public static void CreateDefaultFolders(DMPrepCommon common)
         {
+            string root = GetOrCreateMyDocumentsProgramLocation();
+            if (string.IsNullOrWhiteSpace(common.FolderInBound))
+                common.FolderInBound = Path.Combine(root, "InBound");
+            if (string.IsNullOrWhiteSpace(common.FolderWork))
+                common.FolderWork = Path.Combine(root, "Work");
+            if (string.IsNullOrWhiteSpace(common.FolderOutBound))
+                common.FolderOutBound = Path.Combine(root, "OutBound");
+            if (string.IsNullOrWhiteSpace(common.FolderNonAuto))
+                common.FolderNonAuto = Path.Combine(root, "NonAuto");
+            if (string.IsNullOrWhiteSpace(common.FolderLogs))
+                common.FolderLogs = Path.Combine(root, "Logs");
             foreach (string folder in new[] { common.FolderInBound, common.FolderWork, common.FolderOutBound, common.FolderNonAuto, common.FolderLogs })
-                if (!string.IsNullOrWhiteSpace(folder))
-                    Directory.CreateDirectory(folder);
+                Directory.CreateDirectory(folder);
         }
 
         /// <summary>The version of an output version text, e.g. "18-1"; Unknown for none.</summary>

@@ -241,6 +241,8 @@ namespace daltebex.DMPrep
                     ShowPage(() => new PageHome());
                     break;
                 case "viewer":
+                    ShowPage(() => new PageViewer());
+                    break;
                 case "viewert":
                     CommandViewer();
                     break;

@@ -270,26 +270,32 @@ namespace daltebex.DABOEF
             {
                 if (_cancelRequested)
                     break;
+                int logged = MsgLogger.Messages.Count;
                 string hdrFile = GetSetHeaderFile(input, options.InputFilesPath, options.WorkPathRoot);
-                if (hdrFile == null)
-                    continue;
                 string setName = Path.GetFileNameWithoutExtension(input);
-
-                OnStatusMsg("Converting " + setName);
-                string dbName = _dbName + "_" + Guid.NewGuid().ToString("N");
-                string connStr = WorkDatabaseConnectionString(null, dbName);
-                try
+                bool ok = false;
+                if (hdrFile != null)
                 {
-                    if (LoadMailDatData(connStr, dbName, hdrFile, false, null, null)
-                        && ChangeMailDatFields(connStr, options.ChangerMailDatFields)
-                        && (options.MDVersionOutputFiles == MailDatVersionIDTypes.Unknown || options.MDVersionOutputFiles == MDVersionID
-                            || ConvertMailDatDB(connStr, options.MDVersionOutputFiles)))
-                        ExportMailDatData(connStr, options.OutputFilesPath, setName, setName);
+                    OnStatusMsg("Converting " + setName);
+                    string dbName = _dbName + "_" + Guid.NewGuid().ToString("N");
+                    string connStr = WorkDatabaseConnectionString(null, dbName);
+                    try
+                    {
+                        ok = LoadMailDatData(connStr, dbName, hdrFile, false, null, null)
+                            && ChangeMailDatFields(connStr, options.ChangerMailDatFields)
+                            && (options.MDVersionOutputFiles == MailDatVersionIDTypes.Unknown || options.MDVersionOutputFiles == MDVersionID
+                                || ConvertMailDatDB(connStr, options.MDVersionOutputFiles))
+                            && ExportMailDatData(connStr, options.OutputFilesPath, setName, setName) != null;
+                    }
+                    finally
+                    {
+                        DropDatabase(dbName);
+                    }
                 }
-                finally
-                {
-                    DropDatabase(dbName);
-                }
+                // The run window shows status messages only: a set that failed tells its errors there too.
+                if (!ok)
+                    foreach (MDMessage message in MsgLogger.Messages.Skip(logged).Where(m => m.ErrorLevel >= MDImportErrorLevels.Error).ToList())
+                        OnStatusMsg(message.ErrorDescription);
             }
         }
 

@@ -13,7 +13,8 @@ namespace daltebex.DABOEF
 {
     /// <summary>
     /// Merges Mail.dat sets of one version into one set with a new job id: the sets are loaded
-    /// one after the other into one work database, every record taking the new job id; the
+    /// one after the other into one work database, every record taking the new job id (a later
+    /// set's COM header and container ids that the merged set has already get new ones); the
     /// merged set keeps the first set's current header record (with the new job id, job name
     /// and number, and the record counts of the merged files), is converted to the output
     /// version, written to OutputFilesPath and zipped. Only the files that have a record layout
@@ -73,6 +74,9 @@ namespace daltebex.DABOEF
                         break;
                     }
                     version = info.MDVersion;
+                    MDRenumberedKeys.Clear();
+                    if (hdr != hdrFiles[0])
+                        RenumberKeys(connStr, info);
                     int errors = LoadAndValidate(connStr, dbName, hdr, o.ValidateInputFiles ? o.MDComplianceLevel : 0, o.ValidateParentChildPieceCounts, null,
                         new MergeDataWriter(o.JobIDOutputData, hdr == hdrFiles[0]));
                     if (errors < 0 || (errors > 0 && o.ValidationErrorsAreFatal))
@@ -145,6 +149,46 @@ namespace daltebex.DABOEF
             }
         }
 
+        /// <summary>
+        /// Gives the keys of a later set that the merge database holds already new numbers, not
+        /// used by either (MDRenumberedKeys): the COM header ids of its CHR records and the
+        /// container ids of its ICR records. The tables' merge hooks write them into the set's
+        /// records as they are read, into the keys and the fields that refer to them.
+        /// </summary>
+        private void RenumberKeys(string connStr, HDR.Info info)
+        {
+            foreach (var key in new[] { new { File = MDFiles.CHR, Field = "COMHeaderID", KeyFile = MDFiles.CHR }, new { File = MDFiles.ICR, Field = "ContainerID", KeyFile = MDFiles.CSM } })
+            {
+                string file = GetSetFileName(info, key.File);
+                MailDatTableImportBase table = CreateTable(key.File, info.MDVersion, MsgLogger);
+                if (file == null || table == null || GetTableColumns(connStr, key.File.ToString()).Count == 0)
+                    continue;
+                table.InitTableInfo(string.Empty, key.File + "Temp", key.File.ToString(), 0);
+                int field = table.FieldMapping.FindIndex(f => f.Name == key.Field), job = table.FieldMapping.FindIndex(f => f.NameUpperCase == "JOBID");
+                var merged = new HashSet<string>();
+                using (var conn = new SqlConnection(connStr))
+                using (var cmd = new SqlCommand("Select [" + key.Field + "] From [" + key.File + "]", conn))
+                {
+                    conn.Open();
+                    using (SqlDataReader reader = cmd.ExecuteReader())
+                        while (reader.Read())
+                            merged.Add(Convert.ToString(reader[0]).Trim());
+                }
+                var keys = ReadRecords(file, info, table.RecordSize).Select(r => table.SplitRecord(r))
+                    .Select(r => new { Job = r[job], Value = r[field].Trim() }).Distinct().ToList();
+                var taken = new HashSet<string>(merged.Concat(keys.Select(k => k.Value)));
+                int next = 0;
+                foreach (var k in keys.Where(k => merged.Contains(k.Value)))
+                {
+                    string newKey;
+                    do
+                        newKey = (++next).ToString().PadLeft(table.FieldMapping[field].Length, '0');
+                    while (!taken.Add(newKey));
+                    MDRenumberedKeys.AddKey(k.Job, k.Value, key.KeyFile, newKey);
+                }
+            }
+        }
+
         /// <summary>The options that work on files without a record layout here are reported, not done.</summary>
         private void WarnOptionsWithoutLayout(MDMergerOptions o)
         {
@@ -161,8 +205,9 @@ namespace daltebex.DABOEF
 
         /// <summary>
         /// Writes the records of one set into the merge database: the tables are made by the
-        /// first set, each record takes the merged job id, and the header records of the later
-        /// sets stay in the temp table (for their validation) out of the merged header.
+        /// first set, each record takes the merged job id and its renumbered keys (the table's
+        /// merge hooks), and the header records of the later sets stay in the temp table (for
+        /// their validation) out of the merged header.
         /// </summary>
         private class MergeDataWriter : IDataWriter
         {
@@ -170,7 +215,6 @@ namespace daltebex.DABOEF
             private readonly SqlDataWriter _tempWriter = new SqlDataWriter { RefreshTempTablesOnly = true };
             private readonly string _jobID;
             private readonly bool _firstSet;
-            private int _jobIDIndex;
 
             public MergeDataWriter(string jobID, bool firstSet)
             {
@@ -195,7 +239,7 @@ namespace daltebex.DABOEF
 
             public void Initialize(MailDatCore.ThreadContextWriteTable context, List<string> messagesList)
             {
-                _jobIDIndex = context.Table.FieldMapping.FindIndex(f => f.NameUpperCase == "JOBID");
+                context.Table.MDJobIDMerge = _jobID;
                 if (_firstSet || GetTableColumns(context.ConnStrInUse, context.Table.TableNameFinal).Count == 0)
                     _writer.Initialize(context, messagesList);
                 else
@@ -204,8 +248,7 @@ namespace daltebex.DABOEF
 
             public bool RowRead(MailDatCore.ThreadContextWriteTable context, string[] fieldMapping)
             {
-                if (_jobIDIndex >= 0)
-                    fieldMapping[_jobIDIndex] = _jobID;
+                context.Table.SetMergeRenumberedFieldValues(fieldMapping);
                 return true;
             }
 

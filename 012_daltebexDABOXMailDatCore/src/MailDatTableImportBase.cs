@@ -152,10 +152,32 @@ namespace daltebex.DABOX.MailDatCore
             return " ORDER BY " + TableNameFinal + ".[" + TableNameType + "ID]";
         }
 
-        /// <summary>The value a field gets when jobs are merged; unchanged by default.</summary>
+        /// <summary>
+        /// The value a field gets when jobs are merged: the merged job id, a COM header id renumbered
+        /// for the record's job (MDRenumberedKeys), other fields unchanged.
+        /// </summary>
         protected virtual void GetMergeRenumberedFieldValue(int fieldPosition, string fieldDataIn, ref string fieldDataOut)
         {
-            fieldDataOut = fieldDataIn;
+            switch (FieldMapping[fieldPosition].NameUpperCase)
+            {
+                case "JOBID":
+                    MDJobIDOrig = fieldDataIn;
+                    fieldDataOut = MDJobIDMerge;
+                    break;
+                case "COMHEADERID":
+                    fieldDataOut = MDRenumberedKeys.GetKeyID(MDJobIDOrig, fieldDataIn, MDFiles.CHR) ?? fieldDataIn;
+                    break;
+                default:
+                    fieldDataOut = fieldDataIn;
+                    break;
+            }
+        }
+
+        /// <summary>Gives the fields of a record being merged their merged values, in field order (JobID first).</summary>
+        public void SetMergeRenumberedFieldValues(string[] fieldData)
+        {
+            for (int i = 0; i < fieldData.Length && i < FieldMapping.Count; i++)
+                GetMergeRenumberedFieldValue(i, fieldData[i], ref fieldData[i]);
         }
 
         /// <summary>Appends the UPDATE that renumbers the keys of the current row; none by default.</summary>

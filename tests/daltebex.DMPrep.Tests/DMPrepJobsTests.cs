@@ -144,6 +144,68 @@ namespace daltebex.DMPrep.Tests
         }
 
         [Fact]
+        public void On_a_first_start_the_folders_get_defaults_and_a_merge_writes_its_output()
+        {
+            File.Delete(Path.Combine(Helpers.GetOrCreateMyDocumentsProgramLocation(), "DMPrepCommon.XML"));
+            var common = new DMPrepCommon();
+            // As every job page does before it runs.
+            Helpers.CreateDefaultFolders(common);
+            MDMergerOptions options = MergerOptions(new List<string>
+            {
+                Zip(MailDatSets.Set2401(MailDatSets.NewFolder()), MailDatSets.NewFolder()),
+                Zip(MailDatSets.Set2401(MailDatSets.NewFolder()), MailDatSets.NewFolder())
+            }, "MRGJOB01", common.FolderOutBound);
+            options.WorkPathRoot = common.FolderWork;
+            File.Delete(Path.Combine(common.FolderOutBound, "MRG0001.zip"));
+            using (MDProcessBase merge = Engine(new MDMgrContext(options)))
+                merge.Run();
+            Assert.True(File.Exists(Path.Combine(common.FolderOutBound, "MRG0001.zip")));
+        }
+
+        [Fact]
+        public void A_merge_renumbers_the_later_set_s_overlapping_com_header_and_container_ids_in_every_record()
+        {
+            // Both sets: COM header CH000001, containers 000001 (two ICR records) and 000002.
+            var inputs = Enumerable.Range(0, 2).Select(i =>
+            {
+                string hdr = MailDatSets.Set2401(MailDatSets.NewFolder());
+                MailDatSets.Write(Path.GetDirectoryName(hdr), "SET2401", false, "\r\n", new Dictionary<MDFiles, IEnumerable<string>>
+                {
+                    [MDFiles.ICR] = new[] { "000001", "000001", "000002" }.Select(c => MailDatSets.Record(MDFiles.ICR, "24-1",
+                        new Dictionary<string, string> { ["JobID"] = "J0000002", ["ContainerID"] = c, ["RecordStatus"] = "O" })).ToList()
+                });
+                return Zip(hdr, MailDatSets.NewFolder());
+            }).ToList();
+            string output = MailDatSets.NewFolder();
+            using (MDProcessBase merge = Engine(new MDMgrContext(MergerOptions(inputs, "MRGJOB01", output))))
+                merge.Run();
+
+            List<string> comHeaderIDs = Records(output, "MRG0001", MDFiles.CHR).Select(r => r["COMHeaderID"]).OrderBy(id => id).ToList();
+            Assert.Equal(2, comHeaderIDs.Distinct().Count());
+            foreach (MDFiles file in new[] { MDFiles.CDR, MDFiles.CBR, MDFiles.CFR })
+                Assert.Equal(comHeaderIDs, Records(output, "MRG0001", file).Select(r => r["COMHeaderID"]).OrderBy(id => id));
+            // Four containers, each with the ICR records of its set.
+            Assert.Equal(new[] { 1, 1, 2, 2 }, Records(output, "MRG0001", MDFiles.ICR).GroupBy(r => r["ContainerID"]).Select(g => g.Count()).OrderBy(n => n));
+        }
+
+        [Fact]
+        public void A_conversion_of_a_zip_without_header_tells_the_run_window_why()
+        {
+            string zip = Path.Combine(MailDatSets.NewFolder(), "NOHDR.zip");
+            using (ZipArchive archive = ZipFile.Open(zip, ZipArchiveMode.Create))
+                archive.CreateEntry("NOHDR.epd");
+            var status = new List<string>();
+            using (MDProcessBase convert = Engine(new MDMgrContext(new MDConverterOptions
+                { ProcessName = "Converter", InputFileFullNamesList = new List<string> { zip }, WorkPathRoot = MailDatSets.NewFolder() })))
+            {
+                // As PresenterWindowRun writes the status messages into its log.
+                convert.StatusMsgEvent += (s, e) => status.Add(e.StatusMsg);
+                convert.Run();
+            }
+            Assert.Contains(status, m => m.StartsWith("No header file in"));
+        }
+
+        [Fact]
         public void A_set_is_split_into_one_part_per_container_id_range()
         {
             const string v = "24-1";
