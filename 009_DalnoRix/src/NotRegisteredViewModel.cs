@@ -119,6 +119,10 @@ namespace DalnoRix
                         ? "The license registration key for this product is expired"
                         : "The license registration key for this product is either not valid or has not been validated yet.";
             }
+            else
+            {
+                IsNotRegistered = false;
+            }
         }
 
         /// <summary>
