@@ -148,7 +148,7 @@ namespace DalnoRix
             }
         }
 
-        // This content is hosted at header panel of the TileItem
+        // The page itself: the copy the user works in
         public System.Windows.Controls.UserControl ViewContent
         {
             get { return viewContent; }
@@ -159,7 +159,7 @@ namespace DalnoRix
             }
         }
 
-        // This is a content of page itself
+        // A copy of the page, hosted as its thumbnail in the page list
         public System.Windows.Controls.UserControl View
         {
             get { return view; }
