@@ -8,8 +8,7 @@ namespace DalnoRix
     public partial class DatPreCheckResultView : UserControl
     {
         /// <summary>
-        /// Loads the grid whose rows take their colour and weight from ItemType and ResultCode
-        /// triggers.
+        /// Loads the grid whose rows take their colour and weight from FileStatus triggers.
         /// </summary>
         public DatPreCheckResultView()
         {

@@ -49,6 +49,7 @@ namespace DalnoRix
         }
 
         public DelegateCommand<object> SendTestEmailCommand { get; private set; }
+        public DelegateCommand<object> SaveNotificationCommand { get; private set; }
 
         public NotificationFileCleanUpReminderViewModel(ObservableCollection<Recipient> recipients, Recipient selected, Repository repository) : base(recipients, selected, repository)
         {
@@ -70,6 +71,7 @@ namespace DalnoRix
         private void CreateCommands()
         {
             SendTestEmailCommand = new DelegateCommand<object>(a => SendTestEmailAsync(), p => CanSend());
+            SaveNotificationCommand = new DelegateCommand<object>(a => Notification.Save());
         }
 
         /// <summary>

@@ -16,6 +16,7 @@ namespace DalnoRix
         private readonly Func<Recipient, bool> subscribed;
         private readonly Func<Notification, int> schedule;
         private Notification notification;
+        private string restartMessage;
 
         protected NotificationTestEmailViewModel(ObservableCollection<Recipient> recipients, Recipient selected, Repository repository,
             string name, Func<Recipient, bool> subscribed, Func<Notification, int> schedule = null)
@@ -27,6 +28,7 @@ namespace DalnoRix
             if (schedule != null)
             {
                 Notification = Repository.GetNotification();
+                Notification.ShowRestartMessage += (s, e) => RestartMessage = "Please restart PWC service to apply changes!";
             }
             SendTestEmailCommand = new DelegateCommand<object>(a => SendTestEmailAsync(), p => CanSend());
             SaveNotificationCommand = new DelegateCommand<object>(a => Notification.Save(), p => Notification != null);
@@ -36,6 +38,13 @@ namespace DalnoRix
         {
             get { return notification; }
             set { notification = value; OnPropertyChanged("Notification"); }
+        }
+
+        /// <summary>Shown once a schedule that the service reads only when it starts has changed.</summary>
+        public string RestartMessage
+        {
+            get { return restartMessage; }
+            set { restartMessage = value; OnPropertyChanged("RestartMessage"); }
         }
 
         public DelegateCommand<object> SendTestEmailCommand { get; private set; }
