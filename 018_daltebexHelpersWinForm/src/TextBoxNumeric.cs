@@ -1,6 +1,5 @@
 using System;
 using System.Globalization;
-using System.Runtime.InteropServices;
 using System.Windows.Forms;
 
 namespace daltebex.Helpers.WinForm
@@ -23,9 +22,6 @@ namespace daltebex.Helpers.WinForm
         private string _decimalSeparator;
         private string _groupSeparator;
         private string _negativeSign;
-
-        [DllImport("user32.dll", ExactSpelling = true, CharSet = CharSet.Auto)]
-        public static extern bool MessageBeep(int type);
 
         /// <summary>
         /// Specifies whether this control allows negative values.
@@ -93,7 +89,7 @@ namespace daltebex.Helpers.WinForm
                             e.Handled = true;
 
                             // Audible.
-                            MessageBeep(0);
+                            System.Media.SystemSounds.Beep.Play();
                         }
                     }
                 }

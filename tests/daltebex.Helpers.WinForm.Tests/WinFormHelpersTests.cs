@@ -58,8 +58,7 @@ namespace daltebex.Helpers.WinForm.Tests
                 bool Swallowed(char key)
                 {
                     var e = new KeyPressEventArgs(key);
-                    try { typeof(Control).GetMethod("OnKeyPress", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(box, new object[] { e }); }
-                    catch (TargetInvocationException ex) when (ex.InnerException is System.EntryPointNotFoundException || ex.InnerException is System.DllNotFoundException) { }  // the beep is Windows' own
+                    typeof(Control).GetMethod("OnKeyPress", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(box, new object[] { e });  // the beep throws nothing under Mono
                     return e.Handled;
                 }
                 string separator = System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator;
