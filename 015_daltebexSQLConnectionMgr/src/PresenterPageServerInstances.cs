@@ -76,21 +76,6 @@ namespace daltebex.SQLConnectionMgr
             GetwbDbXml();
             ReadWbDbXml();
             CreateCommands();
-            // Attached after ReadWbDbXml because WbDbConnection is assigned there.
-            this.WbDbConnection.PropertyChanged += (s, prop) =>
-            {
-                if (prop.PropertyName == "ServerInstance" || prop.PropertyName == "LocalInstance" || prop.PropertyName == "UserID" || prop.PropertyName == "Password")
-                {
-                    // Clearing the server name leaves nothing to save, so the page counts as
-                    // clean. Any other change to either name marks it dirty.
-                    if (String.IsNullOrWhiteSpace(WbDbConnection.ServerInstance))
-                    {
-                        _isDirty = false;
-                        return;
-                    }
-                    _isDirty = true;
-                }
-            };
         }
         /// <summary>
         /// Runs on a worker thread, and e.Argument is the server string passed to RunWorkerAsync.
@@ -217,6 +202,21 @@ namespace daltebex.SQLConnectionMgr
                 LogErrorAndShowAlert("wbdb.xml file is corrupted and can't be read");
             }
             WbDbConnection = (DataBaseConnection)serializer.Deserialize(root.CreateReader());         
+            // Attached here because each read (Cancel too) sets a new WbDbConnection.
+            this.WbDbConnection.PropertyChanged += (s, prop) =>
+            {
+                if (prop.PropertyName == "ServerInstance" || prop.PropertyName == "LocalInstance" || prop.PropertyName == "UserID" || prop.PropertyName == "Password")
+                {
+                    // Clearing the server name leaves nothing to save, so the page counts as
+                    // clean. Any other change to either name marks it dirty.
+                    if (String.IsNullOrWhiteSpace(WbDbConnection.ServerInstance))
+                    {
+                        _isDirty = false;
+                        return;
+                    }
+                    _isDirty = true;
+                }
+            };
         }
         /// <summary>
         /// Runs on the refresh worker thread. Each row is handed to the UI thread separately

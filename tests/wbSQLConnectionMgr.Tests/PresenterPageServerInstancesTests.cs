@@ -76,7 +76,7 @@ namespace wbSQLConnectionMgr.Tests
         }
 
         [Fact]
-        public void A_local_instance_given_must_pass_too_and_cancel_returns_to_the_saved_instances()
+        public void A_local_instance_given_must_pass_too_and_cancel_returns_to_the_saved_instances_which_an_edit_can_save_again()
         {
             var presenter = Presenter();
             string server = "127.0.0.1," + sql.Port, local = "localhost," + sql.Port, unreachable = "127.0.0.1," + StandIn.FreePort();
@@ -98,6 +98,8 @@ namespace wbSQLConnectionMgr.Tests
             presenter.CancelCommand.Execute(null);
             Assert.Equal((server, local), (presenter.WbDbConnection.ServerInstance, presenter.WbDbConnection.LocalInstance));
             Assert.False(presenter.CancelCommand.CanExecute(null));
+            presenter.WbDbConnection.ServerInstance = "elsewhere";
+            Assert.True(presenter.SaveCommand.CanExecute(null));
         }
 
         [Fact]
