@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
+using System.Xml.Linq;
 
 namespace DataLayer
 {
@@ -126,6 +127,31 @@ namespace DataLayer
                 groups.Add(group);
             }
             return groups;
+        }
+
+        /// <summary>
+        /// Adds the notification events of their XML (the logged events that the engine raises, by
+        /// name) that wbdb lacks, then raises NotificationEventsReadFromXml.
+        /// </summary>
+        private void ReadNotificationEventsFromXml()
+        {
+            try
+            {
+                foreach (XElement e in XElement.Parse(Properties.ResourcePath.NotificationEvents).Elements("NotificationEvent"))
+                {
+                    if (Convert.ToInt32(Scalar(WbdbName, "SELECT COUNT(*) FROM [MailDropNotificationEvent] WHERE [EventName] = @name", P("@name", (string)e.Element("EventName")))) == 0)
+                    {
+                        NonQuery(WbdbName, "INSERT INTO [MailDropNotificationEvent] ([EventName], [Header], [Subject], [Message], [IsNegative], [EventOrder]) VALUES (@name, @header, @subject, @message, @negative, @order)",
+                            P("@name", (string)e.Element("EventName")), P("@header", (string)e.Element("Header")), P("@subject", (string)e.Element("Subject")),
+                            P("@message", (string)e.Element("Message")), P("@negative", (bool)e.Element("IsNegative")), P("@order", (int)e.Element("EventOrder")));
+                    }
+                }
+                NotificationEventsReadFromXml?.Invoke(this, EventArgs.Empty);
+            }
+            catch (Exception ex)
+            {
+                logger.ErrorException("Cannot read the notification events from XML", ex);
+            }
         }
 
         public Task<List<Role>> GetRolesTask()

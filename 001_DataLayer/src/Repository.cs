@@ -90,7 +90,7 @@ namespace DataLayer
         public UserSettingsManager UserSettingsManager => userSettingsManager ?? (userSettingsManager = new UserSettingsManager());
 
         /// <summary>
-        /// Raised after the notification events have been read again from their XML file.
+        /// Raised after the notification events have been read again from their XML (ResourcePath.NotificationEvents).
         /// </summary>
         public event EventHandler NotificationEventsReadFromXml;
 
@@ -126,6 +126,7 @@ namespace DataLayer
                 return ConnectionResult.ErrorCannotConnectToDb;
             }
             connectionString = wbdbConnectionString;
+            ReadNotificationEventsFromXml();
             return ConnectionResult.Success;
         }
 

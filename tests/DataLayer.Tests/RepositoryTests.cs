@@ -51,10 +51,14 @@ namespace DataLayer.Tests
             cat.Delete();
             Assert.Empty(repo.GetDPCRecipients());
 
-            // A logged event of a job goes to the enabled lists subscribed to it.
+            // wbdb gets the logged events that the engine raises from their XML, once; a logged
+            // event of a job goes to the enabled lists subscribed to it.
+            bool read = false;
+            repo.NotificationEventsReadFromXml += (s, e) => read = true;
+            Assert.Equal(ConnectionResult.Success, repo.GetConnectionString());
+            Assert.True(read);
             db.Exec("INSERT INTO [MDSMDistributionList] ([DistributionListName]) VALUES ('Ops')");
             db.Exec("INSERT INTO [MDSMDistributionList] ([DistributionListName], [IsDisabled]) VALUES ('Off', 1)");
-            db.Exec("INSERT INTO [MailDropNotificationEvent] ([EventName], [Header], [Subject], [Message], [IsNegative], [EventOrder]) VALUES ('Rejected', 'H', 'Job rejected', 'was rejected', 1, 5)");
             long ops = repo.GetDistributionsTask().Result.Single(l => l.DistributionListName == "Ops").MDSMDistributionListID;
             long off = repo.GetDistributionsTask().Result.Single(l => l.DistributionListName == "Off").MDSMDistributionListID;
             db.Exec($"INSERT INTO [MailDropEventDL] ([MailDropNotificationEventID], [MDSMDistributionListID]) SELECT [MailDropNotificationEventID], {ops} FROM [MailDropNotificationEvent]");
@@ -69,9 +73,9 @@ namespace DataLayer.Tests
             Assert.Equal(ops, group.GroupID);
             Assert.Equal("Ops", group.GroupNameEnt);
             var logged = group.Events.Single();
-            Assert.Equal("Job rejected", logged.Subject);
+            Assert.Equal("Rejected", logged.Subject);
             Assert.True(logged.IsNegative);
-            Assert.Equal(5, logged.Order);
+            Assert.Equal(3, logged.Order);
             Assert.Equal("ops@mail.example", repo.GetSubscribers(group.GroupID).Single().EMailAddress);
             Assert.Empty(repo.GetSubscribedLoggedNotificationEventsEnt(job, "Unknown event"));
         }

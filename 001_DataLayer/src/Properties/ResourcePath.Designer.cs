@@ -57,6 +57,15 @@ namespace DataLayer.Properties {
         }
         
         /// <summary>
+        ///   Looks up the localized string resource NotificationEvents.
+        /// </summary>
+        internal static string NotificationEvents {
+            get {
+                return ResourceManager.GetString("NotificationEvents", resourceCulture);
+            }
+        }
+        
+        /// <summary>
         ///   Looks up the localized string resource Path.
         /// </summary>
         internal static string Path {
