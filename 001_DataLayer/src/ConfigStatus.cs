@@ -786,6 +786,10 @@ namespace DataLayer
                     default:
                         break;
                 }
+                // The suite's S3 endpoint, when set, serves the same bucket and key (path style).
+                string awsServiceUrl = daltebex.CommonX.SuiteSettings.Get("AwsServiceUrl");
+                if (!string.IsNullOrEmpty(awsServiceUrl) && downloadBlobPath != null)
+                    downloadBlobPath = awsServiceUrl.TrimEnd('/') + new Uri(downloadBlobPath).AbsolutePath;
 
                 string backupAwsDirPath = Path.Combine(UNCMDRClient, backupAWSDownload);
                 if (!Directory.Exists(backupAwsDirPath))

@@ -2,7 +2,9 @@ using System;
 using System.IO;
 using System.IO.Compression;
 using System.Linq;
+using System.Net;
 using DataLayer;
+using Suite.Tests.Common;
 using Xunit;
 
 namespace DataLayer.Tests
@@ -19,16 +21,13 @@ namespace DataLayer.Tests
         }
 
         /// <summary>
-        /// The client comes from a fixed S3 address that can't be reached here, so the zip is put
-        /// where the downloaded copy is kept (LatestAWSDownload\UNKNOWN_site); the client is then
-        /// unpacked from there as after a download.
+        /// Puts the client zip on the AWS stand-in, at the bucket and key of the client's S3 address.
         /// </summary>
-        static void PutClientZip(string client, string site, bool is64)
+        static void PutClientZip(StandIn aws, string site, bool is64)
         {
             string bits = is64 ? "64" : "32";
-            string dir = Path.Combine(client, "LatestAWSDownload", "UNKNOWN_" + site);
-            Directory.CreateDirectory(dir);
-            using (var zip = ZipFile.Open(Path.Combine(dir, "MDRClient_win" + bits + "_" + site + ".zip"), ZipArchiveMode.Create))
+            var bytes = new MemoryStream();
+            using (var zip = new ZipArchive(bytes, ZipArchiveMode.Create, true))
             {
                 foreach (var entry in new[] { "MDRClient.bat", "lib/client.jar", "config/log4j.properties", "config/mdrsettings.conf" })
                 {
@@ -36,6 +35,8 @@ namespace DataLayer.Tests
                         w.Write("from zip: " + entry);
                 }
             }
+            using (var web = new WebClient())
+                web.UploadData($"http://127.0.0.1:{aws.Port}/downloads.daltebex.com/MDRClient/{site}{bits}/MDRClient-win{bits}-{site}.zip", "PUT", bytes.ToArray());
         }
 
         [Fact]
@@ -44,10 +45,13 @@ namespace DataLayer.Tests
             ConfigStatus config = repo.CreateNewConfig(MDSMSite.TEM);
             string client = Path.Combine(db.WorkDir, "TEM", "MDRClient-win64");
             config.UNCMDRClient = client;
-            PutClientZip(client, "TEM", repo.Is64Bit);
             var progress = new JobProgressInfo();
-
-            Assert.True(config.InitFromTemplate(progress));
+            using (var aws = new StandIn("Aws"))
+            {
+                TestSettings.Set("AwsServiceUrl", "http://127.0.0.1:" + aws.Port);
+                PutClientZip(aws, "TEM", repo.Is64Bit);
+                Assert.True(config.InitFromTemplate(progress));
+            }
 
             // The client is unpacked next to its settings, which survive the update.
             Assert.Equal("from zip: lib/client.jar", File.ReadAllText(Path.Combine(client, "lib", "client.jar")));
