@@ -428,6 +428,7 @@ public partial class ScraperDataflowController : IDisposable
                 }
             }
 
+            var previous = scraperData.CurrentJobItem;
             // The literal "multiple" (any case) means "take the only statement" when the job holds
             // exactly one. With two or more, the exact ID match below runs and usually yields
             // null.
@@ -443,6 +444,15 @@ public partial class ScraperDataflowController : IDisposable
                 scraperData.CurrentJobItem =
                     searchDetailsPage.PostageStatements.FirstOrDefault(
                         p => p.StatementID == scraperData.ScraperSettings.PostageStatementID);
+            }
+
+            // Reopened after Back in the UPD chain, the statement keeps the mail owner and the
+            // periodical flag that the steps before read from its page, for SendUpdToPWN.
+            if (previous != null && previous.StatementID == scraperData.CurrentJobItem?.StatementID)
+            {
+                scraperData.CurrentJobItem.MailOwnerCRID = previous.MailOwnerCRID;
+                scraperData.CurrentJobItem.MailOwnerName = previous.MailOwnerName;
+                scraperData.CurrentJobItem.IsPeriodical = previous.IsPeriodical;
             }
 
             // ChildJobs is swapped from the single job row set in Search to every statement of

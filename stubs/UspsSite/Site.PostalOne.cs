@@ -167,15 +167,19 @@ namespace UspsSiteStandIn
         {
             string jobId = c.Request.Query["jobId"];
             var statements = Statements.Where(s => s.JobId == jobId).ToList();
+            // A master's row is followed by its children of the job, indented; the rest come after.
             var rows = new StringBuilder("<table id=\"row\"><tr>" + string.Concat(Enumerable.Range(0, 9).Select(i => "<th>C" + i + "</th>")) + "</tr>");
             if (statements.Count == 0)
                 rows.Append("<tr><td>No records found</td></tr>");
-            foreach (var s in statements)
-                rows.Append("<tr><td><a href=\"/postal1/postage_statements_prior_rate_case/view_statement.cfm?psId=" + E(s.Id) + "\">PS# " + E(s.Id) + "</a> " +
+            var children = statements.Where(m => m.IsMaster).SelectMany(m => m.Children).ToList();
+            foreach (var s in statements.Where(s => !children.Contains(s.Id)).SelectMany(s => new[] { s }.Concat(statements.Where(x => s.Children.Contains(x.Id)))))
+                rows.Append("<tr><td>" + (children.Contains(s.Id) ? "&nbsp;&nbsp;&nbsp;&nbsp;&nbsp;" : "") +
+                    "<a href=\"/postal1/postage_statements_prior_rate_case/view_statement.cfm?psId=" + E(s.Id) + "\">" + (s.IsMaster ? "Master Statement " : "PS# ") + E(s.Id) + "</a> " +
                     "<a href=\"javascript:openDownload('/RbvsWeb/dashboard/downloadDetails/" + E(s.Id) + ".html')\">Download</a></td>" +
                     "<td>" + E(s.Form) + "</td>" + string.Concat(Enumerable.Range(2, 6).Select(i => "<td></td>")) + "<td>" + E(s.Status) + "</td></tr>");
             rows.Append("<tr><td colspan=\"9\">" + statements.Count + " statement(s)</td></tr></table>");
-            string qal = statements.Count > 0 ? "<a id=\"SINGLE_QUALIFICATION_RPT\" href=\"/EDocsWeb/display_container.do?jobId=" + E(jobId) + "\">Qualification Report</a>" : "";
+            string qal = statements.Count == 1 ? "<a id=\"SINGLE_QUALIFICATION_RPT\" href=\"/EDocsWeb/display_container.do?jobId=" + E(jobId) + "\">Qualification Report</a>" :
+                statements.Count > 1 ? "<a id=\"MULTIPLE_QUALIFICATION_RPT\" href=\"/RbvsWeb/dashboard/listQualificationReports.html?jobId=" + E(jobId) + "\">Qualification Reports</a>" : "";
             await Html(c, "Job Detail", "<h2>Job " + E(jobId) + "</h2>" + rows + qal, SecureScript(c));
         }
 
@@ -188,7 +192,7 @@ namespace UspsSiteStandIn
             switch (c.Request.Query["type"].ToString())
             {
                 case "csv":
-                    await Download(c, s.Id + ".csv", "text/csv", System.IO.File.ReadAllBytes(s.CsvPath));
+                    await Download(c, s.Id + ".csv", "text/csv", Encoding.UTF8.GetBytes(s.Csv(Statements)));
                     break;
                 case "pdf":
                     await Download(c, s.Id + ".pdf", "application/pdf", Pdf("Postage Statement " + s.Id, "PS Form " + s.Form, "Net Postage Due " + s.Get("Net Postage Due")));
@@ -199,21 +203,55 @@ namespace UspsSiteStandIn
             }
         }
 
+        /// <summary>
+        /// A statement page with its tables where the parsers read them: 0 the status (printed as
+        /// "Planned"), 2 the issue date, 3-7 the Header, Mailing Group, Mailing, Postage and
+        /// Transaction Detail blocks, 8 the status label, 10 the Permit Holder, Mailing Agent and
+        /// Mail Owner (name and address in row 0, CRID in row 3, cells 1, 3 and 5; a 3541's parties
+        /// in row 1), 11 the other blocks, 12 the postage lines and 13 a master's children.
+        /// </summary>
         async Task StatementPage(HttpContext c, bool printable)
         {
-            var s = Statements.FirstOrDefault(x => x.Id == c.Request.Query[printable ? "postage_statement_seq_no" : "psId"].ToString());
+            var all = Statements;
+            var s = all.FirstOrDefault(x => x.Id == c.Request.Query[printable ? "postage_statement_seq_no" : "psId"].ToString());
             if (s == null)
             {
                 await Html(c, "Postage Statement", "<p>Error: Postage statement is NOT FOUND!</p>");
                 return;
             }
+            string Row(params string[] cells) => "<tr>" + string.Concat(cells.Select(v => "<td>" + v + "</td>")) + "</tr>";
+            string Table(IEnumerable<string> rows) => "<table border=\"1\">" + string.Concat(rows) + "</table>";
+            string Lines(IEnumerable<string> lines) => string.Join("<br>", lines.Select(E));
+            string Block(string name, IEnumerable<KeyValuePair<string, string>> fields) => Table(new[] { Row("<b>" + E(name) + "</b>", "") }.Concat(fields.Select(f => Row(E(f.Key), E(f.Value)))));
+            var blocks = new[] { "Header", "Mailing Group", "Mailing", "Postage", "Transaction Detail" };
+            var parties = new[] { "Permit Holder", "Mailing Agent", "Mail Owner" }.Select(p => (Name: p, Lines: s.Party(p))).ToArray();
             var body = new StringBuilder("<table><tr><td><span>" + E(s.Status) + "</span></td></tr></table>");
-            body.Append("<h2>PS Form " + E(s.Form) + " Postage Statement " + E(s.Id) + "</h2>");
+            body.Append(Table(new[] { Row(s.IsMaster ? E(s.Form + " " + s.Id) : "PS Form " + E(s.Form) + " Postage Statement " + E(s.Id)) }));
             body.Append("<table><tr><td>Issue Date: " + s.Date.ToString("MM/dd/yyyy", Us) + "</td></tr></table>");
             if (!printable)
                 body.Append("<p><a class=\"REGISTER_EE\" href=\"view_register.cfm?psId=" + E(s.Id) + "\">Register</a> " +
                     "<a class=\"CONFIRMATION_EE\" href=\"view_confirmation.cfm?psId=" + E(s.Id) + "\">Confirmation</a></p>");
-            body.Append("<table border=\"1\">" + string.Concat(s.Fields.Select(f => "<tr><td>" + E(f.Key) + "</td><td>" + E(f.Value) + "</td></tr>")) + "</table>");
+            foreach (var name in blocks)
+                body.Append(Block(name, s.Blocks.TryGetValue(name, out var fields) ? fields : new List<KeyValuePair<string, string>>()));
+            body.Append("<table><tr><td><div><span>" + E(s.Get("Stage")) + "</span></div></td></tr></table>" + Table(new[] { Row("<b>Mailer</b>") }));
+            if (s.Form?.StartsWith("3541") == true)
+                body.Append(Table(new[] { Row(parties.Select(p => E(p.Name)).ToArray()),
+                    Row(parties.Select(p => E(p.Name) + "<br>" + Lines(p.Lines.Address) + "<br>CRID: " + E(p.Lines.Crid)).ToArray()) }));
+            else
+                body.Append(Table(new[] { Row(parties.SelectMany(p => new[] { E(p.Name), Lines(p.Lines.Address) }).ToArray()),
+                    Row(parties.SelectMany(p => new[] { "Contact", Lines(p.Lines.Contact.Take(1)) }).ToArray()),
+                    Row(parties.SelectMany(p => new[] { "Phone / E-mail", Lines(p.Lines.Contact.Skip(1)) }).ToArray()),
+                    Row(parties.SelectMany(p => new[] { "CRID", "CRID: " + E(p.Lines.Crid) }).ToArray()) }));
+            body.Append(Block("Other", s.Blocks.Where(b => !blocks.Contains(b.Key)).SelectMany(b => b.Value)));
+            body.Append(Table(new[] { Row("<b>Postage Lines</b>") }.Concat(s.PostageLines.Select(l => Row(l.Select(E).ToArray())))));
+            var children = s.Children.Select(id => (Id: id, S: all.FirstOrDefault(x => x.Id == id) ?? new Statement())).ToList();
+            if (s.Form == "Combined Statement")
+                body.Append(Table(new[] { Row("<b>Statements of the Combined Statement</b>"), Row("Form", "Mailer's Job ID", "Postage Statement", "Total Pieces", "Net Postage Due") }
+                    .Concat(children.Select(x => Row(E(x.S.Form), E(x.S.JobId), E(x.Id), E(x.S.Get("Total Pieces")), E(x.S.Get("Net Postage Due")))))));
+            else if (s.IsMaster)
+                body.Append(Table(new[] { Row("Permit Holder", "Form", "Mailing Date", "Total Pieces", "Net Postage Due", "Postage Statement") }
+                    .Concat(children.Select(x => Row(Lines(x.S.Party("Permit Holder").Address.Take(1)), E(x.S.Form), E(x.S.Get("Mailer's Mailing Date")), E(x.S.Get("Total Pieces")), E(x.S.Get("Net Postage Due")), "PS " + E(x.Id))))
+                    .Concat(new[] { Row("Total", "", "", "", "", children.Count + " statement(s)") })));
             await Html(c, "Postage Statement", body.ToString(), SecureScript(c));
         }
 

@@ -1,6 +1,6 @@
 // Stand-in for the BCG validation tool (crosswalk.usps.com): the bulk upload page checks the CRIDs,
 // MIDs or NPAs of an uploaded list and gives the result as an .xlsx; the history lists the uploads.
-// Also the report pages (CIMweb transactions, eDocs qualification reports), not yet served.
+// Also the report pages: CIMweb transactions and eDocs qualification and summary reports.
 using System;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
@@ -80,24 +80,41 @@ namespace UspsSiteStandIn
         }
 
         /// <summary>
-        /// The eDocs qualification report of a job (frame 1 of PostalOne!): its filter box, the
-        /// record count and the pages (50 records each) of the report table, the 12th table of the page.
+        /// The eDocs qualification report of a job or of one statement of it (frame 1 of
+        /// PostalOne!): its filter box, the record count and the pages (50 records each) of the
+        /// report table, the 12th table of the page; the summary report of a statement; and the
+        /// list of a job's reports (a row per statement with postage lines, in the 7th table).
         /// </summary>
         async Task<bool> Reports(HttpContext c, string path)
         {
+            string jobId = c.Request.Query["jobId"], psId = c.Request.Query["psId"];
+            var statements = Statements.Where(s => s.JobId == jobId && (string.IsNullOrEmpty(psId) || s.Id == psId)).ToList();
+            var layout = Enumerable.Range(0, 11).Select(i => "<table class=\"layout\"><tr><td>" + (i == 0 ? "Qualification Report, job " + E(jobId) + " " + E(psId) : "") + "</td></tr></table>").ToList();
+            string query = "jobId=" + Uri.EscapeDataString(jobId ?? "") + (string.IsNullOrEmpty(psId) ? "" : "&psId=" + Uri.EscapeDataString(psId));
+            if (path == "/rbvsweb/dashboard/listqualificationreports.html")
+            {
+                await Html(c, "Qualification Reports", string.Concat(layout.Take(6)) + "<table border=\"1\"><tr><th>Statement</th><th>Reports</th></tr>" +
+                    string.Concat(statements.Where(s => s.PostageLines.Count > 1).Select(s => "<tr><td>" + E(s.Id) + "</td><td>" +
+                        "<a href=\"/EDocsWeb/display_container.do?jobId=" + E(jobId) + "&amp;psId=" + E(s.Id) + "\">Qualification Report</a> " +
+                        "<a href=\"/EDocsWeb/display_version.do?jobId=" + E(jobId) + "&amp;psId=" + E(s.Id) + "\">Summary Report</a></td></tr>")) + "</table>", SecureScript(c));
+                return true;
+            }
+            if (path == "/edocsweb/display_version.do")
+            {
+                await Html(c, "Summary Report", string.Concat(layout) + "<input name=\"filterListValue\"><table border=\"1\">" +
+                    string.Concat(new[] { "Statement Seq. No.", "Mailer's Job ID", "Total Pieces", "Total Weight", "Net Postage Due" }.SelectMany(k => statements.Select(s => "<tr><td>" + E(k) + "</td><td>" + E(s.Get(k)) + "</td></tr>"))) +
+                    "<tr><td>Postage Lines</td><td>" + statements.Sum(s => s.PostageLines.Count - 1) + "</td></tr></table>", SecureScript(c));
+                return true;
+            }
             if (path != "/edocsweb/display_container.do")
                 return false;
-            string jobId = c.Request.Query["jobId"];
-            var lines = Statements.Where(s => s.JobId == jobId)
-                .SelectMany(s => System.IO.File.ReadAllLines(s.CsvPath).SkipWhile(l => !l.StartsWith("*** Postage Lines")).Skip(2)
-                    .TakeWhile(l => !l.StartsWith("---")).Select(l => new[] { s.Id }.Concat(l.Split(',').Take(6)).ToArray()))
-                .ToList();
+            var lines = statements.SelectMany(s => s.PostageLines.Skip(1).Select(l => new[] { s.Id }.Concat(l.Take(6)).ToArray())).ToList();
             int page = int.TryParse(c.Request.Query["page"], out int n) ? n : 0, pages = Math.Max(1, (lines.Count + 49) / 50);
-            var body = new StringBuilder(string.Concat(Enumerable.Range(0, 11).Select(i => "<table class=\"layout\"><tr><td>" + (i == 0 ? "Qualification Report, job " + E(jobId) : "") + "</td></tr></table>")));
+            var body = new StringBuilder(string.Concat(layout));
             body.Append("<input name=\"filterListValue\">");
             body.Append("<div class=\"FieldSummary\">Records " + (page * 50 + 1) + " - " + Math.Min(lines.Count, page * 50 + 50) + " / " + lines.Count + "</div>");
             body.Append("<div class=\"FieldSummary\"><span>Pages:</span><span> </span><span id=\"p" + page + "\">" + (page + 1) + "</span>" +
-                string.Concat(Enumerable.Range(0, Math.Min(10, pages)).Select(i => " <a id=\"l" + i + "\" href=\"/EDocsWeb/display_container.do?jobId=" + E(jobId) + "&amp;page=" + i + "\">" + (i + 1) + "</a>")) + "</div>");
+                string.Concat(Enumerable.Range(0, Math.Min(10, pages)).Select(i => " <a id=\"l" + i + "\" href=\"/EDocsWeb/display_container.do?" + E(query) + "&amp;page=" + i + "\">" + (i + 1) + "</a>")) + "</div>");
             body.Append("<table border=\"1\"><tr><th>Statement</th><th>Type</th><th>Category</th><th>Entry</th><th>Price Category</th><th>Postage</th><th>Pieces</th></tr>" +
                 string.Concat(lines.Skip(page * 50).Take(50).Select(l => "<tr>" + string.Concat(l.Select(v => "<td>" + E(v) + "</td>")) + "</tr>")) + "</table>");
             await Html(c, "Qualification Report", body.ToString(), SecureScript(c));

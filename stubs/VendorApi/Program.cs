@@ -108,17 +108,20 @@ app.MapPost("/api/edocs/statement-exists", (HttpRequest r) => store.Run(r, (s, c
     Results.Json(s.Statements.Any(x => x.PSID == (string)body["PSID"] && x.JobID == (string)body["JobID"]
         && x.Type == (body["StatementType"].ToString() == "0" ? "FIN" : "UPD")))));
 
-// Scraper uploads and register data: kept under DIR/uploads/<kind>/<n>/
-foreach (var kind in new[] { "postal1/upload", "postal1/mo-upload", "postal1/upd-upload", "autodataimport/upload", "autodataimport/mo-upload", "statements/register" })
+// Scraper uploads and register data: kept under DIR/uploads/<kind>/<n>/, each keyed by the header
+// that its sender sends: FIN statements by their eDocs entry, UPD statements and their error
+// reports by the mail owner's CRID, data imports by the location, register data by the PSID.
+foreach (var (kind, key) in new[] { ("postal1/upload", "X-WBI-EDOCSENTRYID"), ("postal1/mo-upload", "X-WBI-EDOCSENTRYID"), ("postal1/upd-upload", "X-ADDTOIT-MOCRID"),
+    ("autodataimport/upload", "X-WBI-COMPANYLOCID"), ("autodataimport/mo-upload", "X-WBI-MAILOWNERLOCID"), ("statements/register", "X-PSID") })
     app.MapPost("/api/" + kind, (HttpRequest r) => store.Run(r, (s, c, body) =>
     {
-        string entry = r.Headers["X-WBI-EDOCSENTRYID"], loc = r.Headers["X-WBI-COMPANYLOCID"].FirstOrDefault() ?? r.Headers["X-WBI-MAILOWNERLOCID"];
-        if (string.IsNullOrEmpty(entry) && string.IsNullOrEmpty(loc))
-            throw new ApiError(400, "2010", "The request names no eDocs entry and no location");
-        if (!string.IsNullOrEmpty(entry) && !s.EDocsEntries.Any(e => e["EDocsEntryID"]?.ToString() == entry))
-            throw new ApiError(404, "2014", $"There is no eDocsEntry {entry}");
-        if (!string.IsNullOrEmpty(loc) && !s.Companies.SelectMany(x => x.Locations).Any(l => l.CompanyLocID.ToString() == loc))
-            throw new ApiError(404, "2008", $"There is no location {loc}");
+        string value = r.Headers[key];
+        if (!r.Headers.ContainsKey(key) || (key == "X-PSID" && string.IsNullOrEmpty(value)))
+            throw new ApiError(400, "2010", $"The request names no {key}");
+        if (key == "X-WBI-EDOCSENTRYID" && !s.EDocsEntries.Any(e => e["EDocsEntryID"]?.ToString() == value))
+            throw new ApiError(404, "2014", $"There is no eDocsEntry {value}");
+        if (key.EndsWith("LOCID") && !s.Companies.SelectMany(x => x.Locations).Any(l => l.CompanyLocID.ToString() == value))
+            throw new ApiError(404, "2008", $"There is no location {value}");
         string dir = Path.Combine(data, "uploads", kind.Replace('/', '-'), (++s.Uploads).ToString());
         Directory.CreateDirectory(dir);
         File.WriteAllText(Path.Combine(dir, "headers.json"), JsonSerializer.Serialize(r.Headers.Where(h => h.Key.StartsWith("X-")).ToDictionary(h => h.Key, h => h.Value.ToString())));

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.IO.Compression;
+using System.Linq;
 using calviNex.Core.Model;
 using daltebex.Shasta.Framework;
 using Xunit;
@@ -50,6 +51,21 @@ namespace calviNex.Core.Tests
         }
 
         [Fact]
+        public void UpdStatement_IsPrintedWithItsRegisterAndConfirmationAndUploadedUnderItsMailOwner()
+        {
+            var data = _usps.NewRun(PWNDocuments.RT120U | PWNDocuments.RIV2017 | PWNDocuments.RPS8125S, "70000002", "2345678", "UPD");
+            data.ScraperSettings.SendFilesToShasta = true;
+            using (var controller = new ScraperDataflowController())
+                data = controller.DoWork(data, null).Result;
+
+            AssertSucceeded(data);
+            string upload = Assert.Single(_usps.Uploads("postal1-upd-upload"));
+            Assert.Contains("\"X-ADDTOIT-MOCRID\":\"2222222\",\"X-ADDTOIT-MONAME\":\"OWNER INC\"", File.ReadAllText(Path.Combine(upload, "headers.json")));
+            foreach (var name in new[] { "USTMT", "UREG", "UCONF" })
+                Assert.StartsWith("%PDF", File.ReadAllText(Path.Combine(upload, name + "-70000002-2345678.pdf")));
+        }
+
+        [Fact]
         public void Qal_PrintsTheQualificationReport()
         {
             var data = _usps.NewRun(PWNDocuments.None, "FIN");
@@ -84,15 +100,19 @@ namespace calviNex.Core.Tests
         }
 
         [Fact]
-        public void Register_ReadsTheStatementsRegisterPage()
+        public void Register_ReadsTheStatementsRegisterPageAndSendsItsData()
         {
             var data = _usps.NewRun(PWNDocuments.None, "FIN");
+            data.ScraperSettings.SendFilesToShasta = true;
             using (var controller = new RegScraperDataflowController())
                 data = controller.DoWork(data, null).Result;
 
             AssertSucceeded(data);
             Assert.Contains(data.RegData, r => r.PostageStatementID == "70000001" && r.Name == "Net Postage Due" && r.Value == "$612.75");
             Assert.Contains(data.RegData, r => r.Name == "Total Pieces" && r.Value == "1500");
+            var sent = _usps.Uploads("statements-register").Select(u => File.ReadAllText(Path.Combine(u, "headers.json")) + File.ReadAllText(Path.Combine(u, "data.json"))).ToList();
+            Assert.Equal(data.RegData.Count, sent.Count);
+            Assert.Contains("{\"X-PSID\":\"70000001\"}{\"PostageStatementID\":\"70000001\",\"Name\":\"Total Pieces\",\"Value\":\"1500\"}", sent);
         }
     
         [Fact]
