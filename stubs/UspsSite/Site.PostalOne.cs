@@ -207,8 +207,8 @@ namespace UspsSiteStandIn
         /// A statement page with its tables where the parsers read them: 0 the status (printed as
         /// "Planned"), 2 the issue date, 3-7 the Header, Mailing Group, Mailing, Postage and
         /// Transaction Detail blocks, 8 the status label, 10 the Permit Holder, Mailing Agent and
-        /// Mail Owner (name and address in row 0, CRID in row 3, cells 1, 3 and 5; a 3541's parties
-        /// in row 1), 11 the other blocks, 12 the postage lines and 13 a master's children.
+        /// Mail Owner (name and address in row 0, CRID in row 3, cells 1, 3 and 5; a 3541's Permit
+        /// Holder and Mail Owner in row 1), 11 the other blocks, 12 the postage lines and 13 a master's children.
         /// </summary>
         async Task StatementPage(HttpContext c, bool printable)
         {
@@ -235,8 +235,8 @@ namespace UspsSiteStandIn
                 body.Append(Block(name, s.Blocks.TryGetValue(name, out var fields) ? fields : new List<KeyValuePair<string, string>>()));
             body.Append("<table><tr><td><div><span>" + E(s.Get("Stage")) + "</span></div></td></tr></table>" + Table(new[] { Row("<b>Mailer</b>") }));
             if (s.Form?.StartsWith("3541") == true)
-                body.Append(Table(new[] { Row(parties.Select(p => E(p.Name)).ToArray()),
-                    Row(parties.Select(p => E(p.Name) + "<br>" + Lines(p.Lines.Address) + "<br>CRID: " + E(p.Lines.Crid)).ToArray()) }));
+                body.Append(Table(new[] { Row(E(parties[0].Name), E(parties[2].Name)), Row(new[] { parties[0], parties[2] }
+                    .Select(p => E(p.Name) + "<br>" + Lines(p.Lines.Address) + "<br>CRID: " + E(p.Lines.Crid)).ToArray()) }));
             else
                 body.Append(Table(new[] { Row(parties.SelectMany(p => new[] { E(p.Name), Lines(p.Lines.Address) }).ToArray()),
                     Row(parties.SelectMany(p => new[] { "Contact", Lines(p.Lines.Contact.Take(1)) }).ToArray()),

@@ -5,6 +5,7 @@ using System.IO.Compression;
 using System.Linq;
 using calviNex.Core.Model;
 using daltebex.Shasta.Framework;
+using PdfSharp.Pdf.IO;
 using Xunit;
 
 namespace calviNex.Core.Tests
@@ -34,6 +35,22 @@ namespace calviNex.Core.Tests
             Assert.StartsWith("Postage Statement -- 3602-R", File.ReadAllText(Path.Combine(folder, "70000001-1234567.csv")));
             Assert.Contains("<PostageStatementNumber>70000001</PostageStatementNumber>", File.ReadAllText(Path.Combine(folder, "70000001-1234567.xml")));
             Assert.StartsWith("%PDF", File.ReadAllText(Path.Combine(folder, "FINBCG-70000001-1234567.pdf")));
+        }
+
+        [Fact]
+        public void MasterStatement_ParsesItsChildrenAndPrintsThemAfterItInOnePdf()
+        {
+            var data = _usps.NewRun(PWNDocuments.FINBCG, "70000010", "7654321", "FIN");
+            using (var controller = new ScraperDataflowController())
+                data = controller.DoWork(data, null).Result;
+
+            AssertSucceeded(data);
+            string folder = data.ScraperSettings.FilesFolder;
+            string xml = File.ReadAllText(Path.Combine(folder, "70000010-7654321.xml"));
+            Assert.Contains("<PostageStatementNumber>70000011</PostageStatementNumber>", xml);
+            Assert.Contains("<PostageStatementNumber>70000012</PostageStatementNumber>", xml);
+            using (var merged = PdfReader.Open(Path.Combine(folder, "FINBCG-70000010-7654321.pdf"), PdfDocumentOpenMode.Import))
+                Assert.Equal(5, merged.PageCount); // the master's page, then each child's two
         }
 
         [Fact]
@@ -74,6 +91,20 @@ namespace calviNex.Core.Tests
 
             AssertSucceeded(data);
             Assert.StartsWith("%PDF", File.ReadAllText(Path.Combine(data.ScraperSettings.FilesFolder, "QAL-70000001-1234567.pdf")));
+        }
+
+        [Fact]
+        public void Qal_MergesTheSummaryAndQualificationReportsOfAJobWithSeveralStatements()
+        {
+            var data = _usps.NewRun(PWNDocuments.None, "70000011", "7654321", "FIN");
+            using (var controller = new QalScraperDataflowController())
+                data = controller.DoWork(data, null).Result;
+
+            AssertSucceeded(data);
+            string folder = data.ScraperSettings.FilesFolder;
+            using (var merged = PdfReader.Open(Path.Combine(folder, "QAL-70000011-7654321.pdf"), PdfDocumentOpenMode.Import))
+                Assert.Equal(4, merged.PageCount); // each child statement's summary and qualification report
+            Assert.Equal(new[] { "QAL-70000011-7654321.pdf" }, Directory.GetFiles(folder).Select(Path.GetFileName));
         }
 
         [Fact]
