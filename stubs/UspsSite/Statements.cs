@@ -84,7 +84,7 @@ namespace UspsSiteStandIn
         }
 
         /// <summary>The CSV of the statement as PostalOne! exports it; a master's holds each child's after its own.</summary>
-        public string Csv(List<Statement> all) =>
-            File.ReadAllText(CsvPath) + string.Concat(Children.Select(id => all.FirstOrDefault(c => c.Id == id)).Where(c => c != null).Select(c => File.ReadAllText(c.CsvPath)));
+        public string Csv(List<Statement> all) => string.Concat(new[] { this }.Concat(Children.Select(id => all.FirstOrDefault(c => c.Id == id)).Where(c => c != null))
+            .Select(s => File.ReadAllText(s.CsvPath).TrimEnd('\r', '\n') + "\r\n"));
     }
 }
