@@ -2,8 +2,10 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.IO.Compression;
+using System.Linq;
 using calviNex.Core.Model;
 using daltebex.Shasta.Framework;
+using PdfSharp.Pdf.IO;
 using Xunit;
 
 namespace calviNex.Core.Tests
@@ -36,6 +38,22 @@ namespace calviNex.Core.Tests
         }
 
         [Fact]
+        public void MasterStatement_ParsesItsChildrenAndPrintsThemAfterItInOnePdf()
+        {
+            var data = _usps.NewRun(PWNDocuments.FINBCG, "70000010", "7654321", "FIN");
+            using (var controller = new ScraperDataflowController())
+                data = controller.DoWork(data, null).Result;
+
+            AssertSucceeded(data);
+            string folder = data.ScraperSettings.FilesFolder;
+            string xml = File.ReadAllText(Path.Combine(folder, "70000010-7654321.xml"));
+            Assert.Contains("<PostageStatementNumber>70000011</PostageStatementNumber>", xml);
+            Assert.Contains("<PostageStatementNumber>70000012</PostageStatementNumber>", xml);
+            using (var merged = PdfReader.Open(Path.Combine(folder, "FINBCG-70000010-7654321.pdf"), PdfDocumentOpenMode.Import))
+                Assert.Equal(5, merged.PageCount); // the master's page, then each child's two
+        }
+
+        [Fact]
         public void StatementScraper_RefusedLoginFailsTheRunWithTheSitesMessageAndFetchesNothing()
         {
             var data = _usps.NewRun(PWNDocuments.FINBCG, "FIN");
@@ -50,6 +68,21 @@ namespace calviNex.Core.Tests
         }
 
         [Fact]
+        public void UpdStatement_IsPrintedWithItsRegisterAndConfirmationAndUploadedUnderItsMailOwner()
+        {
+            var data = _usps.NewRun(PWNDocuments.RT120U | PWNDocuments.RIV2017 | PWNDocuments.RPS8125S, "70000002", "2345678", "UPD");
+            data.ScraperSettings.SendFilesToShasta = true;
+            using (var controller = new ScraperDataflowController())
+                data = controller.DoWork(data, null).Result;
+
+            AssertSucceeded(data);
+            string upload = Assert.Single(_usps.Uploads("postal1-upd-upload"));
+            Assert.Contains("\"X-ADDTOIT-MOCRID\":\"2222222\",\"X-ADDTOIT-MONAME\":\"OWNER INC\"", File.ReadAllText(Path.Combine(upload, "headers.json")));
+            foreach (var name in new[] { "USTMT", "UREG", "UCONF" })
+                Assert.StartsWith("%PDF", File.ReadAllText(Path.Combine(upload, name + "-70000002-2345678.pdf")));
+        }
+
+        [Fact]
         public void Qal_PrintsTheQualificationReport()
         {
             var data = _usps.NewRun(PWNDocuments.None, "FIN");
@@ -58,6 +91,20 @@ namespace calviNex.Core.Tests
 
             AssertSucceeded(data);
             Assert.StartsWith("%PDF", File.ReadAllText(Path.Combine(data.ScraperSettings.FilesFolder, "QAL-70000001-1234567.pdf")));
+        }
+
+        [Fact]
+        public void Qal_MergesTheSummaryAndQualificationReportsOfAJobWithSeveralStatements()
+        {
+            var data = _usps.NewRun(PWNDocuments.None, "70000011", "7654321", "FIN");
+            using (var controller = new QalScraperDataflowController())
+                data = controller.DoWork(data, null).Result;
+
+            AssertSucceeded(data);
+            string folder = data.ScraperSettings.FilesFolder;
+            using (var merged = PdfReader.Open(Path.Combine(folder, "QAL-70000011-7654321.pdf"), PdfDocumentOpenMode.Import))
+                Assert.Equal(4, merged.PageCount); // each child statement's summary and qualification report
+            Assert.Equal(new[] { "QAL-70000011-7654321.pdf" }, Directory.GetFiles(folder).Select(Path.GetFileName));
         }
 
         [Fact]
@@ -84,15 +131,19 @@ namespace calviNex.Core.Tests
         }
 
         [Fact]
-        public void Register_ReadsTheStatementsRegisterPage()
+        public void Register_ReadsTheStatementsRegisterPageAndSendsItsData()
         {
             var data = _usps.NewRun(PWNDocuments.None, "FIN");
+            data.ScraperSettings.SendFilesToShasta = true;
             using (var controller = new RegScraperDataflowController())
                 data = controller.DoWork(data, null).Result;
 
             AssertSucceeded(data);
             Assert.Contains(data.RegData, r => r.PostageStatementID == "70000001" && r.Name == "Net Postage Due" && r.Value == "$612.75");
             Assert.Contains(data.RegData, r => r.Name == "Total Pieces" && r.Value == "1500");
+            var sent = _usps.Uploads("statements-register").Select(u => File.ReadAllText(Path.Combine(u, "headers.json")) + File.ReadAllText(Path.Combine(u, "data.json"))).ToList();
+            Assert.Equal(data.RegData.Count, sent.Count);
+            Assert.Contains("{\"X-PSID\":\"70000001\"}{\"PostageStatementID\":\"70000001\",\"Name\":\"Total Pieces\",\"Value\":\"1500\"}", sent);
         }
     
         [Fact]
