@@ -289,7 +289,7 @@ namespace daltebex.DABOEF
                     }
                     finally
                     {
-                        DropDatabase(dbName);
+                        TryDropDatabase(dbName);
                     }
                 }
                 // The run window shows status messages only: a set that failed tells its errors there too.
@@ -375,6 +375,25 @@ namespace daltebex.DABOEF
             string connStr = _lastConnectionString ?? WorkDatabaseConnectionString(null, dbName);
             var dbHelper = new DbHelperInstance(SqlDataWriter.MasterConnectionString(connStr), string.Empty);
             dbHelper.SqlExecuteNonQuery("DROP DATABASE " + SqlDataWriter.QuoteName(dbName));
+        }
+
+        /// <summary>Drops a work database; a failure is logged.</summary>
+        protected void TryDropDatabase(string dbName)
+        {
+            try
+            {
+                DropDatabase(dbName);
+            }
+            catch (Exception ex)
+            {
+                LogWarning(string.Empty, "The work database " + dbName + " could not be dropped: " + ex.GetExceptionMessage());
+            }
+        }
+
+        protected void LogWarning(string tableName, string message)
+        {
+            MsgLogger.LogMessage(MDImportErrorLevels.Warning, tableName, MDImportErrorNumbers.GeneralErrorOccurred, message);
+            OnStatusMsg(message);
         }
 
         /// <summary>Asks the running load, validation, export or conversion to stop after the current step.</summary>

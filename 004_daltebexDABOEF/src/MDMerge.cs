@@ -47,7 +47,10 @@ namespace daltebex.DABOEF
             {
                 string hdr = GetSetHeaderFile(input, o.InputFilesPath, o.WorkPathRoot);
                 if (hdr == null)
+                {
+                    OnStatusMsg(MsgLogger.Messages.Last().ErrorDescription);
                     return;
+                }
                 hdrFiles.Add(hdr);
             }
 

@@ -81,12 +81,6 @@ namespace daltebex.DABOEF
             OnStatusMsg(message);
         }
 
-        protected void LogWarning(string tableName, string message)
-        {
-            MsgLogger.LogMessage(MDImportErrorLevels.Warning, tableName, MDImportErrorNumbers.GeneralErrorOccurred, message);
-            OnStatusMsg(message);
-        }
-
         /// <summary>
         /// The set of a job: InputFilesPath\name.zip, or name.hdr when there is no zip (the pages
         /// accept both and pass the name without its extension).
@@ -146,19 +140,6 @@ namespace daltebex.DABOEF
                 }
                 cmd.CommandText = "Update HDR Set " + string.Join(",", set) + " Where HistoryStatus='C'";
                 cmd.ExecuteNonQuery();
-            }
-        }
-
-        /// <summary>Drops a work database; a failure is logged.</summary>
-        protected void TryDropDatabase(string dbName)
-        {
-            try
-            {
-                DropDatabase(dbName);
-            }
-            catch (Exception ex)
-            {
-                LogWarning(string.Empty, "The work database " + dbName + " could not be dropped: " + ex.GetExceptionMessage());
             }
         }
     }

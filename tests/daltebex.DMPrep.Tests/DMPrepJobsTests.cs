@@ -189,20 +189,45 @@ namespace daltebex.DMPrep.Tests
         }
 
         [Fact]
-        public void A_conversion_of_a_zip_without_header_tells_the_run_window_why()
+        public void A_conversion_or_merge_of_a_zip_without_header_tells_the_run_window_why()
         {
             string zip = Path.Combine(MailDatSets.NewFolder(), "NOHDR.zip");
             using (ZipArchive archive = ZipFile.Open(zip, ZipArchiveMode.Create))
                 archive.CreateEntry("NOHDR.epd");
+            foreach (MDMgrContext context in new[]
+            {
+                new MDMgrContext(new MDConverterOptions { ProcessName = "Converter", InputFileFullNamesList = new List<string> { zip }, WorkPathRoot = MailDatSets.NewFolder() }),
+                new MDMgrContext(MergerOptions(new List<string> { zip }, "MRGJOB01", MailDatSets.NewFolder()))
+            })
+            {
+                var status = new List<string>();
+                using (MDProcessBase job = Engine(context))
+                {
+                    // As PresenterWindowRun writes the status messages into its log.
+                    job.StatusMsgEvent += (s, e) => status.Add(e.StatusMsg);
+                    job.Run();
+                }
+                Assert.Contains(status, m => m.StartsWith("No header file in"));
+            }
+        }
+
+        [Fact]
+        public void A_conversion_tells_the_error_of_a_set_whose_header_is_cut_short_and_converts_the_next_set()
+        {
+            string folder = MailDatSets.NewFolder();
+            string shortHdr = Path.Combine(folder, "SHORTHDR.hdr");
+            File.WriteAllText(shortHdr, File.ReadAllLines(MailDatSets.Set2401(MailDatSets.NewFolder()))[1].Substring(0, 500));
+            string good = Zip(MailDatSets.Set2401(MailDatSets.NewFolder()), MailDatSets.NewFolder());
+            string output = MailDatSets.NewFolder();
             var status = new List<string>();
             using (MDProcessBase convert = Engine(new MDMgrContext(new MDConverterOptions
-                { ProcessName = "Converter", InputFileFullNamesList = new List<string> { zip }, WorkPathRoot = MailDatSets.NewFolder() })))
+                { ProcessName = "Converter", InputFileFullNamesList = new List<string> { shortHdr, good }, OutputFilesPath = output, WorkPathRoot = MailDatSets.NewFolder() })))
             {
-                // As PresenterWindowRun writes the status messages into its log.
                 convert.StatusMsgEvent += (s, e) => status.Add(e.StatusMsg);
                 convert.Run();
+                Assert.Equal(new[] { Path.Combine(output, "SET2401.zip") }, convert.OutputFiles);
             }
-            Assert.Contains(status, m => m.StartsWith("No header file in"));
+            Assert.Contains(status, m => m.StartsWith("Header record length is larger than file size"));
         }
 
         [Fact]
