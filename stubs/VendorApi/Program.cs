@@ -9,6 +9,7 @@
 // 2015 no child eDocs entry, 2010 bad request.
 using System.Text.Json;
 using System.Text.Json.Nodes;
+using Microsoft.Net.Http.Headers;
 using VendorApiStandIn;
 
 string port = Args.Get(args, "--port", "5080"), data = Args.Get(args, "--data", "vendorapi-data");
@@ -128,7 +129,10 @@ foreach (var (kind, key) in new[] { ("postal1/upload", "X-WBI-EDOCSENTRYID"), ("
         if (body != null)
             File.WriteAllText(Path.Combine(dir, "data.json"), body.ToJsonString());
         int count = 0;
-        if (r.HasFormContentType)
+        // An upload of no files (X-WBI-DOCSENT 0) comes as HttpClient sends an empty form: one part with no
+        // headers, which r.Form refuses ("invalid Content-Disposition value"); it is kept with its headers alone.
+        string boundary = r.HasFormContentType ? HeaderUtilities.RemoveQuotes(MediaTypeHeaderValue.Parse(r.ContentType).Boundary).Value : null, empty = $"--{boundary}\r\n\r\n--{boundary}--\r\n";
+        if (boundary != null && !(r.ContentLength == empty.Length && new StreamReader(r.Body).ReadToEndAsync().Result == empty))
             foreach (var file in r.Form.Files)
             {
                 using var target = File.Create(Path.Combine(dir, Path.GetFileName(file.FileName ?? file.Name)));
