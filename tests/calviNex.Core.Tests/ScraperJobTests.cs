@@ -68,18 +68,22 @@ namespace calviNex.Core.Tests
         }
 
         [Fact]
-        public void UpdStatement_IsPrintedWithItsRegisterAndConfirmationAndUploadedUnderItsMailOwner()
+        public void UpdJob_EachStatementIsPrintedWithItsRegisterAndConfirmationAndUploadedUnderItsMailOwner()
         {
-            var data = _usps.NewRun(PWNDocuments.RT120U | PWNDocuments.RIV2017 | PWNDocuments.RPS8125S, "70000002", "2345678", "UPD");
+            var data = _usps.NewRun(PWNDocuments.RT120U | PWNDocuments.RIV2017 | PWNDocuments.RPS8125S, "Multiple", "2345678", "UPD");
             data.ScraperSettings.SendFilesToShasta = true;
             using (var controller = new ScraperDataflowController())
                 data = controller.DoWork(data, null).Result;
 
             AssertSucceeded(data);
-            string upload = Assert.Single(_usps.Uploads("postal1-upd-upload"));
-            Assert.Contains("\"X-ADDTOIT-MOCRID\":\"2222222\",\"X-ADDTOIT-MONAME\":\"OWNER INC\"", File.ReadAllText(Path.Combine(upload, "headers.json")));
-            foreach (var name in new[] { "USTMT", "UREG", "UCONF" })
-                Assert.StartsWith("%PDF", File.ReadAllText(Path.Combine(upload, name + "-70000002-2345678.pdf")));
+            var uploads = _usps.Uploads("postal1-upd-upload");
+            foreach (var (statement, owner) in new[] { ("70000002", "\"X-ADDTOIT-MOCRID\":\"2222222\",\"X-ADDTOIT-MONAME\":\"OWNER INC\""), ("70000003", "\"X-ADDTOIT-MOCRID\":\"4444444\",\"X-ADDTOIT-MONAME\":\"SECOND OWNER LLC\"") })
+            {
+                string upload = Assert.Single(uploads, u => File.Exists(Path.Combine(u, "USTMT-" + statement + "-2345678.pdf")));
+                Assert.Contains(owner, File.ReadAllText(Path.Combine(upload, "headers.json")));
+                foreach (var name in new[] { "USTMT", "UREG", "UCONF" })
+                    Assert.StartsWith("%PDF", File.ReadAllText(Path.Combine(upload, name + "-" + statement + "-2345678.pdf")));
+            }
         }
 
         [Fact]

@@ -37,6 +37,7 @@ namespace calviNex.Core.Tests
         {
             var settings = new Settings
             {
+                WbiCompanyId = "1", // the vendor's company that sends the request
                 Login = Login,
                 Password = Password,
                 FilesFolder = Path.Combine(Path.GetTempPath(), "scraper-" + Guid.NewGuid().ToString("N")),
