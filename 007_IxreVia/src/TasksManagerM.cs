@@ -931,7 +931,7 @@ namespace IxreVia
                                         var notificationEvent = "MDR Error Uploading";
                                         logger.Debug("Notification event is '" + notificationEvent + "'");
                                         var groups = Repository.Instance.GetSubscribedLoggedNotificationEventsEnt(task.CurrentJob, notificationEvent);
-                                        SendLoggedEventNotification(groups, task.CurrentJob, task.DestinationFilePath, task.Config.SiteName);
+                                        SendLoggedEventNotification(groups, task.CurrentJob, destinationFilePath, task.Config.SiteName);
                                     }
                                     catch (Exception exc)
                                     {

@@ -95,6 +95,27 @@ namespace IxreVia.Tests
         }
 
         [Fact]
+        public void A_set_the_MDR_client_never_uploads_is_rejected_after_its_resubmissions_and_its_list_mailed()
+        {
+            // The client refuses the upload's login; the hourly version check, which would see it, is not due.
+            var config = fx.NewSite(MDSMSite.PROD, password: "wrong");
+            config.LastAuthenticationTime = System.DateTime.UtcNow;
+            fx.Exec("INSERT INTO [MDSMDistributionList] ([DistributionListName]) VALUES ('Uploads')");
+            fx.Exec("INSERT INTO [MDSMDistributionListMember] ([MDSMDistributionListID], [RecipientName], [EMailAddress]) SELECT [MDSMDistributionListID], 'Uploader', 'uploads@mailer.example' FROM [MDSMDistributionList] WHERE [DistributionListName] = 'Uploads'");
+            fx.Exec("INSERT INTO [MailDropEventDL] ([MailDropNotificationEventID], [MDSMDistributionListID]) SELECT [e].[MailDropNotificationEventID], [l].[MDSMDistributionListID]"
+                    + " FROM [MailDropNotificationEvent] [e], [MDSMDistributionList] [l] WHERE [e].[EventName] = 'MDR Error Uploading' AND [l].[DistributionListName] = 'Uploads'");
+            EngineFixture.MailDatZip(config.UNCDATMAILExport, "NOUPLOAD1", "J0000131");
+            var engine = new Engine(config);
+
+            for (int i = 0; i < 4; i++)
+                Tick(engine);
+
+            string rejected = Path.Combine(config.UNCRejectedFiles, "NOUPLOAD1.zip");
+            Assert.True(File.Exists(rejected));
+            EngineFixture.WaitUntil(() => fx.Mails().Any(m => m.Contains("To: uploads@mailer.example") && m.Contains(": MDR Error Uploading") && m.Contains(rejected)));
+        }
+
+        [Fact]
         public void When_idle_a_dropped_receipt_is_read_and_a_hung_submission_goes_back_to_export()
         {
             var config = fx.NewSite(MDSMSite.PROD);
