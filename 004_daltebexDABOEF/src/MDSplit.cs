@@ -46,7 +46,10 @@ namespace daltebex.DABOEF
             AutoCorrectFieldData = o.AutoCorrectFieldData;
             string hdrFile = GetSetHeaderFile(FindSetFile(o.InputFilesPath, o.MDSetCommonName), o.InputFilesPath, o.WorkPathRoot);
             if (hdrFile == null)
+            {
+                OnStatusMsg(MsgLogger.Messages.Last().ErrorDescription);
                 return;
+            }
 
             bool ok = true;
             for (int part = 0; ok && part < ranges.Count && !_cancelRequested; part++)

@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.IO.Compression;
+using System.Linq;
 using daltebex.DABOX.MailDatCore;
 using daltebex.Helpers.Misc;
 
@@ -32,7 +33,10 @@ namespace daltebex.DABOEF
             string file = File.Exists(_MailDatFile) ? _MailDatFile : FindSetFile(Path.GetDirectoryName(_MailDatFile), Path.GetFileNameWithoutExtension(_MailDatFile));
             string hdrFile = GetSetHeaderFile(file, o.InputFilesPath, null);
             if (hdrFile == null)
+            {
+                OnStatusMsg(MsgLogger.Messages.Last().ErrorDescription);
                 return;
+            }
             string name = Path.GetFileNameWithoutExtension(file);
             string logFolder = string.IsNullOrEmpty(o.ValidationLogFilesPersistentPath) ? Path.GetDirectoryName(file) : o.ValidationLogFilesPersistentPath;
             string dbName = _dbName + "_Validate_" + Guid.NewGuid().ToString("N");

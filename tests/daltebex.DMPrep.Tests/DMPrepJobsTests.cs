@@ -77,6 +77,7 @@ namespace daltebex.DMPrep.Tests
                 case MDMgrContext.RunTargets.Merger: return new MDMerge(context.MergerOptions, "wbDBModel", "wbDB", _instance);
                 case MDMgrContext.RunTargets.Splitter: return new MDSplit(context.SplitterOptions, "wbDBModel", "wbDB", _instance);
                 case MDMgrContext.RunTargets.Converter: return new MDConverter(context.ConverterOptions, "wbDBModel", "wbDB", _instance);
+                case MDMgrContext.RunTargets.Validator: return new MDValidate(Path.Combine(context.ValidatorOptions.InputFilesPath, context.ValidatorOptions.MDSetCommonName + ".zip"), context.ValidatorOptions, "wbDBModel", "wbDB", _instance);
                 default: throw new ArgumentException(context.RunTarget.ToString());
             }
         }
@@ -189,7 +190,7 @@ namespace daltebex.DMPrep.Tests
         }
 
         [Fact]
-        public void A_conversion_or_merge_of_a_zip_without_header_tells_the_run_window_why()
+        public void A_conversion_merge_split_or_validation_of_a_zip_without_header_tells_the_run_window_why()
         {
             string zip = Path.Combine(MailDatSets.NewFolder(), "NOHDR.zip");
             using (ZipArchive archive = ZipFile.Open(zip, ZipArchiveMode.Create))
@@ -197,7 +198,9 @@ namespace daltebex.DMPrep.Tests
             foreach (MDMgrContext context in new[]
             {
                 new MDMgrContext(new MDConverterOptions { ProcessName = "Converter", InputFileFullNamesList = new List<string> { zip }, WorkPathRoot = MailDatSets.NewFolder() }),
-                new MDMgrContext(MergerOptions(new List<string> { zip }, "MRGJOB01", MailDatSets.NewFolder()))
+                new MDMgrContext(MergerOptions(new List<string> { zip }, "MRGJOB01", MailDatSets.NewFolder())),
+                new MDMgrContext(new MDSplitterOptions { InputFilesPath = Path.GetDirectoryName(zip), MDSetCommonName = "NOHDR", OutputFilesPath = MailDatSets.NewFolder(), WorkPathRoot = MailDatSets.NewFolder(), SplitProcessToRun = SplitProcesses.CSM, CsmPalletContainerIdRangesToSplit = "1-3" }),
+                new MDMgrContext(new MDValidatorOptions { InputFilesPath = Path.GetDirectoryName(zip), MDSetCommonName = "NOHDR", MDComplianceLevel = (int)MDComplianceLevels.PostalOne })
             })
             {
                 var status = new List<string>();
@@ -207,7 +210,7 @@ namespace daltebex.DMPrep.Tests
                     job.StatusMsgEvent += (s, e) => status.Add(e.StatusMsg);
                     job.Run();
                 }
-                Assert.Contains(status, m => m.StartsWith("No header file in"));
+                Assert.Contains("No header file in '" + zip + "'.", status);
             }
         }
 
