@@ -347,12 +347,13 @@ namespace DataLayer.AutoPrint
             }
             catch (Exception ex)
             {
-                // Errors are logged and swallowed; the method still returns the path, which may
-                // point to a file that was not written.
+                // Errors are logged and swallowed; the method returns an empty string so no path
+                // to an unwritten file reaches the caller.
                 logger.ErrorException("Can not create temp file", ex);
+                storedFileName = string.Empty;
             }
 
-            // Returns the path whether or not the write succeeded.
+            // Returns the path on success, or an empty string on failure.
             return storedFileName;
         }
         /// <summary>
