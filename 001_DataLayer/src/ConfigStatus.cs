@@ -1088,7 +1088,7 @@ namespace DataLayer
                             {
                                 if (reg.IsMatch(keyValueLine))
                                 {
-                                    var mdrSplit = keyValueLine.Split(new char[] { '=' });
+                                    var mdrSplit = keyValueLine.Split(new char[] { '=' }, 2);
                                     if (mdrSplit.Length == 2)
                                     {
                                         var keyName = mdrSplit[0].Trim();
