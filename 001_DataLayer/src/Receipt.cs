@@ -106,8 +106,9 @@ namespace DataLayer
                 // back null from the database even though setters may later store null.
                 facility = Convert.ToString(reader["Facility"]);
                 validation = Convert.ToString(reader["Validation"]);
-                // WarningCode and WarningMessage are not read here, so a loaded Receipt always has
-                // them null until they are set.
+                // WarningCode and WarningMessage are read here like the other string columns.
+                warningCode = Convert.ToString(reader["WarningCode"]);
+                warningMessage = Convert.ToString(reader["WarningMessage"]);
                 errorCode = Convert.ToString(reader["ErrorCode"]);
                 jobAcceptance = Convert.ToString(reader["JobAcceptance"]);
                 dbInsert = Convert.ToString(reader["DBInsert"]);
