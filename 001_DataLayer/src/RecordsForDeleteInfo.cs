@@ -139,8 +139,18 @@ namespace DataLayer
         public async void GetTableSizeAsync()
         {
             IsLoading = true;
-            TableSizeInfo = await Repository.Instance.GetTableSizeTask(TableName, DataBaseName);
-            IsLoading = false;
+            try
+            {
+                TableSizeInfo = await Repository.Instance.GetTableSizeTask(TableName, DataBaseName);
+            }
+            catch (Exception ex)
+            {
+                logger.Error(ex, "Failed to get size of table {0} in database {1}", TableName, DataBaseName);
+            }
+            finally
+            {
+                IsLoading = false;
+            }
         }
         #endregion
 
