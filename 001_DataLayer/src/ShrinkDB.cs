@@ -1,3 +1,4 @@
+using System;
 using System.Collections.ObjectModel;
 using System.ComponentModel;
 using System.Linq;
@@ -85,14 +86,31 @@ namespace DataLayer
         {
             IsLoading = true;
 
-            LogFileName = await Repository.Instance.GetLogNameTask(true);
+            try
+            {
+                LogFileName = await Repository.Instance.GetLogNameTask(true);
+            }
+            catch (Exception ex)
+            {
+                logger.Error(ex, "Could not read the log file name.");
+            }
             isLoading = false;
         }
 
         public async void GetLogFileInfoAsync()
         {
             IsLoading = true;
-            decimal size = await Repository.Instance.GetLogFileSizeTask(true);
+            decimal size;
+            try
+            {
+                size = await Repository.Instance.GetLogFileSizeTask(true);
+            }
+            catch (Exception ex)
+            {
+                logger.Error(ex, "Could not read the log file size.");
+                IsLoading = false;
+                return;
+            }
             // The size is treated as MB. Values under 1024 stay in MB, larger ones are divided by
             // 1024 into GB. For example, 300 gives "300.00 MB" and 3072 gives "3.00 GB".
             if (size / 1024M < 1)
