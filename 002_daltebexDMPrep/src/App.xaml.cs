@@ -176,9 +176,12 @@ namespace daltebex.DMPrep
                             // and returns before reaching TryUploadStats. This keeps the recursion
                             // to one level.
                             SetupStats();
-                            ListStats.Add(new StatsFileData { CollectionDate = DateTime.Today.Date, Section = "Period", SettingName = "StartDateTime", SettingValue = DateTime.Now.ToString() });
-                            ListStats.Add(new StatsFileData { CollectionDate = DateTime.Today.Date, Section = "Period", SettingName = "EndDateTime", SettingValue = DateTime.Now.ToString() });
-                            ListStats.Add(new StatsFileData { CollectionDate = DateTime.Today.Date, Section = "Period", SettingName = "DateTimeProcessed", SettingValue = DateTime.Now.ToString() });
+                            if (ListStats.Where(x => x.Section == "Period" && x.SettingName == "StartDateTime").FirstOrDefault() == null)
+                            { ListStats.Add(new StatsFileData { CollectionDate = DateTime.Today.Date, Section = "Period", SettingName = "StartDateTime", SettingValue = DateTime.Now.ToString() }); }
+                            if (ListStats.Where(x => x.Section == "Period" && x.SettingName == "EndDateTime").FirstOrDefault() == null)
+                            { ListStats.Add(new StatsFileData { CollectionDate = DateTime.Today.Date, Section = "Period", SettingName = "EndDateTime", SettingValue = DateTime.Now.ToString() }); }
+                            if (ListStats.Where(x => x.Section == "Period" && x.SettingName == "DateTimeProcessed").FirstOrDefault() == null)
+                            { ListStats.Add(new StatsFileData { CollectionDate = DateTime.Today.Date, Section = "Period", SettingName = "DateTimeProcessed", SettingValue = DateTime.Now.ToString() }); }
                         }
                         catch (Exception ex)
                         { Trace.WriteLine(DateTime.Now.ToString() + " \t" + ex.Message); }
