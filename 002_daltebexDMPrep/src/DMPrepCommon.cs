@@ -356,9 +356,11 @@ namespace daltebex.DMPrep
                 _XDoc.Element("DMPrepCommon").Element("MailDatULC").Value = MailDatULC;
                 _XDoc.Element("DMPrepCommon").Element("MergeFileNameSequenceNum").Value = MergeFileNameSequenceNum;
 
-                // A schema error is not thrown here. The validation handler replaces the file and
-                // the in-memory values with defaults instead.
-                ValidateDMPrepCommon();
+                // A schema error is thrown here, so the file and the in-memory values are kept
+                // as they are and the caller is told the save failed.
+                XmlSchemaSet saveSchemas = new XmlSchemaSet();
+                saveSchemas.Add("", XmlReader.Create(new StringReader(Properties.Resources.DMPrepCommon_XSD)));
+                _XDoc.Validate(saveSchemas, null, true);
 
                 // Save the document
                 _XDoc.Save(_DMPrepFileName);
@@ -375,8 +377,7 @@ namespace daltebex.DMPrep
         public void RecreateXML()
         {
             logger.Warn(string.Format("Your Main XML file {0} was found to be corrupt.  There is no other option other than to recreate this file. {0}", _DMPrepFileName));
-            // This shows a blocking dialog on every rebuild, including rebuilds triggered by a
-            // schema error during a save.
+            // This shows a blocking dialog on every rebuild.
             MessageBox.Show(string.Format("Your Main XML file {0} was found to be corrupt.  There is no other option other than to recreate this file. ", _DMPrepFileName), App.AppTitle);
             if (File.Exists(_DMPrepFileName))
             {
