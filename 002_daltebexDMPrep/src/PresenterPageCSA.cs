@@ -288,8 +288,8 @@ namespace daltebex.DMPrep {
     void currentPage_SizeChanged(object sender, SizeChangedEventArgs e) {
       // The grid leaves 20 px across and 150 px down for the rest of the page. For example, a 1000
       // x 700 page gives a 980 x 550 grid.
-      _View.dg.Width = (sender as Page).ActualWidth - 20;
-      _View.dg.Height = (sender as Page).ActualHeight - 150;
+      _View.dg.Width = Math.Max(0, (sender as Page).ActualWidth - 20);
+      _View.dg.Height = Math.Max(0, (sender as Page).ActualHeight - 150);
     }
     #endregion UI Event Handlers
 
