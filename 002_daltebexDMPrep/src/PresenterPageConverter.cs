@@ -196,10 +196,16 @@ namespace daltebex.DMPrep
             // DMPrepFavorite change notification.
             if (_ParentPresenter.FavoriteCurrentSelection != _DMPrepFavorite)
             {
-                // Only the property is replaced; the PropertyChanged handler hooked up in the
-                // constructor stays on the first favorite, so dirty tracking and the Keep PDR
-                // state do not follow the new selection.
+                // The PropertyChanged handler is moved to the new favorite, so dirty tracking and
+                // the Keep PDR state follow the new selection.
+                if (null != _DMPrepFavorite)
+                    _DMPrepFavorite.PropertyChanged -= DMPrepFavorite_PropertyChanged;
                 this.DMPrepFavorite = _ParentPresenter.FavoriteCurrentSelection;
+                if (null != _DMPrepFavorite)
+                {
+                    _DMPrepFavorite.PropertyChanged += DMPrepFavorite_PropertyChanged;
+                    DMPrepFavorite_PropertyChanged(this, new PropertyChangedEventArgs("DMPrepFavorite"));
+                }
             }
         }
 
