@@ -101,7 +101,10 @@ namespace daltebex.DMPrep
                 }
                 this.DMPrepFavorite = _DMPrepFavorite;
                 _DMPrepCommon.PropertyChanged += _DMPrepCommon_PropertyChanged;
-                _DMPrepFavorite.PropertyChanged += _DMPrepFavorite_PropertyChanged;
+                if (_DMPrepFavorite != null)
+                {
+                    _DMPrepFavorite.PropertyChanged += _DMPrepFavorite_PropertyChanged;
+                }
             }
             catch (NullReferenceException nullReferenceException)
             {
@@ -196,7 +199,15 @@ namespace daltebex.DMPrep
         {
             if (this._ParentPresenter.CommonCollection != this._DMPrepCommon)
             {
+                if (this._DMPrepCommon != null)
+                {
+                    this._DMPrepCommon.PropertyChanged -= _DMPrepCommon_PropertyChanged;
+                }
                 this.DMPrepCommon = this._ParentPresenter.CommonCollection;
+                if (this._DMPrepCommon != null)
+                {
+                    this._DMPrepCommon.PropertyChanged += _DMPrepCommon_PropertyChanged;
+                }
             }
 
         }
@@ -301,11 +312,14 @@ namespace daltebex.DMPrep
                 }
                 DMPrepFavorites.ListFavorites.RemoveAt(current);
                 // After a removal, the selection moves to the previous item. For example, removing
-                // index 3 selects index 2. When index 0 is removed, DMPrepFavorite is not
-                // reassigned here.
-                if (DMPrepFavorites.ListFavorites.Count > 0 && current > 0)
+                // index 3 selects index 2. When index 0 is removed, the new first item is
+                // selected.
+                if (DMPrepFavorites.ListFavorites.Count > 0)
                 {
-                    current--;
+                    if (current > 0)
+                    {
+                        current--;
+                    }
                     this.DMPrepFavorite = DMPrepFavorites.ListFavorites[current];
                 }
             }
