@@ -54,7 +54,7 @@ namespace daltebex.DMPrep
             DMPrepCommon = _ParentPresenter.CommonCollection;
             DMPrepFavorite = _ParentPresenter.FavoriteCurrentSelection;
             // Called once by hand so the Save-to-Favorites enablement and CanRenumberPDR match the
-            // favorite's initial state, before the handler is hooked up below.
+            // favorite's initial state.
             _DMPrepFavorite_PropertyChanged(this, new PropertyChangedEventArgs(String.Empty));
             DMPrepFavorites = _ParentPresenter.FavoritesCollection;
             _View.SaveToFavorites.Click += new RoutedEventHandler(Button_Click);
@@ -72,9 +72,8 @@ namespace daltebex.DMPrep
             _View.MailDatFileViewerMenuItem.Click += new RoutedEventHandler(MenuItem_Click);
             _View.SaveToFavoritesMenuItem.Click += new RoutedEventHandler(MenuItem_Click);
             _View.RUNMenuItem.Click += new RoutedEventHandler(MenuItem_Click);
-            // Subscribes only to the favorite held at construction. If DMPrepFavorite is replaced
-            // later, this handler stays attached to the earlier object.
-            _DMPrepFavorite.PropertyChanged += new PropertyChangedEventHandler(_DMPrepFavorite_PropertyChanged);
+            // The DMPrepFavorite setter keeps a single handler on the current favorite and moves
+            // it when the favorite is replaced later.
             Loaded += new RoutedEventHandler(PresenterPageMerger_Loaded);
             Closing += new EventHandler<CancelEventArgs>(PresenterPageMerger_Closing);
             Closed += new EventHandler(PresenterPageMerger_Closed);
@@ -277,7 +276,20 @@ namespace daltebex.DMPrep
         public DMPrepFavorite DMPrepFavorite
         {
             get { return this._DMPrepFavorite; }
-            set { this._DMPrepFavorite = value; OnPropertyChanged("DMPrepFavorite"); }
+            set
+            {
+                if (this._DMPrepFavorite != null)
+                {
+                    this._DMPrepFavorite.PropertyChanged -= new PropertyChangedEventHandler(_DMPrepFavorite_PropertyChanged);
+                }
+                this._DMPrepFavorite = value;
+                if (this._DMPrepFavorite != null)
+                {
+                    this._DMPrepFavorite.PropertyChanged += new PropertyChangedEventHandler(_DMPrepFavorite_PropertyChanged);
+                    _DMPrepFavorite_PropertyChanged(this, new PropertyChangedEventArgs(String.Empty));
+                }
+                OnPropertyChanged("DMPrepFavorite");
+            }
         }
 
         public DMPrepFavorites DMPrepFavorites
@@ -387,6 +399,7 @@ namespace daltebex.DMPrep
 
             // Renumbering PDR piece IDs is offered only when PBC is not generated from PDR data.
             CanRenumberPDR = !_DMPrepFavorite.GeneratePBCfromPDR;
+            SetIsKeepPDRwhenGeneratePBCorIMRfromPDRdataEnabled();
         }
         private void MenuItem_Click(object sender, RoutedEventArgs e)
         {
