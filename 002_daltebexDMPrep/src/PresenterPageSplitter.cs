@@ -66,9 +66,8 @@ namespace daltebex.DMPrep
             _View.MailDatFileCopyMenuItem.Click += new RoutedEventHandler(MenuItem_Click);
             _View.MailDatFileViewerMenuItem.Click += new RoutedEventHandler(MenuItem_Click);
 
-            // Only the favorite assigned in the constructor gets this handler. If DMPrepFavorite
-            // is later replaced, the new object's changes will not toggle the save buttons, and
-            // the old object stays subscribed.
+            // This handler moves to the new favorite when the main page's selection changes, so
+            // changes to the current favorite always toggle the save buttons.
             DMPrepFavorite.PropertyChanged += new PropertyChangedEventHandler(_DMPrepFavorite_PropertyChanged);
 
             // Attach to form events
@@ -78,8 +77,8 @@ namespace daltebex.DMPrep
 
             // Attach when FavoriteCurrentSelection changes
             _ParentPresenter.FavoriteCurrentSelectionChanged += new daltebex.DMPrep.PresenterMainPage.ChangedHandler(_ParentPresenter_FavoriteCurrentSelectionChanged);
-            // Both handlers stay attached to the long-lived main presenter and are never detached
-            // in Closed, so the main presenter keeps this page alive after it closes.
+            // Both handlers are attached to the long-lived main presenter and are detached in
+            // Closed, so the main presenter does not keep this page alive after it closes.
             _ParentPresenter.ProcessedOutputFilesListChanged += new daltebex.DMPrep.PresenterMainPage.ChangedHandler(ParentPresenter_ProcessedOutputFilesListChanged);
         }
 
@@ -368,7 +367,15 @@ namespace daltebex.DMPrep
         {
             if (_ParentPresenter.FavoriteCurrentSelection != _DMPrepFavorite)
             {
+                if (_DMPrepFavorite != null)
+                {
+                    _DMPrepFavorite.PropertyChanged -= new PropertyChangedEventHandler(_DMPrepFavorite_PropertyChanged);
+                }
                 DMPrepFavorite = _ParentPresenter.FavoriteCurrentSelection;
+                if (_DMPrepFavorite != null)
+                {
+                    _DMPrepFavorite.PropertyChanged += new PropertyChangedEventHandler(_DMPrepFavorite_PropertyChanged);
+                }
             }
         }
 
@@ -798,6 +805,8 @@ namespace daltebex.DMPrep
             Loaded -= new RoutedEventHandler(PresenterPageSplitter_Loaded);
             Closing -= new EventHandler<CancelEventArgs>(PresenterPageSplitter_Closing);
             Closed -= new EventHandler(PresenterPageSplitter_Closed);
+            _ParentPresenter.FavoriteCurrentSelectionChanged -= new daltebex.DMPrep.PresenterMainPage.ChangedHandler(_ParentPresenter_FavoriteCurrentSelectionChanged);
+            _ParentPresenter.ProcessedOutputFilesListChanged -= new daltebex.DMPrep.PresenterMainPage.ChangedHandler(ParentPresenter_ProcessedOutputFilesListChanged);
         }
 
         private void PresenterPageSplitter_Loaded(object sender, RoutedEventArgs e)
