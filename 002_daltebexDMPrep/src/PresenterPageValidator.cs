@@ -43,9 +43,8 @@ namespace daltebex.DMPrep
             // IsDirty.
             _View.SaveToFavorites.IsEnabled = false;
             _View.SaveToFavoritesMenuItem.IsEnabled = false;
-            // Only the favorite current at construction is watched. A favorite assigned later
-            // through the parent selection is not subscribed here.
-            DMPrepFavorite.PropertyChanged += _DMPrepFavorite_PropertyChanged;
+            // The favorite's changes are watched through the DMPrepFavorite setter, which moves
+            // the subscription whenever a different favorite is assigned.
             this.Loaded += PresenterPageValidator_Loaded;
             this.Closing += PresenterPageValidator_Closing;
             this.Closed += PresenterPageValidator_Closed;
@@ -94,7 +93,15 @@ namespace daltebex.DMPrep
             }
             set
             {
+                if (_DMPrepFavorite != null)
+                {
+                    _DMPrepFavorite.PropertyChanged -= _DMPrepFavorite_PropertyChanged;
+                }
                 _DMPrepFavorite = value;
+                if (_DMPrepFavorite != null)
+                {
+                    _DMPrepFavorite.PropertyChanged += _DMPrepFavorite_PropertyChanged;
+                }
                 OnPropertyChanged("DMPrepFavorite");
             }
         }
