@@ -667,7 +667,7 @@ namespace daltebex.DMPrep
 
             // Does nothing while the grid is empty, so selecting an order before data is loaded
             // has no effect until the next call.
-            if (dg.Items != null && dg.Items.Count > 0)
+            if (dg != null && dg.Items != null && dg.Items.Count > 0)
             {
                 int order = 1;
                 switch (SelectedOrder)
@@ -682,7 +682,7 @@ namespace daltebex.DMPrep
                     case ColumnsOrder.ByFieldCode:
                         // Sorts by the third-to-last space-separated word of each header; a header
                         // with fewer than three words would throw here.
-                        foreach (var col in dg.Columns.OfType<GridViewDataColumn>().Skip(1).OrderBy(c =>
+                        foreach (var col in dg.Columns.Skip(1).OrderBy(c =>
                            c.Header.ToString().Split(' ')[c.Header.ToString().Split(' ').Count() - 3]))
                         {
                             col.DisplayIndex = order;
@@ -1134,7 +1134,7 @@ namespace daltebex.DMPrep
         private void TabSet_RequestBringIntoView(object sender, RequestBringIntoViewEventArgs e)
         {
             _currentPage.Cursor = Cursors.Arrow;
-            SetColumnsOrder();
+            if (e.TargetObject is TabItem) SetColumnsOrder();
         }
 
         private void TabSet_SelectionChanged(object sender, SelectionChangedEventArgs e)
