@@ -912,10 +912,9 @@ namespace daltebex.DMPrep
 
 		private void SetColumnsOrder()
 		{
-			// Assumes a current target has been set; before any tab selection dataGrid is null and
-			// this dereference throws.
+			// Before any tab selection dataGrid is null and there are no columns to order.
 			var grid = _CurrentTarget.dataGrid;
-			if (grid.Items != null && (grid.Items.Count > 0))
+			if (grid != null && grid.Items != null && (grid.Items.Count > 0))
 			{
 				int order = 1;
 				switch (SelectedOrder)
