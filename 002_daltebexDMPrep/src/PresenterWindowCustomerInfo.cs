@@ -59,9 +59,10 @@ namespace daltebex.DMPrep
 
         private void CloseWindow_Click(object sender, RoutedEventArgs e)
         {
-            // The record is saved before Close; if Closing is then cancelled for an invalid field,
-            // the save has already happened and the dialog stays open.
-            this._ci.SaveCustomerInfo();
+            // The record is saved only when every field is valid; otherwise Closing is cancelled
+            // and the dialog stays open without a save.
+            if (PresenterBase.IsValid((Window)this._View))
+                this._ci.SaveCustomerInfo();
             ((Window)this._View).Close();
         }
 
@@ -200,7 +201,7 @@ namespace daltebex.DMPrep
 
         /// <summary>
         /// Refuses to close while any binding on the window reports a validation error, including a
-        /// close through Done after the save has run.
+        /// close through Done.
         /// </summary>
         private void PresenterWindowCustomerInfo_Closing(object sender, System.ComponentModel.CancelEventArgs e)
         {
