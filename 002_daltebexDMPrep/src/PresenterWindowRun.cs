@@ -120,6 +120,7 @@ namespace daltebex.DMPrep
         /// </summary>
         void ValidationLogs_SelectionChanged(object sender, SelectionChangedEventArgs e)
         {
+            if (_View.ValidationLogs.SelectedItem == null) return;
             ValidationLogDataLayer vldl = new ValidationLogDataLayer();
             vldl.LoadData(_View.ValidationLogs.SelectedItem.ToString());
             _View.ValidationLog.DataContext = vldl;
@@ -132,7 +133,8 @@ namespace daltebex.DMPrep
         void PresenterWindowRun_Loaded(object sender, RoutedEventArgs e)
         {
             logger.Debug("Window Run is loaded");
-            ((Window)_View).Title = _View.ProcessContext.RunTarget.ToString() + " Running";
+            string runTarget = _View.ProcessContext == null ? string.Empty : _View.ProcessContext.RunTarget.ToString();
+            ((Window)_View).Title = runTarget + " Running";
             _View.pb.IsIndeterminate = true;
             _IsRunning = true;
             _BGworker = new BackgroundWorker();
@@ -190,13 +192,14 @@ namespace daltebex.DMPrep
                             }
                             break;
                         case MDMgrContext.RunTargets.Updater:
-                            // An unavailable instance sets _CanRun false, but this branch still
-                            // creates and runs the import manager.
+                            // An unavailable instance sets _CanRun false and skips the import
+                            // manager.
                             if (!_ParentPresenter.CurrentSQLInstance.IsAvailable)
                             {
                                 logger.Error(string.Format("A critical error occurred during startup: Current SQL Instance {0} is not available", _ParentPresenter.CurrentSQLInstance.DisplayName));
                                 StatusLog = "A critical error occurred during startup" + System.Environment.NewLine;
                                 _CanRun = false;
+                                break;
                             }
                             // The update job keeps its manager in _md after completion so
                             // OutputFiles can read its output list.
@@ -249,9 +252,14 @@ namespace daltebex.DMPrep
             // safe to make.
             _BGworker.RunWorkerCompleted += delegate(object s, RunWorkerCompletedEventArgs args)
             {
-                logger.Debug(string.Format("Process {0} is finished", _View.ProcessContext.RunTarget.ToString()));
+                logger.Debug(string.Format("Process {0} is finished", runTarget));
+                if (args.Error != null)
+                {
+                    logger.Error(args.Error.ToString());
+                    StatusLog = args.Error.Message;
+                }
                 _IsRunning = false;
-                ((Window)_View).Title = _View.ProcessContext.RunTarget.ToString() + " Finished";
+                ((Window)_View).Title = runTarget + " Finished";
                 _View.pb.IsIndeterminate = false;
                 if (_CanRun)
                 {
