@@ -237,7 +237,9 @@ namespace jalmeZa
                     }
                 });
 
-                tcs.Task.Wait();
+                var frame = new System.Windows.Threading.DispatcherFrame();
+                tcs.Task.ContinueWith(t => frame.Continue = false, TaskScheduler.Default);
+                System.Windows.Threading.Dispatcher.PushFrame(frame);
 
                 // "No" cancels the close; "Yes" lets it proceed and stops the batch first.
                 e.Cancel = !tcs.Task.Result;
