@@ -269,7 +269,7 @@ namespace jalmeZa
         {
             var error = e.Error;
 
-            if (e.Result != null && e.Result is string)
+            if (error == null && e.Result != null && e.Result is string)
             {
                 // Marshals onto the UI thread, because the bound properties and the pages are
                 // created there.
