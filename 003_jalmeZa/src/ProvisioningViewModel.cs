@@ -505,12 +505,12 @@ namespace jalmeZa
             catch (HttpErrorException exc)
             {
                 logger.DebugException("[bwUnProvisionLocationRemove_DoWork] Shasta returned error response.", exc);
-                e.Result = exc.Message;
+                throw;
             }
             catch (Exception exc)
             {
                 logger.DebugException("[bwUnProvisionLocationRemove_DoWork] Unknown exception", exc);
-                e.Result = exc.Message;
+                throw;
             }
         }
 
