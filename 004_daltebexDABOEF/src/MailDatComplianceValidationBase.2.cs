@@ -438,14 +438,14 @@ namespace daltebex.DABOEF
                     if (MDComplianceLevel == 4)
                     {
                         // Classes A to D need a rate type from 1 to 4. The class switch below only
-                        // runs when that first check passes.
+                        // runs for classes other than A to D.
                         if ("A,B,C,D".ContainedInSet(_FieldCompValData.RefFld2)
                             && !"1,2,3,4".ContainedInSet(FieldDataText))
                         {
                             FieldErrorMsg = ".MPU - Rate Type field must be 1,2,3 or 4 when the .MPU - Class field is " + _FieldCompValData.RefFld2;
                             ValLogMessage(MDImportErrorLevels.Error, MDImportErrorNumbers.DataValueNotValid, FieldErrorMsg);
                         }
-                        else switch (_FieldCompValData.RefFld2)
+                        else if (!"A,B,C,D".ContainedInSet(_FieldCompValData.RefFld2)) switch (_FieldCompValData.RefFld2)
                         {
                             case "1":
                                 if (isErrataJuly2023) {
