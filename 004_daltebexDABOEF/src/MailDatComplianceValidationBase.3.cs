@@ -379,6 +379,8 @@ namespace daltebex.DABOEF
                             // Asks for a third pass so the header presentation category rule
                             // (4634) can run after the class checks.
                             _validationNumPasses = 3;
+                            bool isClassAtoDRate = StringHelpers.ContainedInSet("A,B,C,D", _FieldCompValData.RefFld2) &&
+                                                   StringHelpers.ContainedInSet("1,2,3,4", FieldDataText);
                             // 3682 Revised in 20.2
                             // The .cpt Component - Rate Type field contains an invalid value; it must contain 
                             //                 R, C, M, N, W, Y, H, S, J, K, O, E, E1, E2, E7, T, T1, T2, T3, T4, T5, D, D1, D2, D3, D4, D5, D6, D7, D8, D9, or D0. 
@@ -474,7 +476,7 @@ namespace daltebex.DABOEF
                                     break;
 
                                 default:
-                                    if (!StringHelpers.ContainedInSet("A,B,C,D,E,E1,E2,E7,F,H,I,J,K,L,M,N,P,R,S,T,T1,T2,T3,T4,T5,O,D1,D2,D3,D4,D5,D6,D7,D8,D9,D0,W,X,Y,Z", FieldDataText))
+                                    if (!isClassAtoDRate && !StringHelpers.ContainedInSet("A,B,C,D,E,E1,E2,E7,F,H,I,J,K,L,M,N,P,R,S,T,T1,T2,T3,T4,T5,O,D1,D2,D3,D4,D5,D6,D7,D8,D9,D0,W,X,Y,Z", FieldDataText))
                                     {
                                         FieldErrorMsg = ".CPT - Rate Type field must be A,B,C,D,E,E1,E2,E7,F,H,I,J,K,L,M,N,P,R,S,T,T1,T2,T3,T4,T5,O,D1,D2,D3,D4,D5,D6,D7,D8,D9,D0,W,X,Y or Z when the .CPT - Class field is " + _FieldCompValData.RefFld2;
                                         ValLogMessage(MDImportErrorLevels.ERROR, MDImportErrorNumbers.ERR_FIELD_TYPE, FieldErrorMsg);
@@ -483,7 +485,7 @@ namespace daltebex.DABOEF
                             }
                             // This check against the full rate type list runs after the per-class
                             // check. A value can therefore log both a class error and error 3682.
-                            if (!StringHelpers.ContainedInSet("R,N,S,C,B,H,M,L,F,I,W,Y,Z,J,K,O,E,E1,E2,E7,T,T1,T2,T3,T4,T5,P,D,D1,D2,D3,D4,D5,D6,D7,D8,D9,D0", FieldDataText))
+                            if (!isClassAtoDRate && !StringHelpers.ContainedInSet("R,N,S,C,B,H,M,L,F,I,W,Y,Z,J,K,O,E,E1,E2,E7,T,T1,T2,T3,T4,T5,P,D,D1,D2,D3,D4,D5,D6,D7,D8,D9,D0", FieldDataText))
                             {
                                 FieldErrorMsg = "The .cpt Component - Rate Type field contains an invalid value; it must contain R, N, S, C, B, H, M, L, F, I, W, Y, Z, J, K, O, E, E1, E2, E7, T, T1, T2, T3, T4, T5, P, D, D1, D2, D3, D4, D5, D6, D7, D8, D9, or D0. The value provided was " + FieldDataText + ". (3682)";
                                 ValLogMessage(MDImportErrorLevels.ERROR, MDImportErrorNumbers.ERR_FIELD_TYPE, FieldErrorMsg);
