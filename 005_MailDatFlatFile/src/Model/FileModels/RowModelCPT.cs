@@ -218,18 +218,19 @@ namespace MailDatFlatFile.Model.FileModels
 				// The component key may be stored shorter than ComponentID, so it is left-padded
 				// with zeros to ComponentID's length before comparing; a trimmed exact match is
 				// the fallback. If no key matches, depRef is the default pair and depRef.Value is
-				// null, so the loop below throws.
+				// null, so the loop below is skipped.
 				var depRef = depReferences.MCR.ByComponentID.FirstOrDefault(s => s.Key.PadLeft(ComponentID.Length, '0').Equals(ComponentID) || s.Key.Trim().Equals(ComponentID.Trim()));
 				var allIDEMPUClassCodes = new List<string>();
+				if (depRef.Value != null)
 				foreach (var item in depRef.Value)
 				{
 					// Each MCR entry is matched to its MPU by both mail piece unit ID and segment
 					// ID. If no MPU matches, FirstOrDefault returns a default pair whose Value is
-					// null, and reading MailPieceUnitClass throws.
+					// null, and the class code is taken as null.
 					var mpuClassCode =
 						depReferences.MPU.FirstOrDefault(
 							m => m.Value.MailPieceUnitID == item.MailPieceUnitID && m.Value.SegmentID == item.SegmentID).Value
-							.MailPieceUnitClass;
+							?.MailPieceUnitClass;
 					// Only distinct class codes are kept, because the checks below only ask
 					// whether a class occurs at all.
 					if (!allIDEMPUClassCodes.Contains(mpuClassCode))
