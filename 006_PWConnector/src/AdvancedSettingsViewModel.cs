@@ -511,8 +511,8 @@ namespace PWConnector
 
         /// <summary>
         /// Whatever date each row had is replaced by CleanUpDateAll. CompletedFiles is not in
-        /// CleanUpFoldersList, so completed files are never removed here. CleanUpFoldersList must
-        /// be non-null, which means a config has to be selected first.
+        /// CleanUpFoldersList, so completed files are never removed here. When no config is
+        /// selected, CleanUpFoldersList is null and only the tables are cleaned.
         /// </summary>
         private void CleanAll()
         {
@@ -525,7 +525,7 @@ namespace PWConnector
                 ShowCleanUpTables = false;
             }
 
-            foreach (var cf in CleanUpFoldersList)
+            foreach (var cf in CleanUpFoldersList ?? Enumerable.Empty<CleanUpFolderViewModel>())
             {
                 cf.CleanUpDate = CleanUpDateAll;
                 // Not awaited, so the folder and table cleanups all run at once.
