@@ -7,6 +7,7 @@ using System.Linq;
 using System.Threading.Tasks;
 using System.Windows;
 using System.Windows.Controls;
+using System.Windows.Input;
 using DataLayer;
 using Telerik.Windows.Controls;
 
@@ -273,6 +274,12 @@ namespace PWConnector
             // Recomputed after deletion so the displayed total reflects the removed files. The
             // result message appears only once the busy state is cleared.
             CurrentSize = await CalculateTotalSpaceTask();
+            BusyMessage = "Calculating free space...";
+            SpaceInfo = await CalculateFreeSpaceTask(CleanUpDate);
+            FilesForDelete = SpaceInfo.FilesCount.ToString();
+            FilesCount = FilesForDelete + " files will be removed.";
+            FreeSize = $"{SpaceInfo.Size / (1024.0 * 1024):N2} MB";
+            CommandManager.InvalidateRequerySuggested();
             IsLoading = false;
             ShowCleanUpMessage = true;
         }
