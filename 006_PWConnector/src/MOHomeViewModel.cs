@@ -1134,6 +1134,18 @@ namespace PWConnector
 
         private void bwTestInternetConnection_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                logger.ErrorException("Internet and API connection tests failed.", e.Error);
+                Application.Current.Dispatcher.BeginInvoke(new Action(() =>
+                {
+                    TestResultMessage = "Tests FAILED. Error occurs: " + e.Error.Message;
+                    TestResultMessageColor = Brushes.Red;
+                    IsTestingCredentials = false;
+                }), DispatcherPriority.Normal, null);
+                return;
+            }
+
             if (e.Result is bool)
             {
                 if ((bool)e.Result)
