@@ -197,11 +197,13 @@ namespace PWConnector {
             if (e.DialogResult == true) {
                 SelectedMember.Delete();
                 // After the delete is persisted, the selection moves to the first remaining
-                // member. If the list is now empty, no new selection is set.
+                // member. If the list is now empty, the selection is cleared.
                 Members.Remove(SelectedMember);
 
                 if (Members.Any()) {
                     SelectedMember = Members.First();
+                } else {
+                    SelectedMember = null;
                 }
             }
 
@@ -232,6 +234,8 @@ namespace PWConnector {
                 Members.Remove(SelectedMember);
                 if (Members.Any()) {
                     SelectedMember = Members.First();
+                } else {
+                    SelectedMember = null;
                 }
             } else {
                 SelectedMember.EMailAddress = oldEmail;
