@@ -393,6 +393,10 @@ namespace PWConnector
                 {
                     SelectedRecipient = Recipients.First();
                 }
+                else
+                {
+                    SelectedRecipient = null;
+                }
             }
         }
 
@@ -434,6 +438,10 @@ namespace PWConnector
                 if (Recipients.Any())
                 {
                     SelectedRecipient = Recipients.First();
+                }
+                else
+                {
+                    SelectedRecipient = null;
                 }
             }
             else
