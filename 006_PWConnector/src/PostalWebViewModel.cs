@@ -1364,9 +1364,18 @@ namespace PWConnector
 
         void bwTestInternetConnection_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {          
-            // Only a bool result updates the summary. A worker exception gives no Result, which
-            // leaves the "Testing..." text and IsTestingCredentials unchanged.
-            if (e.Result is bool)
+            // A worker exception ends the test as failed. Otherwise only a bool result updates the
+            // summary.
+            if (e.Error != null)
+            {
+                Application.Current.Dispatcher.BeginInvoke(DispatcherPriority.Normal, new Action(() =>
+                {
+                    TestResultMessage = "Tests FAILED. Error occurs: " + e.Error.Message;
+                    TestResultMessageColor = Brushes.Red;
+                    IsTestingCredentials = false;
+                }));
+            }
+            else if (e.Result is bool)
             {
                 if ((bool)e.Result)
                 {
