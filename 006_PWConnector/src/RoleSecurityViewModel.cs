@@ -53,7 +53,7 @@ namespace PWConnector {
                     // If no role matches, RoleName becomes null. Roles must already be loaded when
                     // this runs.
                     Role selected = selectedRoleSecurity.RoleName;
-                    selectedRoleSecurity.RoleName = Roles.Where(r => r.SecRoleID == selected.SecRoleID).FirstOrDefault();
+                    selectedRoleSecurity.RoleName = selected == null ? null : Roles.Where(r => r.SecRoleID == selected.SecRoleID).FirstOrDefault();
                 }
                 OnPropertyChanged("SelectedRoleSecurity");
             }
@@ -218,6 +218,8 @@ namespace PWConnector {
 
                 if (RoleSecurityList.Any()) {
                     SelectedRoleSecurity = RoleSecurityList.First();
+                } else {
+                    SelectedRoleSecurity = null;
                 }
             }
 
