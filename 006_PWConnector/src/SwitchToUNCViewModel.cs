@@ -567,16 +567,23 @@ namespace PWConnector
 
         /// <summary>
         /// Being async void, this continues after BrowseUncRoot returns, and exceptions from the
-        /// repository task are not caught here. The query result is only tested for emptiness, and
-        /// pairs are rebuilt from the existing ValidConfigs. When the query returns nothing, the
-        /// lists and message stay as built for the previous root.
+        /// repository task are caught and logged here. The query result is only tested for
+        /// emptiness, and pairs are rebuilt from the existing ValidConfigs. When the query returns
+        /// nothing, the lists and message stay as built for the previous root.
         /// </summary>
         private async void InitPathListAsync()
         {
             IsLoadingPaths = true;
-            if ((await Repository.Instance.GetValidConfigsTask()).Any())
+            try
             {
-                InitPairs();
+                if ((await Repository.Instance.GetValidConfigsTask()).Any())
+                {
+                    InitPairs();
+                }
+            }
+            catch (Exception ex)
+            {
+                logger.DebugException("[#] [InitPathListAsync] method failed", ex);
             }
             IsLoadingPaths = false;
 
