@@ -164,7 +164,17 @@ namespace IxreVia
             Statement = statementForPrint;
             // The lambda captures statementForPrint itself rather than the Statement property, so
             // a later call that replaces Statement does not change what this thread prints.
-            Thread thread = new Thread(() => AutoPrint(statementForPrint));
+            Thread thread = new Thread(() =>
+            {
+                try
+                {
+                    AutoPrint(statementForPrint);
+                }
+                catch (Exception ex)
+                {
+                    logger.Error(ex, $"AP| Print Failed '{statementForPrint?.FileNameOnServer}' for '{StmtType}'. Printer '{SelectedPrinter}'");
+                }
+            });
             // RadPdfViewer and PrintDialog are WPF objects and need an STA thread; a thread-pool
             // thread is MTA and cannot create them.
             thread.SetApartmentState(ApartmentState.STA);
@@ -209,7 +219,7 @@ namespace IxreVia
             {
                 pdfViewer.Print(pdfPrint, setting);
                 // The counter counts Print calls that returned without throwing, not pages that
-                // reached paper; an exception from Print leaves this thread unhandled.
+                // reached paper; an exception from Print is caught and logged by the thread's handler.
                 numberOfCopiesPrintingComplete++;
                 // Adds 300 ms between copies, so 5 copies hold this thread for at least 1.5 s.
                 Thread.Sleep(300);
@@ -228,25 +238,35 @@ namespace IxreVia
         }
 
         /// <summary>
-        /// The path is kept in a property rather than passed to the thread, so a second call before
-        /// the thread reads it makes both threads print the second file.
+        /// The path is also kept in a property, but each thread is given its own copy, so a second
+        /// call does not change what an earlier thread prints.
         /// </summary>
         public void PrintStatementByPath(string relativePathToFile)
         {
             RelativePathToFile = relativePathToFile;
-            Thread thread = new Thread(new ThreadStart(AutoPrintByPath));
+            Thread thread = new Thread(() =>
+            {
+                try
+                {
+                    AutoPrintByPath(relativePathToFile);
+                }
+                catch (Exception ex)
+                {
+                    logger.Error(ex, $"AP| Print Failed '{relativePathToFile}' for '{StmtType}'. Printer '{SelectedPrinter}'");
+                }
+            });
             thread.SetApartmentState(ApartmentState.STA);
             thread.Start();
         }
 
-        private void AutoPrintByPath()
+        private void AutoPrintByPath(string pathToFile)
         {
             var numberOfCopiesPrintingComplete = 0;
             byte[] blob = null;
-            string fileName = Path.GetFileName(RelativePathToFile);
+            string fileName = Path.GetFileName(pathToFile);
             // The whole file is read into memory before import; a missing file throws on the
-            // worker thread, before any logging.
-            using (FileStream fs = new FileStream(RelativePathToFile, FileMode.Open, FileAccess.Read))
+            // worker thread and is logged by the thread's handler.
+            using (FileStream fs = new FileStream(pathToFile, FileMode.Open, FileAccess.Read))
             using (BinaryReader reader = new BinaryReader(fs))
             {
                 // The cast to int limits this path to files under 2 GB.
