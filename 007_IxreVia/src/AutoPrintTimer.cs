@@ -53,10 +53,7 @@ namespace IxreVia
         {
             if (PrintTimer == null)
             {
-                PrintTimer = new Timer
-                {
-                    Interval = PrintInterval
-                };
+                PrintTimer = new Timer();
                 PrintTimer.Elapsed += AutoPrintTimer_Elapsed;
             }
             else
