@@ -883,10 +883,17 @@ namespace IxreVia
             // version check is running.
             isAuthenticatingNow = true;
 
-            logger.Debug("Latest MDR Client has been downloaded.");
-            logger.Debug("Authentication and version check process executing... Please wait.");
-            bool authenticated = TasksManagerM.Instance.VersionCheckAuthentication(false, Config, false);
-            isAuthenticatingNow = false;
+            bool authenticated;
+            try
+            {
+                logger.Debug("Latest MDR Client has been downloaded.");
+                logger.Debug("Authentication and version check process executing... Please wait.");
+                authenticated = TasksManagerM.Instance.VersionCheckAuthentication(false, Config, false);
+            }
+            finally
+            {
+                isAuthenticatingNow = false;
+            }
             if (!authenticated)
             {
                 logger.Error("Can not check version and authenticate user after downloading latest client");
