@@ -38,6 +38,7 @@ namespace IxreVia
 
         private string hdrFileFullName;
         private string outputFolder;
+        private readonly string defaultOutputFolder;
 
         /// <summary>
         /// Watcher
@@ -58,7 +59,8 @@ namespace IxreVia
             // Each instance gets its own GUID-named subfolder under the job repository as the
             // default target, so releases routed by different instances never share a folder. A
             // single-piece provider job replaces this with the provider's import folder.
-            this.outputFolder = Path.Combine(config.UNCJobRepository, Guid.NewGuid().ToString());
+            this.defaultOutputFolder = Path.Combine(config.UNCJobRepository, Guid.NewGuid().ToString());
+            this.outputFolder = this.defaultOutputFolder;
             this.exporterResult = new ExporterResult();
         }
         #endregion
@@ -153,6 +155,8 @@ namespace IxreVia
                     // CurrentJobPath is the single source of truth for the file's location.
                     // ParseInputFile and RenameWrongZip may change it.
                     this.exporterResult.CurrentJobPath = filePath;
+                    this.exporterResult.CurrentJob = null;
+                    this.ReadyForStage = false;
 
                     logger.Debug("Processing source file with path = " + filePath);
 
@@ -184,6 +188,7 @@ namespace IxreVia
                             }
                             else
                             {
+                                this.outputFolder = this.defaultOutputFolder;
                                 this.exporterResult.CurrentJob.StatusMessage = "Moved to USPS MD Client Jobs Repository";
                             }
 
@@ -558,8 +563,8 @@ namespace IxreVia
             // clean-up in any case
             try
             {
-                // Delete initial archive so it does not get reprocessed again
-                if (File.Exists(originalCurrentJobPath))
+                // Delete initial archive once it has been replaced so it does not get reprocessed again
+                if (this.exporterResult.CurrentJobPath != originalCurrentJobPath && File.Exists(originalCurrentJobPath))
                 {
                     File.Delete(originalCurrentJobPath);
                 }
