@@ -12,8 +12,8 @@ namespace IxreVia
         public Regex RegexForCheck { get; set; }
 
         /// <summary>
-        /// The file name is inserted into the pattern unescaped, so regex characters in it change
-        /// what matches.
+        /// The file name is escaped before it is inserted into the pattern, so it matches
+        /// literally.
         /// </summary>
         public GroupsForNotice(string fileNameWithoutExtension)
         {
@@ -38,7 +38,7 @@ namespace IxreVia
                         break;
                     case NoticeGroupNames.FileName:
                         // Matches the job file name followed by a dot and any one character.
-                        regexGroup.GroupPattern = fileNameWithoutExtension + @"\..";
+                        regexGroup.GroupPattern = Regex.Escape(fileNameWithoutExtension) + @"\..";
                         break;
                     case NoticeGroupNames.Error:
                         regexGroup.GroupPattern = @"\s(ERROR)\s";
