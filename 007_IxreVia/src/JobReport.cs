@@ -49,20 +49,20 @@ namespace IxreVia
             }
             // Each check below returns on the first match, so rejection outranks every later
             // status.
-            if (job.StatusValidation.StartsWith("R") ||
-                job.StatusRejected.StartsWith("Y"))
+            if ((job.StatusValidation ?? string.Empty).StartsWith("R") ||
+                (job.StatusRejected ?? string.Empty).StartsWith("Y"))
             {
                 this.P1ReleaseStatus = "Error – Job Rejected";
                 return;
             }
 
-            if (job.StatusValidation.StartsWith("F"))
+            if ((job.StatusValidation ?? string.Empty).StartsWith("F"))
             {
                 this.P1ReleaseStatus = "Error – Failed Validation";
                 return;
             }
 
-            if (job.StatusQual.StartsWith("F") || job.StatusQual.StartsWith("N"))
+            if ((job.StatusQual ?? string.Empty).StartsWith("F") || (job.StatusQual ?? string.Empty).StartsWith("N"))
             {
                 this.P1ReleaseStatus = "Error – Qual-Gen Failed";
                 return;
@@ -70,10 +70,10 @@ namespace IxreVia
 
             // A failed statement generation only counts as an error while the statement is not
             // finalized.
-            if (job.StatusStateGen.StartsWith("F") && string.IsNullOrEmpty(job.StatusFinalized))
+            if ((job.StatusStateGen ?? string.Empty).StartsWith("F") && string.IsNullOrEmpty(job.StatusFinalized))
             {
                 // Check first for a server validation error
-                if (job.StatusValidation.StartsWith("P") && job.StatusAccepted.StartsWith("P"))
+                if ((job.StatusValidation ?? string.Empty).StartsWith("P") && (job.StatusAccepted ?? string.Empty).StartsWith("P"))
                 {
                     this.P1ReleaseStatus = "Error – Server Validation Failed";
                     return;
@@ -88,19 +88,19 @@ namespace IxreVia
 
             // A reversal is checked before cancellation and finalization, so a reversed job never
             // shows as finalized.
-            if (job.StatusFinalized.StartsWith("R"))
+            if ((job.StatusFinalized ?? string.Empty).StartsWith("R"))
             {
                 this.P1ReleaseStatus = "Postage Stmt REVERSED";
                 return;
             }
 
-            if (job.StatusCanceled.StartsWith("C"))
+            if ((job.StatusCanceled ?? string.Empty).StartsWith("C"))
             {
                 this.P1ReleaseStatus = "Postage Stmt Canceled";
                 return;
             }
 
-            if (job.StatusFinalized.StartsWith("F"))
+            if ((job.StatusFinalized ?? string.Empty).StartsWith("F"))
             {
                 this.P1ReleaseStatus = "Postage Stmt Finalized";
                 return;
@@ -108,27 +108,27 @@ namespace IxreVia
 
             // Qual report and statement generation are checked only after the finalized and
             // canceled states, so later stages win.
-            if (job.StatusQual.StartsWith("Y") || job.StatusQual.StartsWith("T"))
+            if ((job.StatusQual ?? string.Empty).StartsWith("Y") || (job.StatusQual ?? string.Empty).StartsWith("T"))
             {
                 this.P1ReleaseStatus = "Qual Report Generated";
                 return;
             }
 
-            if (job.StatusStateGen.StartsWith("T") && string.IsNullOrEmpty(job.StatusFinalized))
+            if ((job.StatusStateGen ?? string.Empty).StartsWith("T") && string.IsNullOrEmpty(job.StatusFinalized))
             {
                 this.P1ReleaseStatus = "Postage Stmt Generated";
                 return;
             }
 
             // Acceptance shows only until statement generation records any flag.
-            if (job.StatusAccepted.StartsWith("P") && job.StatusValidation.StartsWith("P") && string.IsNullOrEmpty(job.StatusStateGen))
+            if ((job.StatusAccepted ?? string.Empty).StartsWith("P") && (job.StatusValidation ?? string.Empty).StartsWith("P") && string.IsNullOrEmpty(job.StatusStateGen))
             {
                 this.P1ReleaseStatus = "Job Accepted";
                 return;
             }
 
             // Server validation is checked last among the flags, so any earlier status hides it.
-            if (job.ServerValidation.StartsWith("F"))
+            if ((job.ServerValidation ?? string.Empty).StartsWith("F"))
             {
                 this.P1ReleaseStatus = "Error – Server Validation Failed";
                 return;
