@@ -87,6 +87,7 @@ namespace IxreVia
 
 		public void Load(IDataWriter dataWriter)
 		{
+			var claimed = false;
 			try
 			{
 				release = new FileInfo(this.FilePath);
@@ -105,6 +106,7 @@ namespace IxreVia
 				// Creating the folder right after the existence check acts as the claim on this
 				// file, but the check and the create are two separate steps.
 				workingDirectoryWithUnzippedFiles.Create();
+				claimed = true;
 
 				if (UnzipSEGRelease())
 				{
@@ -117,6 +119,10 @@ namespace IxreVia
 						System.Threading.Thread.Sleep(100);
 					}
 				}
+				else
+				{
+					DeleteWorkingDirectory();
+				}
 			}
 			catch (Exception exc)
 			{
@@ -124,6 +130,8 @@ namespace IxreVia
 				// constructor itself threw; in that case this line throws a
 				// NullReferenceException.
 				logger.ErrorException(@"IMAP: Loading process failed for file '" + release.Name + "'.", exc);
+				if (claimed)
+					DeleteWorkingDirectory();
 			}
 
 			logger.Info("IMAP: Finished parsing file " + FilePath);
@@ -233,6 +241,7 @@ namespace IxreVia
 
 		public void LoadOuter(IDataWriter dataWriter)
 		{
+			var claimed = false;
 			try
 			{
 				release = new FileInfo(this.FilePath);
@@ -246,6 +255,7 @@ namespace IxreVia
 				}
 
 				workingDirectoryWithUnzippedFiles.Create();
+				claimed = true;
 
 				if (UnzipOuterRelease())
 				{
@@ -257,10 +267,16 @@ namespace IxreVia
 						System.Threading.Thread.Sleep(100);
 					}
 				}
+				else
+				{
+					DeleteWorkingDirectory();
+				}
 			}
 			catch (Exception exc)
 			{
 				logger.ErrorException(@"IMAP: Loading process failed for file '" + release.Name + "'.", exc);
+				if (claimed)
+					DeleteWorkingDirectory();
 			}
 
 			logger.Info("IMAP: Finished parsing file " + FilePath);
@@ -335,6 +351,19 @@ namespace IxreVia
 
 				if (Directory.Exists(workingDirectoryWithUnzippedFiles.FullName))
 					workingDirectoryWithUnzippedFiles.Delete();
+			}
+			catch (Exception exc)
+			{
+				logger.ErrorException(@"IMAP: MailDatParser: can not Clean UP.", exc);
+			}
+		}
+
+		private void DeleteWorkingDirectory()
+		{
+			try
+			{
+				if (Directory.Exists(workingDirectoryWithUnzippedFiles.FullName))
+					workingDirectoryWithUnzippedFiles.Delete(true);
 			}
 			catch (Exception exc)
 			{
