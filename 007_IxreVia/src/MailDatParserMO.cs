@@ -111,9 +111,9 @@ namespace IxreVia
 
                 workingDirectoryWithUnzippedFiles.Create();
 
-                // When unzipping fails the wait loop is skipped, so the working folder created
-                // above is not removed here.
-                if (UnzipRelease())
+                // When unzipping fails or no header was extracted the wait loop is skipped, and
+                // the working folder created above is removed here.
+                if (UnzipRelease() && headerFile != null)
                 {
                     LoadMailDatDataAsync(dataWriter);
                     // Polls every 100 ms until dataLoaded sets the flag; if that callback never
@@ -122,6 +122,10 @@ namespace IxreVia
                     {
                         Thread.Sleep(100);
                     }
+                }
+                else
+                {
+                    CleanUp();
                 }
             }
             catch (Exception ex)
@@ -150,14 +154,14 @@ namespace IxreVia
                         {
                             // Entries are flattened into the working folder by file name, so two
                             // entries with the same name in different folders clash.
+                            unzippedFilesList.Add(entry.Name);
                             entry.ExtractToFile(Path.Combine(workingDirectoryWithUnzippedFiles.FullName, entry.Name));
-                            unzippedFilesList.Add(entry.FullName);
                         }
                     }
                 }
 
                 // With no header extracted this stays null, and the load step that uses its path
-                // fails.
+                // is skipped.
                 headerFile = workingDirectoryWithUnzippedFiles.GetFiles("*.HDR").FirstOrDefault();
 
                 return true;
@@ -197,9 +201,9 @@ namespace IxreVia
         {
             try
             {
-                // unzippedFilesList holds entry paths inside the archive, joined to the working
+                // unzippedFilesList holds entry file names, joined to the working
                 // folder to find the extracted copies.
-                foreach (string unzippedFile in unzippedFilesList)
+                foreach (string unzippedFile in unzippedFilesList ?? new List<string>())
                 {
                     var fileToBeRemoved = new FileInfo(Path.Combine(workingDirectoryWithUnzippedFiles.FullName, unzippedFile));
                     if (fileToBeRemoved.Exists)
