@@ -340,7 +340,7 @@ namespace IxreVia
                 {
                     logger.Debug("Path length is " + fullPath.Length +
                                  ", which over MAX_PATH, or 260 characters. Added \\\\?\\ to path to support long paths.");
-                    fullPath = @"\\?\" + fullPath;
+                    fullPath = fullPath.StartsWith(@"\\") ? @"\\?\UNC\" + fullPath.Substring(2) : @"\\?\" + fullPath;
                 }
 
                 // An existing file is overwritten, since StreamWriter truncates; the check only
