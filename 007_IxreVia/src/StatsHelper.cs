@@ -232,7 +232,7 @@ namespace IxreVia
                 else
                 {
                     DateTime previousEndTime;
-                    if (DateTime.TryParse(statEndTime.SettingValue, out previousEndTime))
+                    if (DateTime.TryParse(statEndTime.SettingValue, CultureInfo.InvariantCulture, DateTimeStyles.None, out previousEndTime))
                     {
                         firstTime = previousEndTime;
                     }
