@@ -61,11 +61,12 @@ namespace IxreVia
                     logger.Debug($"There are {finReceipts.Count} FIN receipts for resend.");
                     foreach (ReceiptsForResend receipt in finReceipts)
                     {
-                        // The receipt is unmarked before the send is attempted, and the result of
-                        // CreateEDocsReceipt is ignored. A failed resend therefore leaves the
-                        // receipt unqueued.
-                        Repository.Instance.UnMarkReceiptAsReSendToPWN(receipt.MDSMReceiptID);
-                        this.CreateEDocsReceipt(receipt, provisionInfo, locations, P1StatementType.FIN);
+                        // The receipt is unmarked only when CreateEDocsReceipt reports success, so
+                        // a failed resend leaves the receipt queued.
+                        if (this.CreateEDocsReceipt(receipt, provisionInfo, locations, P1StatementType.FIN))
+                        {
+                            Repository.Instance.UnMarkReceiptAsReSendToPWN(receipt.MDSMReceiptID);
+                        }
                     }
                 }
                 else
@@ -78,8 +79,10 @@ namespace IxreVia
                     logger.Debug($"There are {updReceipts.Count} UPD receipts for resend.");
                     foreach (ReceiptsForResend receipt in updReceipts)
                     {
-                        Repository.Instance.UnMarkReceiptAsReSendToPWN(receipt.MDSMReceiptID);
-                        this.CreateEDocsReceipt(receipt, provisionInfo, locations, P1StatementType.UPD);
+                        if (this.CreateEDocsReceipt(receipt, provisionInfo, locations, P1StatementType.UPD))
+                        {
+                            Repository.Instance.UnMarkReceiptAsReSendToPWN(receipt.MDSMReceiptID);
+                        }
                     }
                 }
                 else
