@@ -116,30 +116,39 @@ namespace DalnoRix
 
 
         /// <summary>
-        /// Async void, so an exception from the repository is not observed by the caller and the
-        /// loading flag stays set.
+        /// Async void, so an exception from the repository is caught here and shown in Message; the
+        /// loading flag is always cleared.
         /// </summary>
         private async void DeleteRecordsAsync(DateTime oldestDateTime)
         {
              if (!Repository.DPCIsLoading)
                     Repository.DPCIsLoading = true;
 
-            // Result is the number of deleted rows; the list is reloaded only when something was
-            // removed.
-            int result = await Repository.DeleteDPCValidationResult(oldestDateTime);
-            if (result > 0)
+            try
             {
-                Repository.GetDPCValidationResultAsync("");
-                Message = string.Format("{0} records were purged.",result);
+                // Result is the number of deleted rows; the list is reloaded only when something
+                // was removed.
+                int result = await Repository.DeleteDPCValidationResult(oldestDateTime);
+                if (result > 0)
+                {
+                    Repository.GetDPCValidationResultAsync("");
+                    Message = string.Format("{0} records were purged.",result);
+                }
+                else
+                {
+                    Message = "There are no rows to delete for this criteria.";
+                }
             }
-            else
+            catch (Exception ex)
             {
-                Message = "There are no rows to delete for this criteria.";
+                Message = ex.Message;
             }
-       
-            // Clears the loading flag set above so the view stops showing its busy state.
-            if (Repository.DPCIsLoading)
-                Repository.DPCIsLoading = false;
+            finally
+            {
+                // Clears the loading flag set above so the view stops showing its busy state.
+                if (Repository.DPCIsLoading)
+                    Repository.DPCIsLoading = false;
+            }
         }
     }
 }
