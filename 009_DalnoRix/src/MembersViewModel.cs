@@ -156,7 +156,7 @@ namespace DalnoRix
         /// </summary>
         private void SaveRecipient()
         {
-            SelectedMember.Save();
+            SelectedMember?.Save();
             IsInEditMode = false;
             isAdding = false;
         }
@@ -236,6 +236,10 @@ namespace DalnoRix
                 {
                     SelectedMember = Members.First();
                 }
+                else
+                {
+                    SelectedMember = null;
+                }
             }
         }
 
@@ -277,6 +281,10 @@ namespace DalnoRix
                 if (Members.Any())
                 {
                     SelectedMember = Members.First();
+                }
+                else
+                {
+                    SelectedMember = null;
                 }
             }
             else
