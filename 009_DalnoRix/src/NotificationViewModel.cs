@@ -526,11 +526,15 @@ namespace DalnoRix
                 this.SelectedRecipient.Delete();
                 this.Recipients.Remove(this.SelectedRecipient);
 
-                // When the last recipient is removed, SelectedRecipient keeps the deleted object
-                // and the getter fallback cannot restore it, since it is no longer in the list.
+                // When the last recipient is removed, the selection is cleared; the getter fallback
+                // cannot restore the deleted object, since it is no longer in the list.
                 if (this.Recipients.Any())
                 {
                     this.SelectedRecipient = this.Recipients.First();
+                }
+                else
+                {
+                    this.SelectedRecipient = null;
                 }
             }
         }
@@ -576,6 +580,10 @@ namespace DalnoRix
                 if (this.Recipients.Any())
                 {
                     this.SelectedRecipient = this.Recipients.First();
+                }
+                else
+                {
+                    this.SelectedRecipient = null;
                 }
             }
             else
