@@ -111,6 +111,8 @@ namespace DalnoRix
         /// </summary>
         private void Resubmit()
         {
+            if (this.Repository.SelectedPreStagingJob == null)
+                return;
             FileInfo itemFileInfo = new FileInfo(this.Repository.SelectedPreStagingJob.FileInfoPath);
             FileInfo itemmoveTo = new FileInfo(System.IO.Path.Combine(this.Repository.SelectedConfigQFL.UNCDATMAILExport, this.Repository.SelectedPreStagingJob.ZipFileName + ".zip"));
             if (itemFileInfo.Exists)
@@ -188,7 +190,7 @@ namespace DalnoRix
                 long longID = (long)jobID;
                 // Only searches the list when the id differs; if no job matches, the selection
                 // becomes null.
-                if (this.Repository.SelectedPreStagingJob.JobId != longID)    // TO avoid "Sequense dose not contain any elements" exception
+                if (this.Repository.SelectedPreStagingJob?.JobId != longID)    // TO avoid "Sequense dose not contain any elements" exception
                     this.Repository.SelectedPreStagingJob = this.Repository.PreStagingList.Where(j => j.JobId == longID).FirstOrDefault();
             }
             OnQuickFix(new EventArgs());
