@@ -625,6 +625,8 @@ namespace DalnoRix
                 // file, so the two CRIDs now agree.
                 if (ShowFixCrid)
                 {
+                    var segFile = FilesList.Where(f => f.FileType == MDFiles.D00).FirstOrDefault();
+                    segFile?.ChangeCrID(SegCrid, CridEditValue);
                     SegCrid = CridEditValue;
                     ShowFixCrid = false;
                 }
@@ -951,7 +953,7 @@ namespace DalnoRix
                 
                 // The original input is deleted only on Export and only after a new output exists.
                 // Its attributes are reset first so a read-only file can still be deleted.
-                if (saveParam == ExportParam && File.Exists(originalFilePath))
+                if (saveParam == ExportParam && File.Exists(originalFilePath) && File.Exists(outputFile.FullName))
                 {
                     File.SetAttributes(originalFilePath, FileAttributes.Normal);
                     File.Delete(originalFilePath);
