@@ -64,6 +64,8 @@ namespace DalnoRix
         /// </summary>
         private void Resubmit()
         {
+            if (this.Repository.SelectedRejectedJob == null)
+                return;
             FileInfo itemFileInfo = new FileInfo(this.Repository.SelectedRejectedJob.FileInfoPath);
             FileInfo itemmoveTo = new FileInfo(System.IO.Path.Combine(this.Repository.SelectedConfigQFL.UNCDATMAILExport, this.Repository.SelectedRejectedJob.ZipFileName + ".zip"));
             if (itemFileInfo.Exists)
@@ -102,7 +104,7 @@ namespace DalnoRix
             if (jobID != null)
             {
                 long longID = (long)jobID;
-                if (this.Repository.SelectedRejectedJob.JobId != longID)    // TO avoid "Sequense dose not contain any elements" exception
+                if (this.Repository.SelectedRejectedJob?.JobId != longID)    // TO avoid "Sequense dose not contain any elements" exception
                     this.Repository.SelectedRejectedJob = this.Repository.RejectedList.Where(j => j.JobId == longID).FirstOrDefault();
             }
             OnQuickFix( new EventArgs() );
