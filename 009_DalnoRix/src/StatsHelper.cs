@@ -139,7 +139,7 @@ namespace DalnoRix
                     DateTime temp;
                     // Without a parsable EndDateTime, start stays at now and this session adds
                     // zero.
-                    if (DateTime.TryParse(periodEnd.SettingValue, out temp))
+                    if (DateTime.TryParse(periodEnd.SettingValue, CultureInfo.InvariantCulture, DateTimeStyles.None, out temp))
                         start = temp;
                     
                     periodEnd.SettingValue = DateTime.Now.ToString(CultureInfo.InvariantCulture);
