@@ -96,7 +96,7 @@ namespace wbCheckP1Creds
             catch (Exception ex)
             {
                 // On any failure, the page is reloaded and the login tried once more; success here
-                // leaves Result false but drops the original error.
+                // sets Result and reports no error.
                 try
                 {
                     // browser is null if setup failed before CreateBrowser; the resulting
@@ -108,6 +108,11 @@ namespace wbCheckP1Creds
                         System.Threading.Thread.Sleep(100);
                     }
                     var serviceMainPage = new calviNex.Core.Pages.LoginPageObject().Initialize(browser, new calviNex.Core.Model.StatementScraperData(), cancelationToken?.Token).Login(credRequest.P1Login, credRequest.P1Pswd, new calviNex.Core.Model.StatementScraperData());
+                    if (serviceMainPage != null)
+                    {
+                        credResponse.Result = true;
+                        return;
+                    }
                 }
                 catch (Exception innerEx)
                 {
