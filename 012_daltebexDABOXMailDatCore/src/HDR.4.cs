@@ -631,7 +631,7 @@ namespace daltebex.DABOX.MailDatCore
                 SB.Append(",T.MDSoftwareProductName");
                 SB.Append(",T.MDSoftwareversion");
                 SB.Append(",T.MDSoftwareVendorEMail");
-                SB.Append(",T.Reserved AS SoftwareVendorZAPLevel");//2201 replaces SoftwareVendorZAPLevel with Reserved
+                SB.Append(",T.Reserved AS Reserved");//2201 replaces SoftwareVendorZAPLevel with Reserved
                 SB.Append(",T.ZoneMatrixDate");
                 SB.Append(",T.eDocSenderCRID");
                 SB.Append(",T.InformationExchange");
