@@ -292,9 +292,8 @@ namespace daltebex.DABOX.MailDatCore
                 // HistoryStatus 'C'. The table name is the HDR enum name.
                 var query = "Select Top 1 JobID,IDEAllianceVersion,LineTerminatorType from " + tableName + " where HistoryStatus='C'";
                 var reader = oDBHelper.ExecuteQueryDataReader(query, dbConnectionStr);
-                if (reader != null)
+                if (reader != null && reader.Read())
                 {
-                    reader.Read();
                     LineTerminatorType = (MDImportFileTerminators)reader["LineTerminatorType"];
                     MDJobID = ((string)reader["JobID"]).TrimEnd();
                     MDVersion = ((string)reader["IDEAllianceVersion"]).TrimEnd();
@@ -309,6 +308,11 @@ namespace daltebex.DABOX.MailDatCore
                 }
                 else
                 {
+                    if (reader != null)
+                    {
+                        oDBHelper.CloseDataReader();
+                    }
+
                     proceed = false;
                     SetError("Could not get version info from header database table.");
                 }
