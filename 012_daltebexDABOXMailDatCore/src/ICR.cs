@@ -123,7 +123,7 @@ namespace daltebex.DABOX.MailDatCore
                 }
             }
 
-            if (updateStatement.Length > 15)
+            if (updateStatement.Length > ("Update " + TableNameFinal + " set ").Length)
             {
                 // Drops the comma left after the last SET item.
                 updateStatement.Remove(updateStatement.Length - 1, 1);
