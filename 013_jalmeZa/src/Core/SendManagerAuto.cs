@@ -255,9 +255,10 @@ namespace jalmeZa.Core
 		private Semaphore sem = new Semaphore(2, 2);
 
 		/// <summary>
-		/// Stop runs first outside the Files lock, because it joins the sender thread while Tick
-		/// takes that lock. If batching has restarted by now, the loop polls every 100 ms until
-		/// nothing is sending. All counters are zeroed only after that.
+		/// Stop runs outside the Files lock, because it joins the sender thread while Tick takes
+		/// that lock. If batching has restarted by now, it is stopped again with the lock let go,
+		/// and the loop waits, the lock let go, 100 ms at a time until nothing is sending. All
+		/// counters are zeroed only after that.
 		/// </summary>
 		public void Clear()
 		{
@@ -271,11 +272,19 @@ namespace jalmeZa.Core
 				// wait while items are still being sent
 				if (this.IsBatching)
 				{
-					this.Stop();
+					Monitor.Exit(this.Files);
+					try
+					{
+						this.Stop();
+					}
+					finally
+					{
+						Monitor.Enter(this.Files);
+					}
 
 					do
 					{
-						Thread.Sleep(100);
+						Monitor.Wait(this.Files, 100);
 					}
 					while (this.Files.Any(p => p.FileSender.IsSending));
 				}
@@ -411,6 +420,14 @@ namespace jalmeZa.Core
 													OnFileSent(item.FileSender);
 												}
 											});
+									}
+									else
+									{
+										OnFileSended(item.FileSender);
+										if (!item.FileSender.IsNew && !item.FileSender.IsRepeating)
+										{
+											OnFileSent(item.FileSender);
+										}
 									}
 								}
 								else
