@@ -65,7 +65,13 @@ namespace jalmeZa.Core
             // found and removed events.
             if (e.Action == NotifyCollectionChangedAction.Reset)
             {
-                this.Files.Clear();
+                // Under the shared lock, so Tick never walks a list that is being cleared. The
+                // cancelled files go with the list, and so does their count.
+                lock (this.Files)
+                {
+                    this.Files.Clear();
+                    this.CanceledCount = 0;
+                }
             }
         }
 
