@@ -127,15 +127,19 @@ namespace jalmeZa.Core
                     {
                         logger.Debug("New day. Sending stats.");
                         var sm = new StatisticsMgr();
-                        // The upload is not awaited. The list is cleared on the next line and may
-                        // be emptied before the upload reads it.
-                        sm.UploadStatsDataToAmazoneBlobAsync(_StatsList, false);
+                        // The upload is not awaited, so it is given its own copy of the list.
+                        sm.UploadStatsDataToAmazoneBlobAsync(new List<StatsFileData>(_StatsList), false);
 
                         if (File.Exists(statsXmlFilePath))
                             File.Delete(statsXmlFilePath);
-                        // After a rollover the cleared list has no product or Period rows until
-                        // later calls add them back.
+                        // After a rollover the cleared list is seeded again with product, company,
+                        // location and a Period start and end.
                         _StatsList.Clear();
+                        MakeStatStr("ProductInfo", "ProductName", "DPC");
+                        MakeStatStr(SECTION_NAME, SETTING_NAME_COMPANYID, companyID.ToString(CultureInfo.InvariantCulture));
+                        MakeStatStr(SECTION_NAME, SETTING_NAME_COMPANYLOCID, companyLocID.ToString(CultureInfo.InvariantCulture));
+                        MakeStatStr("Period", "StartDateTime", DateTime.Now.ToString(CultureInfo.InvariantCulture));
+                        MakeStatStr("Period", "EndDateTime", DateTime.Now.ToString(CultureInfo.InvariantCulture));
                         logger.Debug("Statistic was sent");
                     }
 
