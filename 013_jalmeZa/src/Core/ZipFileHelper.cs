@@ -70,11 +70,11 @@ namespace jalmeZa.Core
 
         public static void Zip(string folder, string zipFile)
         {
-            // A bare file name gives an empty directory, and Directory.Exists then returns false,
-            // so creating it would throw before the try.
+            // A bare file name gives an empty directory, which is left alone: the zip is written
+            // to the current directory.
             string zipPath = Path.GetDirectoryName(zipFile);
 
-            if (!Directory.Exists(zipPath)) Directory.CreateDirectory(zipPath);
+            if (!string.IsNullOrEmpty(zipPath) && !Directory.Exists(zipPath)) Directory.CreateDirectory(zipPath);
 
             try
             {
@@ -100,9 +100,12 @@ namespace jalmeZa.Core
                 
                 var fi = new System.IO.FileInfo(filename);
                 // The root prefix is removed so entry names are relative. For example
-                // C:/data/a/b.txt under root C:/data becomes a/b.txt. Replace removes every
-                // occurrence, not only the leading one.
-                var newEntry = new ZipEntry(ZipEntry.CleanName(filename).Replace(ZipEntry.CleanName(rootFolder) + "/", ""))
+                // C:/data/a/b.txt under root C:/data becomes a/b.txt. Only the leading
+                // occurrence is removed.
+                var entryName = ZipEntry.CleanName(filename);
+                var rootPrefix = ZipEntry.CleanName(rootFolder) + "/";
+                if (entryName.StartsWith(rootPrefix, StringComparison.Ordinal)) entryName = entryName.Substring(rootPrefix.Length);
+                var newEntry = new ZipEntry(entryName)
                 {
                     DateTime = fi.LastWriteTime,
                     Size = fi.Length
