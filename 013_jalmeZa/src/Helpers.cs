@@ -67,10 +67,14 @@ namespace jalmeZa
             string sourceFolder = Path.Combine(parentPath, $"{parentDirName}\\{oldAppFolderName}");
             string destFolder = Path.Combine(parentPath, $"{parentDirName}\\{appFolderName}");
 
+            bool renamed = false;
             if (Directory.Exists(sourceFolder))
             {
                 if (!Directory.Exists(destFolder))
+                {
                     Directory.Move(sourceFolder, destFolder);
+                    renamed = true;
+                }
                 else
                     MoveTo(sourceFolder, destFolder).Wait();
             }
@@ -83,7 +87,7 @@ namespace jalmeZa
                 if (File.Exists(logFilePath))
                     File.Delete(logFilePath);
                 var archivesPath = Path.Combine(destFolder, archivesDirectoryName);
-                if (Directory.Exists(archivesPath))
+                if (renamed && Directory.Exists(archivesPath))
                     Directory.Delete(archivesPath, true);
             }
             catch
@@ -105,9 +109,10 @@ namespace jalmeZa
             {
                 foreach (string file in Directory.GetFiles(sourceFolder))
                 {
-                    // File.Move throws if a file of the same name already exists in the
-                    // destination, and the exception leaves the merge unfinished.
-                    File.Move(file, Path.Combine(destFolder, Path.GetFileName(file)));
+                    // A file whose name already exists in the destination is left in the source.
+                    var destFile = Path.Combine(destFolder, Path.GetFileName(file));
+                    if (!File.Exists(destFile))
+                        File.Move(file, destFile);
                 }
 
                 foreach (string subFolder in Directory.GetDirectories(sourceFolder))
