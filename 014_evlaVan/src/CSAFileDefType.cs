@@ -770,13 +770,12 @@ namespace evlaVan {
         }
         
         /// <summary>
-        /// Marked as an anonymous schema type, so the name above is not resolved as a named global
-        /// type.
+        /// Marked as a schema fragment, so the name above is resolved as a named global type.
         /// </summary>
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         SchemaOrigin IXMetaData.TypeOrigin {
             get {
-                return SchemaOrigin.AnonymousType;
+                return SchemaOrigin.Fragment;
             }
         }
         
