@@ -498,12 +498,20 @@ namespace evlaVan {
                             }
                         }
                         public string Total2 {
-                            get;
-                            set;
+                            get {
+                                return Xml.Schema.Linq.XTypedServices.ParseValue<string>(this.GetElement(System.Xml.Linq.XName.Get("Total2", "")), System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype);
+                            }
+                            set {
+                                this.SetElement(System.Xml.Linq.XName.Get("Total2", ""), value, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype);
+                            }
                         }
                         public string Total3 {
-                            get;
-                            set;
+                            get {
+                                return Xml.Schema.Linq.XTypedServices.ParseValue<string>(this.GetElement(System.Xml.Linq.XName.Get("Total3", "")), System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype);
+                            }
+                            set {
+                                this.SetElement(System.Xml.Linq.XName.Get("Total3", ""), value, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype);
+                            }
                         }
                         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
                         private static System.Collections.Generic.Dictionary<System.Xml.Linq.XName, System.Type> localElementDictionary;
@@ -518,7 +526,7 @@ namespace evlaVan {
                         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
                         System.Xml.Linq.XName Xml.Schema.Linq.IXMetaData.SchemaName {
                             get {
-                                return System.Xml.Linq.XName.Get("Total", "");
+                                return System.Xml.Linq.XName.Get("SubTotal", "");
                             }
                         }
                         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
