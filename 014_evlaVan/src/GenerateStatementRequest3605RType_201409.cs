@@ -121,13 +121,13 @@ namespace evlaVan {
         }
         
         /// <summary>
-        /// Marks the type as coming from a schema extension type. The value is returned as a
+        /// Marks the type as coming from a schema fragment. The value is returned as a
         /// constant, not worked out from the content.
         /// </summary>
         [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
         global::Xml.Schema.Linq.SchemaOrigin global::Xml.Schema.Linq.IXMetaData.TypeOrigin {
             get {
-                return global::Xml.Schema.Linq.SchemaOrigin.ExtensionType;
+                return global::Xml.Schema.Linq.SchemaOrigin.Fragment;
             }
         }
         
