@@ -297,9 +297,9 @@ namespace evlaVan {
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         Xml.Schema.Linq.SchemaOrigin Xml.Schema.Linq.IXMetaData.TypeOrigin {
             get {
-                // Cast from a raw number because the generated metadata stores the origin code as
-                // an int; keep it the same across all three request types.
-                return ((Xml.Schema.Linq.SchemaOrigin)(3));
+                // Generated types report their origin as a schema fragment; keep it the same
+                // across all three request types.
+                return Xml.Schema.Linq.SchemaOrigin.Fragment;
             }
         }
         
