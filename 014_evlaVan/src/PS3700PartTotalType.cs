@@ -64,7 +64,7 @@ namespace evlaVan
         {
             get
             {
-                return SchemaOrigin.GenSchema;
+                return SchemaOrigin.Fragment;
             }
         }
         
