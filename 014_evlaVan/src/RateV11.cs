@@ -357,17 +357,17 @@ namespace evlaVan {
                     return default(global::System.Nullable<global::System.DateTime>);
                 }
                 else {
-                    // The element is parsed as xs:date, so the text holds a date without a time of
-                    // day. A DateTime read from it has no meaningful time part.
-                    return new global::System.Nullable<global::System.DateTime>(global::Xml.Schema.Linq.XTypedServices.ParseValue<global::System.DateTime>(e, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.Date).Datatype));
+                    // The element is parsed as xs:dateTime, so the text holds a date together with
+                    // a time of day.
+                    return new global::System.Nullable<global::System.DateTime>(global::Xml.Schema.Linq.XTypedServices.ParseValue<global::System.DateTime>(e, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.DateTime).Datatype));
                 }
             }
 
             set {
-                // Written with the xs:date datatype, so any time of day in the assigned DateTime
-                // is not part of the element text. Assigning null goes through the same SetElement
+                // Written with the xs:dateTime datatype, so the time of day in the assigned
+                // DateTime is part of the element text. Assigning null goes through the same SetElement
                 // call as any other value.
-                base.SetElement(global::System.Xml.Linq.XName.Get("ShipDate", ""), value, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.Date).Datatype);
+                base.SetElement(global::System.Xml.Linq.XName.Get("ShipDate", ""), value, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.DateTime).Datatype);
             }
         }
         
@@ -778,8 +778,8 @@ namespace evlaVan {
             localElementDictionary.Add(global::System.Xml.Linq.XName.Get("Length", ""), typeof(global::System.Double));
             localElementDictionary.Add(global::System.Xml.Linq.XName.Get("Width", ""), typeof(global::System.Double));
             localElementDictionary.Add(global::System.Xml.Linq.XName.Get("Height", ""), typeof(global::System.Double));
-            // Listed as DateTime, although the ShipDate property reads and writes it with the
-            // xs:date datatype.
+            // Listed as DateTime, matching the xs:dateTime datatype the ShipDate property reads
+            // and writes it with.
             localElementDictionary.Add(global::System.Xml.Linq.XName.Get("ShipDate", ""), typeof(global::System.DateTime));
             localElementDictionary.Add(global::System.Xml.Linq.XName.Get("InsuredValue", ""), typeof(global::System.Decimal));
             localElementDictionary.Add(global::System.Xml.Linq.XName.Get("RegisteredValue", ""), typeof(global::System.Decimal));
