@@ -125,7 +125,7 @@ namespace calviNex.Core
                 // end date is still after the configured start date. This link must stay above the
                 // SendAutobatchToPWN link, because the first matching link takes the item; with
                 // the order reversed, only one month would ever be fetched.
-                DataflowBlock.LinkTo(SearchResultPageTransfer1, StartNewSearchAsk, new DataflowLinkOptions { PropagateCompletion = true }, predicate => !predicate.IsFailed && predicate.AutoBatchCount < predicate.AutoBatchCountLimit && endDate > predicate.ScraperSettings.StartDate);
+                DataflowBlock.LinkTo(SearchResultPageTransfer1, StartNewSearchAsk, new DataflowLinkOptions { PropagateCompletion = true }, predicate => !predicate.IsFailed && (predicate.AutoBatchCountLimit <= 0 || predicate.AutoBatchCount < predicate.AutoBatchCountLimit) && endDate > predicate.ScraperSettings.StartDate);
 
                 // Reached once the month loop stops. It also catches a successful item that the
                 // loop link above turned down.
@@ -178,7 +178,7 @@ namespace calviNex.Core
                         {
                             scraperData.TaskTimeout -= iter;
                             tick?.Invoke(scraperData);
-                            restart = !startBlock.Completion.Wait(timeTasks);
+                            restart = !startBlock.Completion.Wait(timeTasks > TimeSpan.Zero ? timeTasks : TimeSpan.FromMinutes(1));
                         }
                         else
                         {
@@ -586,14 +586,17 @@ namespace calviNex.Core
                     }
                 } while (searchResultPage.OpenNextPage(scraperData));
 
-                // Moves the window back one month, or a further 14 days for the special company,
+                // Moves the window back one month, or 14 days for the special company,
                 // ready for the next Search pass.
-                startDate = startDate.AddMonths(-1);
-                endDate = endDate.AddMonths(-1);
                 if (scraperData.ScraperSettings.WbiCompanyLocId == "562" && scraperData.ScraperSettings.WbiCompanyId == "10496") // zip6 exception
                 {
                     startDate = startDate.AddDays(-14);
                     endDate = endDate.AddDays(-14);
+                }
+                else
+                {
+                    startDate = startDate.AddMonths(-1);
+                    endDate = endDate.AddMonths(-1);
                 }
 
                 IocContainer.Get<ILoggerService>().Trace("DownloadJobListCsv: " + (DateTime.UtcNow - sw).ToString());
