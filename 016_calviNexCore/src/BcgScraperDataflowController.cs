@@ -105,14 +105,15 @@ namespace calviNex.Core
                 // others.
                 createBrowserBlock.LinkTo(destroyBrowserBlock, new DataflowLinkOptions { PropagateCompletion = false });
                 clearCookiesBlock.LinkTo(openLoginPageBlock, new DataflowLinkOptions { PropagateCompletion = true }, (predicate) => !predicate.IsFailed);
+                clearCookiesBlock.LinkTo(destroyBrowserBlock, new DataflowLinkOptions { PropagateCompletion = false });
                 openLoginPageBlock.LinkTo(loginBlock, new DataflowLinkOptions { PropagateCompletion = true }, (predicate) => !predicate.IsFailed);
                 openLoginPageBlock.LinkTo(destroyBrowserBlock, new DataflowLinkOptions { PropagateCompletion = false });
                 loginBlock.LinkTo(saveSessionBlock, new DataflowLinkOptions { PropagateCompletion = true }, (predicate) => !predicate.IsFailed);
                 loginBlock.LinkTo(destroyBrowserBlock, new DataflowLinkOptions { PropagateCompletion = false });
                 saveSessionBlock.LinkTo(processBcgBlock, new DataflowLinkOptions { PropagateCompletion = true }, (predicate) => !predicate.IsFailed);
                 saveSessionBlock.LinkTo(destroyBrowserBlock, new DataflowLinkOptions { PropagateCompletion = false });
-                // This link is added after the login-page link, so it only sees failed items whose
-                // session is still PendingLogin. Its throw faults this anonymous block, not the
+                // This link is added after the login-page and teardown links, so no item reaches
+                // it. Its throw faults this anonymous block, not the
                 // main chain.
                 clearCookiesBlock.LinkTo(new TransformBlock<StatementScraperData, StatementScraperData>((Func<StatementScraperData, StatementScraperData>)(p => { throw new NotSupportedException(); }), blockOptions), new DataflowLinkOptions() { PropagateCompletion = true }, predicate => predicate.NextGENSession.Status == P1LoginStatus.PendingLogin);
 
@@ -172,7 +173,7 @@ namespace calviNex.Core
                             {
                                 tick(scraperData);
                             }
-                            stop = !startBlock.Completion.Wait(sleep);
+                            stop = !startBlock.Completion.Wait(sleep > TimeSpan.Zero ? sleep : TimeSpan.FromMinutes(1));
                         }
                         else
                         {
@@ -291,6 +292,8 @@ namespace calviNex.Core
                     toolPage = LoadBulkToolPage(scraperData);
                 }
 
+                scraperData.BcgRequest.UploadedFiles = scraperData.BcgRequest.UploadedFiles ?? new List<string>();
+
                 if (scraperData.BcgRequest.CRIDFilesForUpload != null)
                 {
                     foreach (string cridUpFile in scraperData.BcgRequest.CRIDFilesForUpload)
@@ -302,8 +305,8 @@ namespace calviNex.Core
                         {
                             IocContainer.Get<ILoggerService>().Debug($"Uploading file {Path.GetFileName(cridUpFile)}", scraperData.Browser);
                             // A Success result is downloaded at once; DownloadLater is queued in
-                            // UploadedFiles for the final pass. That queueing needs UploadedFiles
-                            // to be non-null, otherwise the outer catch fails the whole run.
+                            // UploadedFiles for the final pass. UploadedFiles is created above
+                            // when the request has none.
                             UploadResult result = toolPage.UploadFile(CustomerValidationToolPage.FileType.CRID, cridUpFile, scraperData.CancellationTokenSource.Token);
 
                             switch (result)
@@ -561,6 +564,7 @@ namespace calviNex.Core
             // navigation has started.
             while (!scraperData.Browser.IsBusy)
             {
+                scraperData.CancellationTokenSource.Token.ThrowIfCancellationRequested();
                 System.Threading.Thread.Sleep(100);
             }
             scraperData.Browser.LoadPageAsync(scraperData.CancellationTokenSource.Token);
