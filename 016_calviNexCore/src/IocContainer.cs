@@ -34,7 +34,7 @@ namespace calviNex.Core
 
                 var _Settings = new CefSettings()
                 {
-                    RemoteDebuggingPort = 8088,
+                    RemoteDebuggingPort = 0,
                     LogSeverity = LogSeverity.Info,
                     PersistSessionCookies = false,
                     PersistUserPreferences = false,
