@@ -87,9 +87,9 @@ namespace calviNex.Core.Model.Parsers
 
         /// <summary>
         /// This parses one statement. A "***Name" line opens a block; a line made only of dashes
-        /// (and not empty) closes it by switching to the empty-name block. Dashed separator lines
-        /// never reach the block handlers. Add is used for the keys, so a repeated label in the
-        /// same block is expected to throw, unless NullableDictionary behaves otherwise.
+        /// and spaces (and not empty) closes it by switching to the empty-name block. Dashed
+        /// separator lines never reach the block handlers. Add is used for the keys, so a repeated
+        /// label in the same block is expected to throw, unless NullableDictionary behaves otherwise.
         /// </summary>
         public CsvData FillFromStream(StreamReader sr)
         {
@@ -106,7 +106,7 @@ namespace calviNex.Core.Model.Parsers
                 // from both ends. A bare "***,,," gives "", the empty-name block.
                 if (csv.StartsWith("***"))
                     block = csv.Trim('*', ' ', ',');
-                else if (csv.Length == 0 || csv.Trim('-').Length > 0)
+                else if (csv.Length == 0 || csv.Trim('-', ' ').Length > 0)
                 {
                     string[] param = null;
                     // до первого блока может идти строка с названием формы
@@ -200,11 +200,11 @@ namespace calviNex.Core.Model.Parsers
                                                         mailer.Address2 = param[0];
                                                     else
                                                     {
-                                                        // The ZIP is matched on the raw line, which ends
-                                                        // with the ZIP only when there are no trailing
-                                                        // commas. Otherwise the line is stored as Address2
+                                                        // The ZIP is matched on the raw line with its
+                                                        // trailing commas and spaces removed. Otherwise
+                                                        // the line is stored as Address2
                                                         // with its leading commas removed.
-                                                        if (!Regex.IsMatch(csv, @"\d{5}(-\d{4})?$"))
+                                                        if (!Regex.IsMatch(csv.TrimEnd(',', ' '), @"\d{5}(-\d{4})?$"))
                                                             mailer.Address2 = csv.TrimStart(new char[] { ',' });
                                                         else
                                                         {
@@ -400,7 +400,7 @@ namespace calviNex.Core.Model.Parsers
                                 if (PostageLines.Count == 0)
                                     line = csv.TrimEnd(',').Split(new char[] { ',' }, StringSplitOptions.RemoveEmptyEntries).Select(p => p.Trim()).ToList();
                                 else
-                                    line = csv.TrimEnd(',').Split(new char[] { ',' }).Select(p => p.Trim()).ToList();
+                                    line = csv.TrimEnd(',', ' ').Split(new char[] { ',' }).Select(p => p.Trim()).ToList();
                                 // A data row with more fields than the header means the "Line
                                 // Level Entry" value itself held commas. The extra pieces are
                                 // joined back into that column with ", ". For example, a 5-field
@@ -434,7 +434,7 @@ namespace calviNex.Core.Model.Parsers
                         #endregion
                     }
                 }
-                else if (csv.Length > 0 && csv.Trim('-').Length == 0)
+                else if (csv.Length > 0 && csv.Trim('-', ' ').Length == 0)
                     block = string.Empty;
             }
             return this;
