@@ -97,7 +97,8 @@ namespace calviNex.Core.Model.Parsers
                                 //,,,
                                 //- - - - - - - - - - - - - - - - - - - - - - - - - - - - - - - - - 
                                 param = csv.Split(new char[] { ',' }, 2);
-                                csvData.Header.Add(param[0].Trim(), param[1].Trim());
+                                if (param.Length > 1)
+                                    csvData.Header.Add(param[0].Trim(), param[1].Trim());
                                 break;
                             #endregion
                             case "Mailing Group":
@@ -107,7 +108,8 @@ namespace calviNex.Core.Model.Parsers
                                 //***,,,
                                 //,,,
                                 param = csv.Split(new char[] { ',' }, 2);
-                                csvData.MailingGroup.Add(param[0].Trim(), param[1].Trim());
+                                if (param.Length > 1)
+                                    csvData.MailingGroup.Add(param[0].Trim(), param[1].Trim());
                                 break;
                             #endregion
                             case "Mailer":
@@ -165,9 +167,9 @@ namespace calviNex.Core.Model.Parsers
                                                             mailer.Address2 = param[0];
                                                         else
                                                         {
-                                                            // The ZIP match runs on the raw line, so trailing
-                                                            // commas make the line count as Address2.
-                                                            if (!Regex.IsMatch(csv, @"\d{5}(-\d{4})?$"))
+                                                            // The ZIP match ignores trailing commas and spaces
+                                                            // on the line.
+                                                            if (!Regex.IsMatch(csv.TrimEnd(',', ' '), @"\d{5}(-\d{4})?$"))
                                                                 mailer.Address2 = csv.TrimStart(new char[] { ',' });
                                                             else
                                                             {
@@ -257,7 +259,8 @@ namespace calviNex.Core.Model.Parsers
                                 //,,,,,,,,,,,,
                                 //- - - - - - - - - - - - - - - - - - - - - - - - - - - - - - - - - ""
                                 param = csv.Split(new char[] { ',' }, 2);
-                                csvData.Mailing.Add(param[0].Trim(), param[1].Trim());
+                                if (param.Length > 1)
+                                    csvData.Mailing.Add(param[0].Trim(), param[1].Trim());
                                 break;
                             #endregion
                             case "Postage":
@@ -323,7 +326,8 @@ namespace calviNex.Core.Model.Parsers
                                 //, , ,
                                 //".
                                 param = csv.Split(new char[] { ',' }, 2);
-                                csvData.Postage.Add(param[0].Trim(), param[1].Trim());
+                                if (param.Length > 1)
+                                    csvData.Postage.Add(param[0].Trim(), param[1].Trim());
                                 break;
                             #endregion
                             case "Transaction Detail":
