@@ -178,7 +178,7 @@ return true;
                     };
                     scraperData.CurrentJobItem.Childs.Add(jobItem);
 
-                    actualPostages = parser.Parse(masterChildBrowser.GetBody(0), csvData, jobItem, cancelationToken, scraperData);
+                    actualPostages = parser.Parse(masterChildBrowser != null ? masterChildBrowser.GetBody(0) : scraperData.Browser.GetBody(1), csvData, jobItem, cancelationToken, scraperData);
                     masterChildBrowser?.Dispose();
                 }
 
