@@ -46,14 +46,20 @@ namespace calviNex.Core.Pages
             try
             {
                 IocContainer.Get<ILoggerService>().Trace("Begin download CSV", WebBrowser);
-                DownloadFile(targetFolder, fileName, DownloadTypes.CSV, scraperData);
+                if (!DownloadFile(targetFolder, fileName, DownloadTypes.CSV, scraperData))
+                {
+                    return false;
+                }
 
                 // This is a bitwise test, so DetailReports can be combined with other document
                 // flags.
                 if ((documents & PWNDocuments.DetailReports) == PWNDocuments.DetailReports)
                 {
                     IocContainer.Get<ILoggerService>().Trace("Begin download PDF", WebBrowser);
-                    DownloadFile(targetFolder, fileName, DownloadTypes.PDF, scraperData);
+                    if (!DownloadFile(targetFolder, fileName, DownloadTypes.PDF, scraperData))
+                    {
+                        return false;
+                    }
                 }
 
                 IocContainer.Get<ILoggerService>().Trace("Files downloaded", WebBrowser);
@@ -104,12 +110,12 @@ namespace calviNex.Core.Pages
             downloadHandler.DownloadUpdatedHandler = new DelegateDownloadHandler.OnDownloadUpdatedHandler(
                 delegate (CefSharp.IBrowser browser, DownloadItem downloadItem, CefSharp.IDownloadItemCallback callback)
                 {
-                    // This fires once the download stops being in progress. SetResult would throw
-                    // if it were called a second time for the same source.
+                    // This fires once the download stops being in progress. TrySetResult ignores
+                    // a second call for the same source.
                     if (!downloadItem.IsInProgress)
                     {
                         IocContainer.Get<ILoggerService>().Debug("Downloaded file: " + downloadItem.FullPath);
-                        downloadCompletionSource.SetResult(true);
+                        downloadCompletionSource.TrySetResult(downloadItem.IsComplete);
                     }
                 }
             );
@@ -141,7 +147,7 @@ namespace calviNex.Core.Pages
                 throw new ScraperTimeoutException(string.Format("Downloading more than {0}", timeOutSpan), timeOutSpan, _ScraperData.ScraperSettings);
             }
 
-            return true;
+            return downloadCompletionSource.Task.Result;
         }
 
         /// <summary>
