@@ -48,17 +48,16 @@ namespace calviNex.Core.Pages
                 while (!scraperData.Browser.IsBusy)
                 {
                     Thread.Sleep(100);
-                    // This guard reads the remaining TaskTimeout rather than elapsed time, so it
-                    // only fires once that value has gone negative; if it never does, this loop
-                    // waits as long as the browser stays idle.
-                    if (scraperData.TaskTimeout < TimeSpan.Zero)
+                    // This guard compares elapsed time with TaskTimeout, so the loop ends once
+                    // that much time has passed even if the busy state is never seen.
+                    if (DateTime.UtcNow - now > scraperData.TaskTimeout)
                         throw new ScraperTimeoutException("Reload timeout", DateTime.UtcNow - now, scraperData.ScraperSettings);
                 }
 
                 while (scraperData.Browser.IsBusy)
                 {
                     Thread.Sleep(100);
-                    if (scraperData.TaskTimeout < TimeSpan.Zero)
+                    if (DateTime.UtcNow - now > scraperData.TaskTimeout)
                         throw new ScraperTimeoutException("Reload timeout", DateTime.UtcNow - now, scraperData.ScraperSettings);
                 }
             }
