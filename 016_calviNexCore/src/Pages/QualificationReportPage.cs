@@ -153,9 +153,8 @@ else
 	return true;
 }
 })();", timeout: _ScraperData.IgnoreTimeout ? TimeSpan.FromSeconds(30) : _ScraperData.TaskTimeout, frameId: 1);
-                        // A successful click on the previous-set link is also recorded as
-                        // incomplete.
-                        if (loadPrev)
+                        // A failed click on the previous-set link is recorded as incomplete.
+                        if (!loadPrev)
                         {
                             ErrorMessage = $"Incomplete Due to USPS Issue. Processed {PageNum}/{PageCount} pages.";
                             return false;
@@ -304,7 +303,7 @@ else {{
         /// </summary>
         protected void LoadNextPageSet(StatementScraperData scraperData)
         {
-            if (PageNum + 1 >= PageCount)
+            if (PageNum >= PageCount)
                 return;
 
             WebBrowser.EvaluateJavaScript(
