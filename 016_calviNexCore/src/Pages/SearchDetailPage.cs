@@ -177,6 +177,8 @@ return res;
             this.targetFolder = targetFolder;
             fileName = name;
             downloadCompletionSource = new TaskCompletionSource<bool>();
+            var completionSource = downloadCompletionSource;
+            var windowOpened = false;
 
             var provider = IocContainer.Get<IRequestsProvider>(WebBrowser.WorkerId);
             var href = WebBrowser.EvaluateJavaScript(string.Format(@"(function(){{ 
@@ -201,6 +203,7 @@ return childs[childs.length-1].href;
             handler = (sender, e) =>
             {
                 provider.NewWindow -= handler;
+                windowOpened = true;
 
                 try
                 {
@@ -215,11 +218,11 @@ return childs[childs.length-1].href;
                     DownloadPage = new DownloadFilesPage().Initialize(e.NewBrowser, _ScraperData, CancellationToken);
                     // Both the result and any exception go into the completion source, because
                     // this handler runs on the browser's thread rather than the caller's.
-                    downloadCompletionSource.TrySetResult(DownloadPage.Download(targetFolder, fileName, documents, scraperData));
+                    completionSource.TrySetResult(DownloadPage.Download(targetFolder, fileName, documents, scraperData));
                 }
                 catch(Exception ex)
                 {
-                    downloadCompletionSource.TrySetException(ex);
+                    completionSource.TrySetException(ex);
                 }
             };
 
@@ -232,24 +235,34 @@ return childs[childs.length-1].href;
 }}", psIndex), 1)
                 .Click(_ScraperData.IgnoreTimeout ? TimeSpan.FromSeconds(30) : _ScraperData.TaskTimeout);
 
-            // Blocks by polling every 100 ms with no timeout; a cancelled task or a window that
-            // never opens keeps this loop running.
+            // Blocks by polling every 100 ms; stops on cancellation, or when the window does not
+            // open within the task timeout.
+            var startTime = DateTime.UtcNow;
+            var taskTimeout = scraperData.TaskTimeout;
             while (
                 downloadCompletionSource.Task.Status != TaskStatus.RanToCompletion &&
                 downloadCompletionSource.Task.Status != TaskStatus.Faulted)
             {
+                if (CancellationToken?.IsCancellationRequested == true || (!windowOpened && DateTime.UtcNow - startTime > taskTimeout))
+                {
+                    provider.NewWindow -= handler;
+                    downloadCompletionSource = null;
+                    CancellationToken?.ThrowIfCancellationRequested();
+                    throw new ScraperTimeoutException($"Download is more than {taskTimeout.TotalSeconds} sec", DateTime.UtcNow - startTime, _ScraperData.ScraperSettings);
+                }
                 Thread.Sleep(100);
             }
             if (downloadCompletionSource.Task.IsFaulted)
             {
                 // Rethrows the original inner exception with its stack trace instead of the
                 // AggregateException wrapper.
-                System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(downloadCompletionSource.Task.Exception.InnerException ?? downloadCompletionSource.Task.Exception).Throw();
+                var error = downloadCompletionSource.Task.Exception.InnerException ?? downloadCompletionSource.Task.Exception;
+                downloadCompletionSource = null;
+                System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(error).Throw();
             }
 
             var res = downloadCompletionSource.Task.Result;
-            // Cleared only on success; after a rethrow the source stays set and later calls return
-            // false.
+            // Cleared on success as well as on failure, so later calls can start a new download.
             downloadCompletionSource = null;
             return res;
         }
