@@ -111,10 +111,9 @@ namespace calviNex.Core.Pages
             State = cells[2],
           });
         }
-        // Jobs is left unchanged when the script returns nothing or a non-string, and OnInitialize
-        // then replaces a null list with an empty one.
-        Jobs = jobItems.AsReadOnly();
       }
+      // Jobs is empty when the script returns nothing or a non-string.
+      Jobs = jobItems.AsReadOnly();
     }
 
     public SearchDetailPage SelectJob(JobItem job, StatementScraperData scraperData)
@@ -217,9 +216,12 @@ namespace calviNex.Core.Pages
 
       WebBrowser.LoadPageAsync(CancellationToken, scraperData.TaskTimeout);
 
-      // The return value of OnInitialize is ignored here, so true only means a Next click was
-      // attempted. The jobs and paging state come from whatever page loaded.
-      OnInitialize();
+      // A next page that fails to initialize (outage or busy response) fails the run, rather
+      // than being read as the last page.
+      if (!OnInitialize())
+      {
+        throw new ScraperException("Cannot load the next page of the search result", scraperData.ScraperSettings);
+      }
 
       return true;
     }
@@ -255,9 +257,8 @@ namespace calviNex.Core.Pages
           if (!downloadItem.IsInProgress)
           {
             IocContainer.Get<ILoggerService>().Debug($"Downloaded file: {downloadItem.FullPath}", null);
-            // SetResult would throw if a second finished-state update arrived; only the first one
-            // completes the wait.
-            downloadCompletionSource.SetResult(true);
+            // A second finished-state update is ignored; only the first one completes the wait.
+            downloadCompletionSource.TrySetResult(downloadItem.IsComplete);
           }
           return;
         },
@@ -274,6 +275,10 @@ namespace calviNex.Core.Pages
       {
         throw new ScraperTimeoutException(
             $"Downloading Job List CSV is more than {timeout.TotalSeconds} sec", timeout, scraperData.ScraperSettings);
+      }
+      if (!downloadCompletionSource.Task.Result)
+      {
+        throw new IOException("Downloading Job List CSV did not complete");
       }
     }
 
