@@ -396,7 +396,7 @@ namespace calviNex.Core
                     
                     // A purely numeric configured statement ID limits the run to the child with
                     // that ID, compared case-insensitively.
-                    if (scraperData.ScraperSettings.PostageStatementID.All(p => char.IsDigit(p)))
+                    if (scraperData.ScraperSettings.PostageStatementID.Length > 0 && scraperData.ScraperSettings.PostageStatementID.All(p => char.IsDigit(p)))
                     {
                         if (scraperData.CurrentJobItem.StatementID.ToLowerInvariant() != scraperData.ScraperSettings.PostageStatementID.ToLowerInvariant())
                         {
