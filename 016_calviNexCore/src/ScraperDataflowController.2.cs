@@ -287,7 +287,7 @@ namespace calviNex.Core
 							scraperData.TaskTimeout -= tickSpan;
 							tick?.Invoke(scraperData);
 
-							if (startBlock.Completion.Wait(timeout)) break;
+							if (startBlock.Completion.Wait(timeout > TimeSpan.Zero ? timeout : TimeSpan.FromMinutes(1))) break;
 						}
 					}
 				}
