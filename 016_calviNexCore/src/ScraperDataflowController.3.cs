@@ -62,24 +62,24 @@ namespace calviNex.Core
                 // settings and the auth state.
                 _Blocks[OpenPostageStatementPage].LinkTo(_Blocks[GetPostageStatementHTML], new DataflowLinkOptions()
                 {
-                    PropagateCompletion = true
+                    PropagateCompletion = false
                 }, (predicate) => !predicate.IsFailed && !predicate.IsAuthorizationFailed);
 
                 _Blocks[OpenPostageStatementPage].LinkTo(_Blocks[GetParser], new DataflowLinkOptions()
                 {
-                    PropagateCompletion = true
+                    PropagateCompletion = false
                 }, (predicate) => !predicate.IsFailed && !predicate.IsAuthorizationFailed);
 
                 // If authorization failed but IsFailed is false, the item skips printing, HTML and
                 // parsing and goes straight to PopulateXML.
                 _Blocks[OpenPostageStatementPage].LinkTo(_Blocks[PopulateXML], new DataflowLinkOptions()
                 {
-                    PropagateCompletion = true
+                    PropagateCompletion = false
                 }, (predicate) => !predicate.IsFailed);
 
-                // This stage propagates completion into DestroyBrowser, unlike the others.
-                // Completion reaches cleanup from this stage as well as from the chain's end.
-                _Blocks[OpenPostageStatementPage].LinkTo(_Blocks[DestroyBrowser], new DataflowLinkOptions() { PropagateCompletion = true }, (predicate) => predicate.IsFailed);
+                // Like the others, this stage does not propagate completion into DestroyBrowser.
+                // Completion reaches cleanup from the chain's end.
+                _Blocks[OpenPostageStatementPage].LinkTo(_Blocks[DestroyBrowser], new DataflowLinkOptions() { PropagateCompletion = false }, (predicate) => predicate.IsFailed);
                 #endregion
 
                 #region 4 -> 5
@@ -90,7 +90,7 @@ namespace calviNex.Core
 
                 _Blocks[PrintFinPsPageToPDF].LinkTo(_Blocks[GetParser], new DataflowLinkOptions()
                 {
-                    PropagateCompletion = true
+                    PropagateCompletion = false
                 }, (predicate) => !predicate.IsFailed && !predicate.IsAuthorizationFailed);
 
                 _Blocks[PrintFinPsPageToPDF].LinkTo(_Blocks[DestroyBrowser], new DataflowLinkOptions() { PropagateCompletion = false });
@@ -152,7 +152,7 @@ namespace calviNex.Core
 
                 gatherChildren.LinkTo(_Blocks[SendFinToPWN], new DataflowLinkOptions()
                 {
-                    PropagateCompletion = true
+                    PropagateCompletion = false
                 }, (predicate) => !predicate.IsFailed);
 
                 gatherChildren.LinkTo(_Blocks[DestroyBrowser], new DataflowLinkOptions() { PropagateCompletion = false });
