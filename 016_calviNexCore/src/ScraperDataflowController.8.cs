@@ -53,9 +53,11 @@ namespace calviNex.Core
                             #region Parse
                             browser._Browser.Load(urlCurrent);
 
-                            // First wait until loading has started, then wait until it ends.
-                            // Checking only for "not busy" could pass before the load begins.
-                            while (!browser.IsBusy) { Thread.Sleep(10); }
+                            // First wait, for up to 10 seconds, until loading has started, then
+                            // wait until it ends. Checking only for "not busy" could pass before
+                            // the load begins.
+                            DateTime dtLoad = DateTime.UtcNow;
+                            while (!browser.IsBusy && DateTime.UtcNow - dtLoad < TimeSpan.FromSeconds(10)) { Thread.Sleep(10); }
 
                             while (browser.IsBusy) { Thread.Sleep(10); }
 
