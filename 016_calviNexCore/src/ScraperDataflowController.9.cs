@@ -151,6 +151,14 @@ namespace calviNex.Core
                         // range, because step starts at 1. The cast truncates to whole days, so a
                         // range of 10.5 days gives a 10-day span.
                         var span = TimeSpan.FromDays((int)((scraperData.ScraperSettings.EndDate - scraperData.ScraperSettings.StartDate).TotalDays / step));
+                        if (scraperData.ScraperSettings.EndDate <= scraperData.ScraperSettings.StartDate)
+                        {
+                            continue;
+                        }
+                        if (span <= TimeSpan.Zero)
+                        {
+                            span = scraperData.ScraperSettings.EndDate - scraperData.ScraperSettings.StartDate;
+                        }
 
                         // This outer loop repeats the whole date sweep with a halved span each
                         // time a search is rejected. It ends when some search succeeds or the span
@@ -187,7 +195,7 @@ namespace calviNex.Core
                                     var minimalData = scraperData.ScraperSettings.StartDate;
                                     minimalData = minimalData.Add(span);
 
-                                    if (minimalData.Date == scraperData.ScraperSettings.StartDate)
+                                    if (minimalData.Date == scraperData.ScraperSettings.StartDate.Date)
                                     {
                                         IocContainer.Get<ILoggerService>().Debug($"Download3607: Cannot find interval between Start and End dates which returns less than 10 000 transactions. Last interval={span}, StartDate={scraperData.ScraperSettings.StartDate}, EndDate={scraperData.ScraperSettings.EndDate}");
                                         isDone = true;
