@@ -77,7 +77,7 @@ namespace calviNex.Core.Services
                     // On failure screenshots are turned off and the folder is cleared; logger is
                     // still null here on a first run, so the message is skipped.
                     this.saveScreenshots = false;
-                    this.targetFolder = null;
+                    this.targetFolder = string.Empty;
 
                     this.logger?.DebugException("Cannot create folder for screenshots. Screenshots are disabled.", ex);
                 }
