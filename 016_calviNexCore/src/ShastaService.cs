@@ -551,9 +551,10 @@ namespace calviNex.Core
                             else if (finbcgsForMerge.Count > 0)
                             {
                                 // With no master PDF but some child PDFs, the output name is built
-                                // from the master statement and job IDs. This name is not added to
+                                // from the master statement and job IDs. This name is added to
                                 // FileNamesForUpload.
                                 masterBCG = Path.Combine(targetFolder, $"FINBCG-{master.StatementID}-{master.JobID}.pdf");
+                                scraperData.FileNamesForUpload.Add(Path.GetFileName(masterBCG));
                             }
 
                             if (finbcgsForMerge.Count > 0)
