@@ -37,6 +37,7 @@ namespace jalriTia.Printer
         private int printInterval;
         private int numberOfCopies;
         private string startingAt;
+        private int savedNumberOfCopies;
 
         private DispatcherTimer autoPrintTimer;
         private static readonly Logger logger = LogManager.GetCurrentClassLogger();
@@ -858,9 +859,10 @@ namespace jalriTia.Printer
         private bool ReadFromSettingsIfHasChanges(out string prName, out int prInterval, out string startTime)
         {
             // This local shadows the isActive field, so the field is left unchanged.
-            // numberOfCopies, however, is overwritten from the saved settings without raising a
-            // change notification.
+            // numberOfCopies keeps the edited value; the saved copy count goes to
+            // savedNumberOfCopies.
             bool isActive;
+            int editedCopies = numberOfCopies;
             switch (StmtType)
             {
                 case Enumerations.PWNDT.UPD:
@@ -930,6 +932,8 @@ namespace jalriTia.Printer
                 default:
                     throw new ArgumentOutOfRangeException();
             }
+            savedNumberOfCopies = numberOfCopies;
+            numberOfCopies = editedCopies;
             return isActive;
         }
 
@@ -939,9 +943,10 @@ namespace jalriTia.Printer
         /// </summary>
         public async void AutoPrintAsync(List<Statement> statementList)
         {
-            if (HasChanges)
+            bool useSaved = HasChanges;
+            string prName = SelectedPrinter;
+            if (useSaved)
             {
-                string prName;
                 int prInterval;
                 string startTime;
                 if (!ReadFromSettingsIfHasChanges(out prName, out prInterval, out startTime))
@@ -965,7 +970,7 @@ namespace jalriTia.Printer
                         // only the rest are appended here.
                         foreach (var s in list.Skip(1))
                         {
-                            builder.AppendFormat(", " + Path.GetFileName(s.FileNameOnServer));
+                            builder.Append(", " + Path.GetFileName(s.FileNameOnServer));
                         }
                         logger.Info(builder.ToString());
                     }
@@ -993,7 +998,7 @@ namespace jalriTia.Printer
                         // appears twice in the log line.
                         foreach (var s in list)
                         {
-                            builder.AppendFormat(", " + Path.GetFileName(s.FileNameOnServer));
+                            builder.Append(", " + Path.GetFileName(s.FileNameOnServer));
                         }
                         logger.Info(builder.ToString());
                     }
@@ -1031,11 +1036,11 @@ namespace jalriTia.Printer
                 // previous document's copies.
                 int printedCopies = 0;
                 string fName = Path.GetFileName(statement.FileNameOnServer);
-                BusyMessage = $"Printing on '{SelectedPrinter}' Statement '{fName}'";
+                BusyMessage = $"Printing on '{prName}' Statement '{fName}'";
 
                 try
                 {
-                    printedCopies = await AutoPrintTask(statement);                 
+                    printedCopies = useSaved ? await AutoPrintHasChangesTask(statement, prName) : await AutoPrintTask(statement);
                 }
                 catch (Exception exception)
                 {
@@ -1047,7 +1052,7 @@ namespace jalriTia.Printer
                     
                     var msg = $"{GetShortTypeName()}: " +
                                    (printedCopies > 1 ? $"{printedCopies} copies " : "") +
-                                   $"'{fName}' Printed on '{SelectedPrinter}'";
+                                   $"'{fName}' Printed on '{prName}'";
                     OnStatementPrinted(msg);
                 }
                 else
@@ -1183,7 +1188,7 @@ namespace jalriTia.Printer
 
                 // The copy count here is the field that ReadFromSettingsIfHasChanges has just set
                 // from the saved settings.
-                for (int i = 0; i < NumberOfCopies; i++)
+                for (int i = 0; i < savedNumberOfCopies; i++)
                 {
                     pdfViewer.Print(pDialog, ps);
                     printedCopies++;
