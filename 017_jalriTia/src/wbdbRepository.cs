@@ -3,6 +3,7 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Data.SqlClient;
+using System.Globalization;
 using System.Linq;
 using System.Text;
 using System.Threading;
@@ -490,6 +491,7 @@ namespace jalriTia
         private Task<int> DleteOldSentItems()
         {
             DateTime fromDate = DateTime.Now.AddDays(-30);
+            string fromDateText = fromDate.ToString("yyyy-MM-ddTHH:mm:ss", CultureInfo.InvariantCulture);
 
             return Task.Factory.StartNew(() =>
             {
@@ -504,7 +506,7 @@ namespace jalriTia
    SELECT ROW_NUMBER()
        OVER(ORDER BY [StatementViewerSentItemID] DESC) AS RowNum, StatementViewerSentItemID
    FROM[wbDB].[dbo].[StatementViewerSentItem]
-     WHERE [StatementViewerSentItemID] > 0 AND [DateTimeAdded] < '{fromDate}'
+     WHERE [StatementViewerSentItemID] > 0 AND [DateTimeAdded] < '{fromDateText}'
  )
 DELETE FROM cte WHERE RowNum > 10";
 
