@@ -229,7 +229,10 @@ namespace daltebex.Helpers.WinForm {
                 emailData.SendEmailMsg = SendMsgViaEmail;
                 emailData.SendTextMsg = SendMsgViaTextMsg;
                 emailData.SmtpHost = SMTPHost;
-                emailData.SmtpPort = Convert.ToInt32(SMTPPort);
+                int smtpPort;
+                if (int.TryParse(SMTPPort, out smtpPort)) {
+                    emailData.SmtpPort = smtpPort;
+                }
                 emailData.SmtpUserName = SMTPUserName;
                 emailData.SendFrom = SendFrom;
                 emailData.SendTo = SendTo;
