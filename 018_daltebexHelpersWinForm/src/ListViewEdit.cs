@@ -186,11 +186,16 @@ namespace daltebex.Helpers.WinForm
         /// <param name="e">Event data.</param>
         public void EditSelectedCell(object sender, EventArgs e)
         {
+            if (_listViewItemCurr == null)
+            {
+                return;
+            }
+
             // Instance data.
-            var x1 = 0;
-            // x1..x2 is the pixel span of the current column; with widths 100, 80, 60 the spans
-            // are 0-100, 100-180, 180-240.
-            var x2 = this.Columns[0].Width;
+            var x1 = _listViewItemCurr.Bounds.Left;
+            // x1..x2 is the pixel span of the current column; with widths 100, 80, 60 and no
+            // horizontal scrolling the spans are 0-100, 100-180, 180-240.
+            var x2 = x1 + this.Columns[0].Width;
             var controlPos = new Point(); // in pixels
             var controlSize = new Size(); // in pixels
             var cellEditMethod = ColumnHeaderLVEdit.CellEditMethodType.None;
@@ -219,6 +224,10 @@ namespace daltebex.Helpers.WinForm
             // exactly the clicked cell.
             controlPos = new Point(x1, _listViewItemCurr.Bounds.Y);
             controlSize = new Size(x2 - x1, _listViewItemCurr.Bounds.Bottom - _listViewItemCurr.Bounds.Top);
+            if (_selectedSubItemIndex >= _listViewItemCurr.SubItems.Count)
+            {
+                return;
+            }
             _selectedSubItemText = _listViewItemCurr.SubItems[_selectedSubItemIndex].Text;
             // A plain ColumnHeader gives null here and throws; a column set to None shows no
             // editor.
@@ -228,6 +237,7 @@ namespace daltebex.Helpers.WinForm
             {
                 _comboBox.Size = controlSize;
                 _comboBox.Location = controlPos;
+                _wasCanceledCombo = false;
                 _comboBox.Show();
                 // Text is set after Show; in DropDownList style it only takes effect when the cell
                 // text matches an item.
