@@ -195,7 +195,7 @@ namespace daltebex.Helpers.WinForm
                     else if (control is ComboBox)
                     {
                         // NOTE - Since the selcted node may not actually be in the combo box items and could be an existing configuration item,
-                        // we use the SelectedItem if available, otherwise the SelectedText.
+                        // we use the SelectedItem if available, otherwise the Text.
                         var comboBox = control as ComboBox;
                         // Check the SelectedItem first.
                         if (comboBox.SelectedItem != null)
@@ -207,7 +207,7 @@ namespace daltebex.Helpers.WinForm
                         else
                         {
                             // Use the text.
-                            controlValue = comboBox.SelectedText;
+                            controlValue = comboBox.Text;
                         }
                     }
                     else if (control is ListBox)
