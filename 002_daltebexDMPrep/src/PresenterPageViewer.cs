@@ -190,8 +190,8 @@ namespace daltebex.DMPrep
         {
             // Keeps the tab set inside the page with a fixed 20 margin in width and 180 in height
             // for the controls above.
-            _View.TabSet.Width = (sender as Page).ActualWidth - 20;
-            _View.TabSet.Height = (sender as Page).ActualHeight - 180;
+            _View.TabSet.Width = Math.Max(0, (sender as Page).ActualWidth - 20);
+            _View.TabSet.Height = Math.Max(0, (sender as Page).ActualHeight - 180);
         }
         private bool _pagingButtonsVisibility;
         public bool PagingButtonsVisibility
