@@ -291,9 +291,9 @@ namespace daltebex.DMPrep
 		private void CurrentPage_SizeChanged(object sender, SizeChangedEventArgs e)
 		{
 			// The 20 and 180 leave room for the margins and the controls above the tabs; a smaller
-			// page gives a negative size.
-			_View.TabSet.Width = (sender as Page).ActualWidth - 20;
-			_View.TabSet.Height = (sender as Page).ActualHeight - 180; 
+			// page gives a size of 0.
+			_View.TabSet.Width = Math.Max(0, (sender as Page).ActualWidth - 20);
+			_View.TabSet.Height = Math.Max(0, (sender as Page).ActualHeight - 180); 
 		}
 
 		public string MailDatFile
