@@ -1467,7 +1467,7 @@ namespace daltebex.DMPrep
 		{
 			((Page)_View).Cursor = Cursors.Arrow;
 
-			SetColumnsOrder();
+			if (e.TargetObject is TabItem) SetColumnsOrder();
 		}
 
 		// Check VCR buttons.
