@@ -752,11 +752,13 @@ namespace daltebex.DMPrep
                 this.DMPrepFavorite = this.DMPrepFavorites.ListFavorites[i];
                 this._ParentPresenter.FavoriteCurrentSelection = this.DMPrepFavorite;
             }
-            // Unhooks the page's own lifecycle handlers. The favorite and parent-presenter
-            // subscriptions made in the constructor remain attached.
+            // Unhooks the page's own lifecycle handlers and the parent-presenter subscriptions
+            // made in the constructor. The favorite subscription remains attached.
             Loaded -= new RoutedEventHandler(PresenterPageMerger_Loaded);
             Closing -= new EventHandler<CancelEventArgs>(PresenterPageMerger_Closing);
             Closed -= new EventHandler(PresenterPageMerger_Closed);
+            _ParentPresenter.FavoriteCurrentSelectionChanged -= new PresenterMainPage.ChangedHandler(_ParentPresenter_FavoriteCurrentSelectionChanged);
+            _ParentPresenter.ProcessedOutputFilesListChanged -= new PresenterMainPage.ChangedHandler(ParentPresenter_ProcessedOutputFilesListChanged);
         }
         private void PresenterPageMerger_Loaded(object sender, RoutedEventArgs e)
         {
