@@ -526,11 +526,13 @@ namespace daltebex.DMPrep
                 // ParentPresenter_FavoriteCurrentSelectionChanged stays equal.
                 _ParentPresenter.FavoriteCurrentSelection = this.DMPrepFavorite;
             }
-            // The page's own lifecycle handlers are removed on close; the view and main presenter
-            // subscriptions made in the constructor remain.
+            // The page's own lifecycle handlers and the main presenter subscriptions are removed
+            // on close; the view subscriptions made in the constructor remain.
             Loaded -= new RoutedEventHandler(PresenterPageConverter_Loaded);
             Closing -= new EventHandler<System.ComponentModel.CancelEventArgs>(PresenterPageConverter_Closing);
             Closed -= new EventHandler(PresenterPageConverter_Closed);
+            _ParentPresenter.FavoriteCurrentSelectionChanged -= new PresenterMainPage.ChangedHandler(ParentPresenter_FavoriteCurrentSelectionChanged);
+            _ParentPresenter.ProcessedOutputFilesListChanged -= ParentPresenter_ProcessedOutputFilesListChanged;
         }
 
         private void PresenterPageConverter_Loaded(object sender, RoutedEventArgs e)
