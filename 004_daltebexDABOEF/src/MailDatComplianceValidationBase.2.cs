@@ -203,6 +203,8 @@ namespace daltebex.DABOEF
                         if (_validationPassNum == 2)
                         {
                             _validationNumPasses = 3;
+                            bool isClassAtoDRate = "A,B,C,D".ContainedInSet(_FieldCompValData.RefFld2) &&
+                                                   "1,2,3,4".ContainedInSet(FieldDataText);
                             switch (_FieldCompValData.RefFld2)
                             {
                                 case "1":
@@ -265,7 +267,7 @@ namespace daltebex.DABOEF
                                     }
                                     break;
                                 default:
-                                    if (!FieldDataText.ContainedInSet("A,B,C,D,E,E1,E2,E7,F,H,I,J,K,L,M,N,P,R,S,T,T1,T2,T3,T4,T5,O,D1,D2,D3,D4,D5,D6,D7,D8,D9,D0,W,X,Y,Z"))
+                                    if (!isClassAtoDRate && !FieldDataText.ContainedInSet("A,B,C,D,E,E1,E2,E7,F,H,I,J,K,L,M,N,P,R,S,T,T1,T2,T3,T4,T5,O,D1,D2,D3,D4,D5,D6,D7,D8,D9,D0,W,X,Y,Z"))
                                     {
                                         FieldErrorMsg = ".CPT - Rate Type field must be A,B,C,D,E,E1,E2,E7,F,H,I,J,K,L,M,N,P,R,S,T,T1,T2,T3,T4,T5,O,D1,D2,D3,D4,D5,D6,D7,D8,D9,D0,W,X,Y or Z when the .CPT - Class field is " + _FieldCompValData.RefFld2;
                                         ValLogMessage(MDImportErrorLevels.Error, MDImportErrorNumbers.DataValueNotValid, FieldErrorMsg);
@@ -275,7 +277,7 @@ namespace daltebex.DABOEF
                             // This check against every known rate type runs after the
                             // class-specific check. A value can therefore log two errors: one for
                             // the class and one as unknown.
-                            if (!FieldDataText.ContainedInSet("R,N,S,C,B,H,M,L,F,I,W,Y,Z,J,K,O,E,E1,E2,E7,T,T1,T2,T3,T4,T5,P,D,D1,D2,D3,D4,D5,D6,D7,D8,D9,D0"))
+                            if (!isClassAtoDRate && !FieldDataText.ContainedInSet("R,N,S,C,B,H,M,L,F,I,W,Y,Z,J,K,O,E,E1,E2,E7,T,T1,T2,T3,T4,T5,P,D,D1,D2,D3,D4,D5,D6,D7,D8,D9,D0"))
                             {
                                 FieldErrorMsg = "The .cpt Component - Rate Type field contains an invalid value; it must contain R, N, S, C, B, H, M, L, F, I, W, Y, Z, J, K, O, E, E1, E2, E7, T, T1, T2, T3, T4, T5, P, D, D1, D2, D3, D4, D5, D6, D7, D8, D9, or D0. The value provided was " + FieldDataText + ". (3682)";
                                 ValLogMessage(MDImportErrorLevels.Error, MDImportErrorNumbers.DataValueNotValid, FieldErrorMsg);
