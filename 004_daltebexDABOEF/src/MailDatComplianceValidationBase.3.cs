@@ -527,7 +527,7 @@ namespace daltebex.DABOEF
                             FieldErrorMsg = ".MPU - Rate Type field must be 1,2,3 or 4 when the .MPU - Class field is " + _FieldCompValData.RefFld2;
                             ValLogMessage(MDImportErrorLevels.ERROR, MDImportErrorNumbers.ERR_FIELD_TYPE, FieldErrorMsg);
                         }
-                        else
+                        else if (!StringHelpers.ContainedInSet("A,B,C,D", _FieldCompValData.RefFld2))
                         {
                             switch (_FieldCompValData.RefFld2)
                             {
