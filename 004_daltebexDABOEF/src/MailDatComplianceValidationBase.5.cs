@@ -195,7 +195,7 @@ namespace daltebex.DABOEF
                                 FieldErrorMsg);
                         }
                     }
-                    else
+                    else if (!StringHelpers.ContainedInSet("A,B,C,D", _FieldCompValData.RefFld2))
                     {
                         if (
                             !StringHelpers.ContainedInSet(
