@@ -193,7 +193,7 @@ namespace daltebex.DABOX.MailDatCore
 			// The length test tells whether any "column=value," pair was added after the "Update
 			// <table> set " prefix; with no pair the row is skipped rather than emitting a bare
 			// SET.
-			if (updateStatement.Length > 15)
+			if (updateStatement.Length > ("Update "+this.TableNameFinal+" set ").Length)
 			{
 				// Drops the trailing comma left by the last appended pair.
 				updateStatement.Remove((updateStatement.Length - 1),1);
