@@ -135,7 +135,7 @@ namespace evlaVan {
         global::Xml.Schema.Linq.SchemaOrigin global::Xml.Schema.Linq.IXMetaData.TypeOrigin {
             get {
                 // A fixed origin value for the type; it does not vary per instance.
-                return ((global::Xml.Schema.Linq.SchemaOrigin)(3));
+                return global::Xml.Schema.Linq.SchemaOrigin.Fragment;
             }
         }
         
