@@ -79,7 +79,7 @@ namespace evlaVan {
         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
         global::Xml.Schema.Linq.SchemaOrigin global::Xml.Schema.Linq.IXMetaData.TypeOrigin {
             get {
-                return ((global::Xml.Schema.Linq.SchemaOrigin)(3));
+                return global::Xml.Schema.Linq.SchemaOrigin.Fragment;
             }
         }
         
