@@ -98,7 +98,7 @@ namespace evlaVan {
         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
         SchemaOrigin IXMetaData.TypeOrigin {
             get {
-                return ((SchemaOrigin)(3));
+                return SchemaOrigin.Fragment;
             }
         }
         
@@ -1211,7 +1211,7 @@ namespace evlaVan {
             [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
             SchemaOrigin IXMetaData.TypeOrigin {
                 get {
-                    return ((SchemaOrigin)(3));
+                    return SchemaOrigin.Fragment;
                 }
             }
             
