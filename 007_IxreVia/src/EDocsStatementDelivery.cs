@@ -616,12 +616,12 @@ namespace IxreVia
                 var downloadFilePath = FileHelpers.ConvertMappedDrivePathToUNCPath(Path.Combine(messageInfo.DownloadPath, filename));
 
                 // Paths of 260 characters or more are given the \\?\ prefix so the Windows API
-                // accepts them. For example, a 300-character UNC path becomes \\?\ followed by the
-                // path.
+                // accepts them. For example, a 300-character UNC path \\server\share\... becomes
+                // \\?\UNC\server\share\....
                 if (downloadFilePath.Length > 259)
                 {
                     logger.Debug($"Path length is {downloadFilePath.Length}, which over MAX_PATH, or 260 characters. Added \\\\?\\ to path to support long paths.");
-                    downloadFilePath = @"\\?\" + downloadFilePath;
+                    downloadFilePath = downloadFilePath.StartsWith(@"\\") ? @"\\?\UNC\" + downloadFilePath.Substring(2) : @"\\?\" + downloadFilePath;
                 }
 
                 var copyFilePaths = new List<string>();
@@ -635,7 +635,7 @@ namespace IxreVia
                         if (copyFilePath.Length > 259)
                         {
                             logger.Debug($"Path length is {copyFilePath.Length}, which over MAX_PATH, or 260 characters. Added \\\\?\\ to path to support long paths.");
-                            copyFilePath = @"\\?\" + copyFilePath;
+                            copyFilePath = copyFilePath.StartsWith(@"\\") ? @"\\?\UNC\" + copyFilePath.Substring(2) : @"\\?\" + copyFilePath;
                         }
                         copyFilePaths.Add(copyFilePath);
                     }
