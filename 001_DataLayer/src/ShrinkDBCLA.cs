@@ -87,14 +87,31 @@ namespace DataLayer
         {
             IsLoading = true;
 
-            LogFileName = await Repository.Instance.GetLogNameTask(isWbDb);
+            try
+            {
+                LogFileName = await Repository.Instance.GetLogNameTask(isWbDb);
+            }
+            catch (Exception ex)
+            {
+                logger.Error(ex, "Could not read the log file name.");
+            }
             isLoading = false;
         }
 
         public async void GetLogFileInfoAsync()
         {
             IsLoading = true;
-            decimal size = await Repository.Instance.GetLogFileSizeTask(isWbDb);
+            decimal size;
+            try
+            {
+                size = await Repository.Instance.GetLogFileSizeTask(isWbDb);
+            }
+            catch (Exception ex)
+            {
+                logger.Error(ex, "Could not read the log file size.");
+                IsLoading = false;
+                return;
+            }
             // The size is treated as MB. Below 1024 it is shown as MB, otherwise divided by 1024
             // into GB. For example, 512 gives "512.00 MB" and 2048 gives "2.00 GB". N2 uses the
             // current culture's separators.
