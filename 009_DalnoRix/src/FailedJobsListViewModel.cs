@@ -44,7 +44,7 @@ namespace DalnoRix
             if (jobID != null)
             {
                 long longID = (long)jobID;
-                if (this.Repository.SelectedFailedJob.JobId != longID)    // TO avoid "Sequense dose not contain any elements" exception
+                if (this.Repository.SelectedFailedJob?.JobId != longID)    // TO avoid "Sequense dose not contain any elements" exception
                     this.Repository.SelectedFailedJob = this.Repository.FailedList.Where(j => j.JobId == longID).FirstOrDefault();
             }
             OnQuickFix( new EventArgs() );
@@ -76,6 +76,8 @@ namespace DalnoRix
         /// </summary>
         private void Resubmit()
         {
+            if (this.Repository.SelectedFailedJob == null)
+                return;
             FileInfo itemFileInfo = new FileInfo(this.Repository.SelectedFailedJob.FileInfoPath);
             FileInfo itemmoveTo = new FileInfo(System.IO.Path.Combine(this.Repository.SelectedConfigQFL.UNCDATMAILExport, this.Repository.SelectedFailedJob.ZipFileName + ".zip"));
             if (itemFileInfo.Exists)
