@@ -133,7 +133,7 @@ namespace PWConnector {
         }
 
         private void SaveRecipient() {
-            SelectedMember.Save();
+            SelectedMember?.Save();
             IsInEditMode = false;
             isAdding = false;
         }
