@@ -296,7 +296,7 @@ namespace PWConnector
         /// </summary>
         private void SaveRecipient()
         {
-            SelectedRecipient.Save();            
+            SelectedRecipient?.Save();            
             IsInEditMode = false;
             isAdding = false;
         }
