@@ -413,7 +413,7 @@ namespace DalnoRix
         {
             // Saves only the selected recipient; runs only when CanSave passed, so the name is
             // set, the address is valid and not shared with another row.
-            this.SelectedRecipient.Save();
+            this.SelectedRecipient?.Save();
 
             this.IsInEditMode = false;
             this.isAdding = false;
