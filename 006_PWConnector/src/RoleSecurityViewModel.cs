@@ -145,7 +145,7 @@ namespace PWConnector {
         }
 
         private void SaveRecipient() {
-            SelectedRoleSecurity.Save();
+            SelectedRoleSecurity?.Save();
             IsInEditMode = false;
             isAdding = false;
         }
@@ -252,6 +252,8 @@ namespace PWConnector {
                 RoleSecurityList.Remove(SelectedRoleSecurity);
                 if (RoleSecurityList.Any()) {
                     SelectedRoleSecurity = RoleSecurityList.First();
+                } else {
+                    SelectedRoleSecurity = null;
                 }
             } else {
                 SelectedRoleSecurity.EMailAddress = oldEmail;
