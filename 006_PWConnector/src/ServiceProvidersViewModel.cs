@@ -150,7 +150,7 @@ namespace PWConnector {
         }
 
         private void SaveServiceProvider() {
-            SelectedServiceProvider.Save();
+            SelectedServiceProvider?.Save();
             IsInEditMode = false;
             isAdding = false;
         }
@@ -236,6 +236,8 @@ namespace PWConnector {
 
                 if (ServiceProviders.Any()) {
                     SelectedServiceProvider = ServiceProviders.First();
+                } else {
+                    SelectedServiceProvider = null;
                 }
             }
 
@@ -267,6 +269,8 @@ namespace PWConnector {
                 ServiceProviders.Remove(SelectedServiceProvider);
                 if (ServiceProviders.Any()) {
                     SelectedServiceProvider = ServiceProviders.First();
+                } else {
+                    SelectedServiceProvider = null;
                 }
             } else {
                 SelectedServiceProvider.ServiceProviderName = oldServiceProviderName;
