@@ -151,25 +151,35 @@ namespace DalnoRix
                 Repository.GeneralMessagesIsLoading = true;
             }
             
-            int deletedRows = await Repository.DeleteGeneralMessages(oldestDateTime);
-            // if records deleted update collection
-            if (deletedRows > 0)
+            try
             {
-                // The reload is started, not awaited; the loading flag is cleared below before it
-                // finishes.
-                Repository.GetGeneralMessagesAcync();
-                Message = string.Format("{0} records were purged.", deletedRows);
+                int deletedRows = await Repository.DeleteGeneralMessages(oldestDateTime);
+                // if records deleted update collection
+                if (deletedRows > 0)
+                {
+                    // The reload is started, not awaited; the loading flag is cleared below before
+                    // it finishes.
+                    Repository.GetGeneralMessagesAcync();
+                    Message = string.Format("{0} records were purged.", deletedRows);
+                }
+                else
+                {
+                    Message = "There are no rows to delete for this criteria.";
+                }
             }
-            else
+            catch (Exception ex)
             {
-                Message = "There are no rows to delete for this criteria.";
+                Message = ex.Message;
             }
-            // Specifies that the repository completed loading data
-            if (Repository.GeneralMessagesIsLoading)
+            finally
             {
-                // Reset even if a reload was started above, so the flag does not track that
-                // reload.
-                Repository.GeneralMessagesIsLoading = false;
+                // Specifies that the repository completed loading data
+                if (Repository.GeneralMessagesIsLoading)
+                {
+                    // Reset even if a reload was started above, so the flag does not track that
+                    // reload.
+                    Repository.GeneralMessagesIsLoading = false;
+                }
             }
         }
 
