@@ -127,7 +127,8 @@ namespace calviNex.Core.Model.Parsers
                             //,,,
                             //- - - - - - - - - - - - - - - - - - - - - - - - - - - - - - - - - 
                             param = csv.Split(new char[] { ',' }, 2);
-                            Header.Add(param[0].Trim(), param[1].Trim());
+                            if (param.Length > 1)
+                                Header.Add(param[0].Trim(), param[1].Trim());
                             break;
                         #endregion
                         case "Mailing Group":
@@ -137,7 +138,8 @@ namespace calviNex.Core.Model.Parsers
                             //***,,,
                             //,,,
                             param = csv.Split(new char[] { ',' }, 2);
-                            MailingGroup.Add(param[0].Trim(), param[1].Trim());
+                            if (param.Length > 1)
+                                MailingGroup.Add(param[0].Trim(), param[1].Trim());
                             break;
                         #endregion
                         case "Mailer":
@@ -297,7 +299,8 @@ namespace calviNex.Core.Model.Parsers
                             //,,,,,,,,,,,,
                             //- - - - - - - - - - - - - - - - - - - - - - - - - - - - - - - - - ""
                             param = csv.Split(new char[] { ',' }, 2);
-                            Mailing.Add(param[0].Trim(), param[1].Trim());
+                            if (param.Length > 1)
+                                Mailing.Add(param[0].Trim(), param[1].Trim());
                             break;
                         #endregion
                         case "Postage":
@@ -363,7 +366,8 @@ namespace calviNex.Core.Model.Parsers
                             //, , ,
                             //".
                             param = csv.Split(new char[] { ',' }, 2);
-                            Postage.Add(param[0].Trim(), param[1].Trim());
+                            if (param.Length > 1)
+                                Postage.Add(param[0].Trim(), param[1].Trim());
                             break;
                         #endregion
                         case "Transaction Detail":
