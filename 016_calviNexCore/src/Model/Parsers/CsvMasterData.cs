@@ -364,7 +364,7 @@ namespace calviNex.Core.Model.Parsers
                                     if (csvData.PostageLines.Count == 0)
                                         line = csv.TrimEnd(',').Split(new char[] { ',' }, StringSplitOptions.RemoveEmptyEntries).Select(p => p.Trim()).ToList();
                                     else
-                                        line = csv.TrimEnd(',').Split(new char[] { ',' }).Select(p => p.Trim()).ToList();
+                                        line = csv.TrimEnd(',', ' ').Split(new char[] { ',' }).Select(p => p.Trim()).ToList();
                                     // Extra fields from commas inside "Line Level Entry" are
                                     // joined back into that column. For example, a 6-field row
                                     // against a 4-field header merges 3 pieces at the column's
