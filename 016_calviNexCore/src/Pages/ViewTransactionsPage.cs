@@ -376,11 +376,13 @@ namespace calviNex.Core.Pages
 			var downloadCompletionSource = new TaskCompletionSource<bool>();
 			IRequestsProvider requestsProvider = IocContainer.Get<IRequestsProvider>(WebBrowser.WorkerId);
 			string url = null;
+			var windowOpened = false;
 			NewBrowserCreated handler = null;
 			handler = (sender, e) =>
 			{
 				// Unsubscribes first so only the first new window is handled.
 				requestsProvider.NewWindow -= handler;
+				windowOpened = true;
 				try
 				{
 					// The window can open before EvaluateJavaScript returns the URL, so this spins
@@ -450,8 +452,17 @@ namespace calviNex.Core.Pages
 				url = WebBrowser.EvaluateJavaScript(script, timeout: _ScraperData.IgnoreTimeout ? TimeSpan.FromSeconds(30) : _ScraperData.TaskTimeout).ToString();
 			}
 
-			// Has no timeout of its own; it ends only when the handler finishes or throws.
-			downloadCompletionSource.Task.Wait();
+			// Ends when the handler finishes or throws, or when the window does not open within the
+			// task timeout.
+			var waitStart = DateTime.UtcNow;
+			while (!downloadCompletionSource.Task.Wait(100))
+			{
+				if (!windowOpened && DateTime.UtcNow - waitStart > scraperData.TaskTimeout)
+				{
+					requestsProvider.NewWindow -= handler;
+					throw new ScraperTimeoutException($"Opening of the 3607 window is more than {scraperData.TaskTimeout.TotalSeconds} sec", DateTime.UtcNow - waitStart, _ScraperData.ScraperSettings);
+				}
+			}
 			return downloadCompletionSource.Task.Result;
 		}
 	}
