@@ -128,7 +128,7 @@ namespace calviNex.Core {
                         // A PostageStatementID made only of digits restricts the loop to the child
                         // with that ID, compared without regard to case. Every other child is
                         // skipped.
-                        if (scraperData.ScraperSettings.PostageStatementID.All(p => char.IsDigit(p))) {
+                        if (scraperData.ScraperSettings.PostageStatementID.Length > 0 && scraperData.ScraperSettings.PostageStatementID.All(p => char.IsDigit(p))) {
                             if (scraperData.CurrentJobItem.StatementID.ToLowerInvariant() != scraperData.ScraperSettings.PostageStatementID.ToLowerInvariant()) {
                                 continue;
                             }
