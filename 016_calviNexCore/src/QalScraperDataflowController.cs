@@ -276,7 +276,7 @@ namespace calviNex.Core
                             if (tick != null) tick(scraperData);
                             // Wait returns false when the slice ends before the start block
                             // completes, which keeps the loop running.
-                            running = !startBlock.Completion.Wait(processPeriod);
+                            running = !startBlock.Completion.Wait(processPeriod > TimeSpan.Zero ? processPeriod : TimeSpan.FromMinutes(1));
                         }
                         else
                         {
