@@ -18,14 +18,14 @@ namespace daltebex.DABOEF.Tests
         private const N None = 0;
 
         private static MDMessage[] Validate(MDImportFieldTypes type, int mask, bool warn, int required, string value,
-            string code = "EPD-9000", MailDatVersionIDTypes version = MailDatVersionIDTypes.Unknown)
+            string code = "EPD-9000", MailDatVersionIDTypes version = MailDatVersionIDTypes.Unknown, string refFld2 = null)
         {
             MailDatTableImportBase table = MailDatCore.CreateTable(MDFiles.EPD, "24-1", new MDMessageLogger());
             table.InitTableInfo(string.Empty, "EPDTemp", "EPD", 4);
             var rule = new ComplianceValidationData
             {
                 FieldName = "Field", IDEAllianceFieldCode = code, MDComplianceDataType = (int)type, RequiredOption = required,
-                ErrorMask = warn ? 0 : mask, WarningMask = warn ? mask : 0
+                ErrorMask = warn ? 0 : mask, WarningMask = warn ? mask : 0, RefFld2 = refFld2
             };
             new MailDatComplianceValidationBase(table, version).ValidateRowField(value, rule, 1, null, false);
             return table.MsgLogger.Messages.ToArray();
@@ -81,6 +81,16 @@ namespace daltebex.DABOEF.Tests
             MDMessage[] messages = Validate(T.String, 0, false, 0, "X", "RMS-1010", version);
             Assert.Equal(refused ? 1 : 0, messages.Length);
             Assert.All(messages, m => Assert.Equal(N.InvalidFieldChoices, m.ErrorNumber));
+        }
+
+        [Theory]
+        [InlineData(MailDatVersionIDTypes.MailDatVersion2401)]
+        [InlineData(MailDatVersionIDTypes.MailDatVersion2301)]
+        [InlineData(MailDatVersionIDTypes.MailDatVersion2201)]
+        public void A_class_A_to_D_mail_piece_unit_takes_rate_type_1_to_4(MailDatVersionIDTypes version)
+        {
+            Assert.Empty(Validate(T.String, 0, false, 0, "2", "MPU-1112", version, "B"));
+            Assert.Single(Validate(T.String, 0, false, 0, "R", "MPU-1112", version, "B"));
         }
     }
 }
