@@ -12,11 +12,10 @@ namespace daltebex.DABOX.MailDatCore.Tests
     {
         private static readonly string[] Versions = { "18-1", "19-1", "21-1", "22-1", "23-1", "24-1" };
 
-        // 18-1 queues no steps, and the 23-1 to 22-1 step (given SQL) names Reserved
-        // SoftwareVendorZAPLevel, which 22-1 lacks: those chains are left out.
+        // 18-1 queues no steps: its chains are left out.
         public static IEnumerable<object[]> Pairs =>
             from f in Versions.Skip(1) from t in Versions
-            where f != t && !(string.CompareOrdinal(f, "23-1") >= 0 && string.CompareOrdinal(t, "22-1") <= 0)
+            where f != t
             select new object[] { f, t };
 
         private static MailDatTableImportBase Layout(string version)
