@@ -185,5 +185,15 @@ namespace evlaVan.Tests
             Assert.Equal("Match", XRoot.Parse(saved.ToString()).ResponseResult.Status);
             Assert.Throws<LinqToXsdException>(() => XRoot.Parse("<Unknown/>"));
         }
+
+        [Fact]
+        public void Request3600Rpm_SubTotalSavesAllThreeTotals()
+        {
+            var subTotal = new GenerateStatementRequest3600RpmType_201409.AttachmentLocalType.PartsLocalType.PartLocalType.SubTotalLocalType
+                { Total = "1", Total2 = "2", Total3 = "3" };
+            var saved = XElement.Parse(subTotal.ToString());
+            Assert.Equal("SubTotal", saved.Name.LocalName);
+            Assert.Equal(new[] { "1", "2", "3" }, saved.Elements().Select(e => e.Value));
+        }
     }
 }
