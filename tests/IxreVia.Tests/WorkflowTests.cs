@@ -79,6 +79,20 @@ namespace IxreVia.Tests
         }
 
         [Fact]
+        public void A_set_zipped_in_its_folder_under_another_name_reaches_the_MDR_client()
+        {
+            var config = fx.NewSite(MDSMSite.PROD);
+            string work = Directory.CreateDirectory(Path.Combine(fx.Root, System.Guid.NewGuid().ToString("N"))).FullName;
+            System.IO.Compression.ZipFile.ExtractToDirectory(EngineFixture.MailDatZip(work, "FOLDSET01", "J0000141"), Path.Combine(work, "FOLDSET01"));
+            System.IO.Compression.ZipFile.CreateFromDirectory(Path.Combine(work, "FOLDSET01"), Path.Combine(config.UNCDATMAILExport, "SENTASIS.zip"),
+                System.IO.Compression.CompressionLevel.Optimal, true);
+
+            Tick(new Engine(config));
+
+            Assert.Contains(new[] { config.UNCJobSuccess, config.UNCJobFail, config.UNCRejectedFiles }, d => File.Exists(Path.Combine(d, "SENTASIS.zip")));
+        }
+
+        [Fact]
         public void A_set_that_fails_client_validation_goes_to_fail_with_its_validation_log_rows()
         {
             var config = fx.NewSite(MDSMSite.PROD);
