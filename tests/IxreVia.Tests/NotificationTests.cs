@@ -118,6 +118,29 @@ namespace IxreVia.Tests
         }
 
         [Fact]
+        public void A_finalized_receipt_that_cannot_be_resent_stays_marked_for_resend()
+        {
+            var job = Repository.Instance.Create<Job>("1");
+            job.MDFileName = job.MDFileNameZip = "RESEND002";
+            job.Save();
+            var receipt = Repository.Instance.Create<Receipt>(job.MDSMJobID.ToString());
+            receipt.PSID = "PS0001002";
+            receipt.PSFinalized = "F";
+            receipt.Save();
+            fx.Exec($"UPDATE [MDSMReceipt] SET [ReSendToPWN] = 1 WHERE [MDSMReceiptID] = {receipt.MDSMReceiptID}");
+            try
+            {
+                new eDocsReceiptFINResender().ReSend();
+
+                Assert.Contains(Repository.Instance.GetFinReceiptsForReSend(), r => r.MDSMReceiptID == receipt.MDSMReceiptID);
+            }
+            finally
+            {
+                Repository.Instance.UnMarkReceiptAsReSendToPWN(receipt.MDSMReceiptID);
+            }
+        }
+
+        [Fact]
         public void The_clean_up_purges_old_events_and_records_the_version()
         {
             var general = Repository.Instance.GetGeneralValues();
