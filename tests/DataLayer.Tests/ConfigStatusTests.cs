@@ -134,6 +134,24 @@ namespace DataLayer.Tests
         }
 
         [Fact]
+        public void A_password_holding_an_equals_sign_counts_as_given()
+        {
+            ConfigStatus config = repo.CreateNewConfig(MDSMSite.CAT);
+            string dir = Path.Combine(db.WorkDir, "CAT-" + Guid.NewGuid().ToString("N"));
+            config.MDRSettingsConfPath = Path.Combine(Directory.CreateDirectory(Path.Combine(dir, "config")).FullName, "mdrsettings.conf");
+            config.Save();
+            File.WriteAllLines(config.MDRSettingsConfPath, new[]
+            {
+                "batch.web.sleep=300000", "automatic.updates=Y", "login.username=p1user", "login.password=cDFwYXNz==", "a=1", "b=2"
+            });
+
+            config.ReadSettings();
+
+            Assert.False(config.MdrConfigMapping.NeedRunCredTool);
+            Assert.Contains("login.password=cDFwYXNz==", File.ReadAllLines(config.MDRSettingsConfPath));
+        }
+
+        [Fact]
         public void Client_output_sets_version_login_and_postalone_state()
         {
             ConfigStatus config = repo.CreateNewConfig(MDSMSite.PREPROD);
