@@ -76,5 +76,16 @@ namespace daltebex.Helpers.WinForm.Tests
 
             Assert.Null(ClickCell(0, 0));
         }
+
+        [Fact]
+        public void A_click_on_a_missing_subitem_or_below_the_rows_shows_no_editor()
+        {
+            list.Items.Add(new ListViewItem("J3"));
+            Assert.Null(ClickCell(2, 2));
+
+            list.MouseDownGrid(list, new MouseEventArgs(MouseButtons.Left, 1, 150, list.ClientSize.Height - 5, 0));
+            list.EditSelectedCell(list, EventArgs.Empty);
+            Assert.DoesNotContain(list.Controls.Cast<Control>(), c => c.Visible);
+        }
     }
 }
