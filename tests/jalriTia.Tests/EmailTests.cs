@@ -1,7 +1,9 @@
 using System;
 using System.Data.SqlClient;
+using System.Globalization;
 using System.IO;
 using System.Linq;
+using System.Threading;
 using daltebex.Shasta.Providers;
 using jalriTia.Code;
 using Xunit;
@@ -125,6 +127,22 @@ namespace jalriTia.Tests
             var subjects = repository.SentItemsCollection.Select(s => s.Subject).ToList();
             Assert.Equal(Enumerable.Range(2, 10).Reverse().Select(i => "old-" + i), subjects.Where(s => s.StartsWith("old-")));
             Assert.Contains("recent", subjects);
+        }
+
+        [Fact]
+        public void Purging_under_a_day_first_culture_keeps_the_same_ten()
+        {
+            CultureInfo defaultCulture = CultureInfo.DefaultThreadCurrentCulture, culture = Thread.CurrentThread.CurrentCulture;
+            CultureInfo.DefaultThreadCurrentCulture = Thread.CurrentThread.CurrentCulture = new CultureInfo("en-GB");
+            try
+            {
+                Purging_keeps_the_ten_newest_of_the_sent_items_older_than_thirty_days();
+            }
+            finally
+            {
+                CultureInfo.DefaultThreadCurrentCulture = defaultCulture;
+                Thread.CurrentThread.CurrentCulture = culture;
+            }
         }
 
         [Fact]
