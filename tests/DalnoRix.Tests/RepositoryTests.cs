@@ -279,6 +279,21 @@ namespace DalnoRix.Tests
         }
 
         [Fact]
+        public void A_member_added_to_an_empty_list_and_cancelled_is_no_longer_selected_nor_saved()
+        {
+            long listID = Convert.ToInt64(db.Exec("INSERT INTO [MDSMDistributionList] ([DistributionListName]) OUTPUT INSERTED.[MDSMDistributionListID] VALUES ('Empty list')"));
+            var repository = new Repository(db.ConnectionString);
+            var page = new MembersViewModel(new List<DistributionListMember>(), listID.ToString(), repository);
+
+            page.AddMemberCommand.Execute(null);
+            page.CancelCommand.Execute(null);
+            Assert.Null(page.SelectedMember);
+            Assert.False(page.EditMemberCommand.CanExecute(null) || page.DeleteMemberCommand.CanExecute(null));
+            page.SaveMemberCommand.Execute(null);
+            Assert.Empty(repository.GetDistributionListMembers(listID));
+        }
+
+        [Fact]
         public void The_monitor_reports_a_change_of_the_jobs_not_its_first_reading()
         {
             int config = db.AddConfig("Monitor", "", "", "");
