@@ -172,6 +172,28 @@ namespace jalmeZa.Core.Tests
         }
 
         [Fact]
+        public void Auto_mode_moves_a_set_to_failed_after_its_retries_when_the_API_answers_another_HTTP_error()
+        {
+            string input = Sets.NewFolder(), failed = Sets.NewFolder();
+            // No route lies under this address: every send is answered 404 Not Found.
+            TestSettings.Set("VendorApiUrl", "http://127.0.0.1:" + standIns.Api.Port + "/none");
+            try
+            {
+                using (var manager = new SendManagerAuto(input, Sets.NewFolder(), failed))
+                {
+                    manager.RegisterFile(Zip(Sets.Zip(input, "NOROUTE", "J0000032", StandIns.LocationCrid)));
+                    manager.Start();
+                    Sets.WaitUntil(() => File.Exists(Path.Combine(failed, "NOROUTE.zip")));
+                    Assert.Equal(11, manager.FaultedCount);
+                }
+            }
+            finally
+            {
+                TestSettings.Set("VendorApiUrl", "http://127.0.0.1:" + standIns.Api.Port);
+            }
+        }
+
+        [Fact]
         public void Auto_mode_stopped_while_sending_leaves_nothing_sending_and_sends_all_when_started_again()
         {
             string input = Sets.NewFolder(), processed = Sets.NewFolder();
