@@ -73,6 +73,20 @@ namespace calviNex.Core.Tests
         }
 
         [Fact]
+        public void CsvData_ReadsCityLinesWithTrailingCommasAndSkipsEmptyLinesInBlocks()
+        {
+            var text = File.ReadAllText(Fixture("statement-3602.csv"))
+                .Replace(",SPRINGFIELD, IL 62701-1234", ",SPRINGFIELD, IL 62701-1234,,")
+                .Replace("Status,FIN", "Status,FIN\n");
+            foreach (var csv in new[] { new CsvData().FillFromText(text), new CsvMasterData().FillFromText(text).CsvDatas.Single() })
+            {
+                Assert.Equal("FIN", csv.Header["Status"]);
+                Assert.Equal("62701", csv.Mailer["Permit Holder"].Zip);
+                Assert.Equal("IL", csv.Mailer["Permit Holder"].State);
+            }
+        }
+
+        [Fact]
         public void StateNameConverter_NamesCodesAndZips()
         {
             Assert.Equal("NY", StateNameConverter.Convert("New York"));
