@@ -123,6 +123,19 @@ namespace calviNex.Core.Tests
         }
 
         [Fact]
+        public void Form3607_IsPrintedForADateRangeShorterThanADay()
+        {
+            var data = _usps.NewRun(PWNDocuments.ANTQLQT);
+            data.ScraperSettings.StartDate = new DateTime(2024, 3, 4);
+            data.ScraperSettings.EndDate = new DateTime(2024, 3, 4, 12, 0, 0);
+            using (var controller = new ScraperDataflowController())
+                data = controller.DoWork(data, null).Result;
+
+            AssertSucceeded(data);
+            Assert.Equal(new[] { "FIN3607-70000001-1234567.pdf" }, Directory.GetFiles(data.ScraperSettings.FilesFolder).Select(Path.GetFileName));
+        }
+
+        [Fact]
         public void Autobatch_CollectsTheJobListCsv()
         {
             var data = _usps.NewRun(PWNDocuments.None, "FIN");
