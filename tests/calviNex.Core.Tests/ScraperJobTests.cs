@@ -164,6 +164,17 @@ namespace calviNex.Core.Tests
         }
     
         [Fact]
+        public void Register_WithNoStatementIdReadsEachStatementOfAMultipleJob()
+        {
+            var data = _usps.NewRun(PWNDocuments.None, "", "2345678", "UPD");
+            using (var controller = new RegScraperDataflowController())
+                data = controller.DoWork(data, null).Result;
+
+            AssertSucceeded(data);
+            Assert.Equal(new[] { "70000002", "70000003" }, data.RegData.Select(r => r.PostageStatementID).Distinct().OrderBy(id => id));
+        }
+
+        [Fact]
         public void Bcg_ValidatesAnUploadedListAndDownloadsTheResult()
         {
             var data = _usps.NewRun(PWNDocuments.None, "FIN");
