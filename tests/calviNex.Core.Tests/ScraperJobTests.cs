@@ -4,7 +4,9 @@ using System.IO;
 using System.IO.Compression;
 using System.Linq;
 using calviNex.Core.Model;
+using calviNex.Core.Pages.Model;
 using daltebex.Shasta.Framework;
+using PdfSharp.Pdf;
 using PdfSharp.Pdf.IO;
 using Xunit;
 
@@ -172,6 +174,31 @@ namespace calviNex.Core.Tests
 
             AssertSucceeded(data);
             Assert.Equal(new[] { "70000002", "70000003" }, data.RegData.Select(r => r.PostageStatementID).Distinct().OrderBy(id => id));
+        }
+
+        [Fact]
+        public void SendFilesToPWN_UploadsTheMergedPdfOfAMasterWithoutAPdfOfItsOwn()
+        {
+            var data = _usps.NewRun(PWNDocuments.FINBCG, "70000010", "7654321", "FIN");
+            string folder = data.ScraperSettings.FilesFolder;
+            var master = new JobItem { StatementID = "70000010", JobID = "7654321", IsMasterStatement = true };
+            foreach (var child in new[] { "70000011", "70000012" })
+            {
+                master.Childs.Add(new JobItem { StatementID = child, JobID = "7654321" });
+                using (var pdf = new PdfDocument())
+                {
+                    pdf.AddPage();
+                    pdf.Save(Path.Combine(folder, "FINBCG-" + child + "-7654321.pdf"));
+                }
+                data.FileNamesForUpload.Add("FINBCG-" + child + "-7654321.pdf");
+            }
+            data.ProcessedChildJobs.Add(master);
+
+            ShastaService.SendFilesToPWN(folder, data, null);
+
+            Assert.Equal(new[] { "FINBCG-70000010-7654321.pdf" }, data.FileNamesForUpload);
+            using (var merged = PdfReader.Open(Path.Combine(folder, "FINBCG-70000010-7654321.pdf"), PdfDocumentOpenMode.Import))
+                Assert.Equal(2, merged.PageCount);
         }
 
         [Fact]
