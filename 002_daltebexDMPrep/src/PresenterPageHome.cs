@@ -343,38 +343,38 @@ namespace daltebex.DMPrep
         {
             // All folder errors are collected and shown together rather than stopping at the first
             // one. The Non-Auto folder is not checked.
-            var errassages = new List<string>();
+            var errorMessages = new List<string>();
 
             if (string.IsNullOrWhiteSpace(_DMPrepCommon.FolderInBound))
             {
-                errassages.Add("- In-Bound Folder is required");
+                errorMessages.Add("- In-Bound Folder is required");
             }
             else if (!Directory.Exists(_DMPrepCommon.FolderInBound.Trim()))
             {
-                errassages.Add("- In-Bound Folder doesn't exist");
+                errorMessages.Add("- In-Bound Folder doesn't exist");
             }
             if (string.IsNullOrWhiteSpace(_DMPrepCommon.FolderWork))
             {
-                errassages.Add("- Working Folder is required");
+                errorMessages.Add("- Working Folder is required");
             }
             else if (!Directory.Exists(_DMPrepCommon.FolderWork.Trim()))
             {
-                errassages.Add("- Working Folder doesn't exist");
+                errorMessages.Add("- Working Folder doesn't exist");
             }
             if (string.IsNullOrWhiteSpace(_DMPrepCommon.FolderOutBound))
             {
-                errassages.Add("- Output Folder is required");
+                errorMessages.Add("- Output Folder is required");
             }
             else if (!Directory.Exists(_DMPrepCommon.FolderOutBound.Trim()))
             {
-                errassages.Add("- Output Folder doesn't exist");
+                errorMessages.Add("- Output Folder doesn't exist");
             }
-            if (errassages.Count > 0)
+            if (errorMessages.Count > 0)
             {
                 // The header is inserted at position 0 so it appears above the individual
                 // messages, joined by CRLF.
-                errassages.Insert(0, "There are errors on the fields:\r\n");
-                MessageBox.Show(string.Join("\r\n", errassages.ToArray()), "ERROR", MessageBoxButton.OK);
+                errorMessages.Insert(0, "There are errors on the fields:\r\n");
+                MessageBox.Show(string.Join("\r\n", errorMessages.ToArray()), "ERROR", MessageBoxButton.OK);
                 return;
             }
             // Save is disabled only after a successful save, so a failed validation leaves it
