@@ -152,14 +152,14 @@ namespace daltebex.DMPrep
 
         private static void TryUploadStats()
         {
-            var temp = ListStats.Where(x => x.Section == "Period" && x.SettingName == "StartDateTime").FirstOrDefault();
+            var startDateTime = ListStats.Where(x => x.Section == "Period" && x.SettingName == "StartDateTime").FirstOrDefault();
 
-            if (temp != null)
+            if (startDateTime != null)
             {
                 // A new day is detected when the period's start entry was not collected today. For
                 // example, a period started 3 March and the program started on 4 March uploads the
                 // statistics and begins a new period.
-                if (temp.CollectionDate != DateTime.Today.Date)
+                if (startDateTime.CollectionDate != DateTime.Today.Date)
                 {
                     try
                     {
@@ -244,16 +244,16 @@ namespace daltebex.DMPrep
             }
 
             // Closing stamps both the end time and the processed time with the current time.
-            var temp = ListStats.Where(x => x.Section == "Period" && x.SettingName == "EndDateTime").FirstOrDefault();
-            if (temp != null)
+            var endDateTime = ListStats.Where(x => x.Section == "Period" && x.SettingName == "EndDateTime").FirstOrDefault();
+            if (endDateTime != null)
             {
-                temp.SettingValue = DateTime.Now.ToString();
+                endDateTime.SettingValue = DateTime.Now.ToString();
             }
 
-            var temp2 = ListStats.Where(x => x.Section == "Period" && x.SettingName == "DateTimeProcessed").FirstOrDefault();
-            if (temp2 != null)
+            var dateTimeProcessed = ListStats.Where(x => x.Section == "Period" && x.SettingName == "DateTimeProcessed").FirstOrDefault();
+            if (dateTimeProcessed != null)
             {
-                temp2.SettingValue = DateTime.Now.ToString();
+                dateTimeProcessed.SettingValue = DateTime.Now.ToString();
             }
 
             string XmlizedString = Serialization.XmlSerialize<List<StatsFileData>>(ListStats, null);

@@ -345,7 +345,7 @@ namespace daltebex.DMPrep {
       // _OCCSAFull is copied, cleared, then refilled from the copy after the criteria go back to
       // "All". Each criterion setter reruns the filter, so the grid is refiltered several times
       // before the final call.
-      List<CSADetail> TempTravelData = _OCCSAFull.ToList();
+      List<CSADetail> csaDetails = _OCCSAFull.ToList();
       _OCCSAFull.Clear();
       OCCSA.Clear();
       CurrentStatus = OCStatus.FirstOrDefault();
@@ -353,7 +353,7 @@ namespace daltebex.DMPrep {
       CurrentProcCat = OCProcCat.FirstOrDefault();
       CurrentProcCode = OCProcCode.FirstOrDefault();
       TargetZipCode = string.Empty;
-      TempTravelData.ForEach(_OCCSAFull.Add);
+      csaDetails.ForEach(_OCCSAFull.Add);
       SetFilteredInfo();
     }
     #endregion Commands
