@@ -227,7 +227,7 @@ namespace daltebex.SQLConnectionMgr
             SQLServersList = new ObservableCollection<SQLServersListElement>();
             string serverColumn = "Server";
             string instanceColumn = "Instance";
-            DataTable dataView = null;
+            DataTable serversTable = null;
             Assembly assembly = null;
             #region Load SMO
             // Tries the SMO assemblies newest first: 11.0, then 10.0, then 9.0.242. A failed load
@@ -260,15 +260,15 @@ namespace daltebex.SQLConnectionMgr
             // not only local ones.
             if (assembly != null)
             {
-                dataView = SmoApplication.EnumAvailableSqlServers(false);
+                serversTable = SmoApplication.EnumAvailableSqlServers(false);
             }
             else
             {
                 serverColumn = "ServerName";
                 instanceColumn = "InstanceName";
-                dataView = SqlDataSourceEnumerator.Instance.GetDataSources();
+                serversTable = SqlDataSourceEnumerator.Instance.GetDataSources();
             }
-            foreach (DataRow row in dataView.Rows)
+            foreach (DataRow row in serversTable.Rows)
             {
                 string serverName = row[serverColumn].ToString();
                 object oInstance = row[instanceColumn];
