@@ -137,7 +137,7 @@ namespace MailDatFlatFile.Helpers
                 if (actual != expected)
                     Report(2048, rowNum, val, valData, vHelper, valData.FieldName + " (" + actual + ") must equal " + valData.FieldNameRelated + " (" + expected + ")");
             }
-            else if (choices.Length > 0 && !Extenmsions.ContainedInSet(choices, text))
+            else if (choices.Length > 0 && !Extensions.ContainedInSet(choices, text))
             {
                 Report(16 | 1024, rowNum, val, valData, vHelper,
                     (valData.FieldErrorMsg.Length > 0 ? valData.FieldErrorMsg + ": " : string.Empty) + "the value must be one of '" + choices + "'");

@@ -179,11 +179,11 @@ namespace MailDatFlatFile.Helpers
                     // of the row. For example, HDR-1112 reads column "1111", the count for the
                     // record type. When the count is above zero the status may be C,D,O,R,U;
                     // otherwise only N,O are allowed.
-                    int ufNext = Extenmsions.ToIntFast(valData.IDEAllianceFieldCode.Split('-')[1]) - 1;
+                    int ufNext = Extensions.ToIntFast(valData.IDEAllianceFieldCode.Split('-')[1]) - 1;
                     var ufNextKey = ufNext.ToString();
                     // ToIntFast handles the count text. A blank or non-numeric count is treated
                     // here as not above zero, so the N,O choices apply.
-                    if (Extenmsions.ToIntFast(row[ufNextKey]) > 0)
+                    if (Extensions.ToIntFast(row[ufNextKey]) > 0)
                     {
                         valData.ValidFieldDataChoices = "C,D,O,R,U";
                     }
@@ -199,9 +199,9 @@ namespace MailDatFlatFile.Helpers
                     // HDR-1180 goes the other way: it adds one and reads column "1181". That
                     // column is the CCR count, which comes after this status field instead of
                     // before it.
-                    int ufPrevious = Extenmsions.ToIntFast(valData.IDEAllianceFieldCode.Split('-')[1]) + 1;
+                    int ufPrevious = Extensions.ToIntFast(valData.IDEAllianceFieldCode.Split('-')[1]) + 1;
                     var ufPreviousKey = ufPrevious.ToString();
-                    if (Extenmsions.ToIntFast(row[ufPreviousKey]) > 0)
+                    if (Extensions.ToIntFast(row[ufPreviousKey]) > 0)
                     {
                         valData.ValidFieldDataChoices = "C,D,O,R,U";
                     }
@@ -1557,7 +1557,7 @@ namespace MailDatFlatFile.Helpers
                     switch (copiesFileEnum)
                     {
                         case MDFiles.CQT:
-                            numberOfCopies = Extenmsions.ToIntFast(row["1102"]);
+                            numberOfCopies = Extensions.ToIntFast(row["1102"]);
                             copiesCsm = depReferences.CSM[row["1006"]];
                             if (copiesCsm != null)
                             {
@@ -1567,7 +1567,7 @@ namespace MailDatFlatFile.Helpers
                             break;
 
                         case MDFiles.CSM:
-                            numberOfCopies = Extenmsions.ToIntFast(row["1120"]);
+                            numberOfCopies = Extensions.ToIntFast(row["1120"]);
                             copiesSeg = depReferences.SEG[row["1002"]];
                             if (copiesSeg != null)
                             {
@@ -1583,7 +1583,7 @@ namespace MailDatFlatFile.Helpers
                         // For PQT the chain goes from column 1034 to the CQT, then to its CSM by
                         // ContainerID, then to the SEG.
                         case MDFiles.PQT:
-                            numberOfCopies = Extenmsions.ToIntFast(row["1103"]);
+                            numberOfCopies = Extensions.ToIntFast(row["1103"]);
                             KeysCQT copiesCqt = depReferences.CQT[row["1034"]];
                             if (copiesCqt != null)
                             {

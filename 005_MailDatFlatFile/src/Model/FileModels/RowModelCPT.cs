@@ -60,7 +60,7 @@ namespace MailDatFlatFile.Model.FileModels
 
 						// This general list check runs before the class-specific checks and is not
 						// part of their else-if chain, so one bad value can produce two errors.
-						if (!Extenmsions.ContainedInSet("R,N,S,C,B,H,M,L,F,I,W,Y,Z,J,K,O,E,E1,E2,E7,T,T1,T2,T3,T4,T5,P,D,D1,D2,D3,D4,D5,D6,D7,D8,D9,D0", val1115))
+						if (!Extensions.ContainedInSet("R,N,S,C,B,H,M,L,F,I,W,Y,Z,J,K,O,E,E1,E2,E7,T,T1,T2,T3,T4,T5,P,D,D1,D2,D3,D4,D5,D6,D7,D8,D9,D0", val1115))
 						{
 							val1115ErrorMsg = ("The .cpt Component - Rate Type field contains an invalid value; it must contain R, N, S, C, B, H, M, L, F, I, W, Y, Z, J, K, O, E, E1, E2, E7, T, T1, T2, T3, T4, T5, P, D, D1, D2, D3, D4, D5, D6, D7, D8, D9, or D0. The value provided was "
 							+ val1115 + ". (3682)");
@@ -71,40 +71,40 @@ namespace MailDatFlatFile.Model.FileModels
 						// that class's list applies. The catch-all list at the end also covers any
 						// class other than 1 through 5, including an empty one.
 						if (this["1110"] == "1" &&
-							!Extenmsions.ContainedInSet("R,E,E1,E2,E4,E7,J,I,K,M,O,Z,T,T1,T2,T3,T4,T5", val1115))
+							!Extensions.ContainedInSet("R,E,E1,E2,E4,E7,J,I,K,M,O,Z,T,T1,T2,T3,T4,T5", val1115))
 						{
 							val1115ErrorMsg = "The value provided for the Component - Rate Type field was " + val1115
 								+ "; it must R, M, Z, I, T, E, E1, E2, E7, J, O, K, E4, T1, T2, T3, T4, or T5 when the .cpt Component - Class field is with 1 = First Class. (3520)";
 							vHelper.ValLogMessage(rowNum, val1115, MDImportErrorLevels.F, MDImportErrorNumbers.X08, val1115ErrorMsg, val1115Data, vHelper);
 						}
 						else if (this["1110"] == "2" &&
-							!Extenmsions.ContainedInSet("C,H,M,N,R,S,W,Y,Z", val1115))
+							!Extensions.ContainedInSet("C,H,M,N,R,S,W,Y,Z", val1115))
 						{
 							val1115ErrorMsg = "The value provided for the Component - Rate Type field was " + val1115
 								+ "; it must contain R = Regular (US/MEX/CAN), N = Nonprofit, S = Science of Agriculture, C = Classroom, W = Science of Agriculture Limited Circulation, Y = Regular Limited Circulation, H = Per Ride-Along, Z - Included, part of host postage, or M = Repositionable Component when the .CPT Component - Class is populated with 2 = Periodicals. (3522)";
 							vHelper.ValLogMessage(rowNum, val1115, MDImportErrorLevels.F, MDImportErrorNumbers.X08, val1115ErrorMsg, val1115Data, vHelper);
 						}
 						else if (this["1110"] == "5" &&
-							!Extenmsions.ContainedInSet("C,H,M,N,R,S,W,Y,Z", val1115))
+							!Extensions.ContainedInSet("C,H,M,N,R,S,W,Y,Z", val1115))
 						{
 							val1115ErrorMsg = ".CPT - Rate Type field must be C,H,M,N,R,S,W,Y or Z when the .CPT - Class field is 5 = Periodicals Pending";
 							vHelper.ValLogMessage(rowNum, val1115, MDImportErrorLevels.F, MDImportErrorNumbers.X08, val1115ErrorMsg, val1115Data, vHelper);
 						}
 						else if (this["1110"] == "3" &&
-							!Extenmsions.ContainedInSet("T,M,N,R", val1115))
+							!Extensions.ContainedInSet("T,M,N,R", val1115))
 						{
 							val1115ErrorMsg = "The value provided for the Component - Rate Type field was " + val1115
 								+ "; it must contain R = Regular (US/MEX/CAN), N = Nonprofit, M = Repositionable Component, or T = Priority when the .cpt Component - Class field is populated with 3 = Std Mail. (3523)";
 							vHelper.ValLogMessage(rowNum, val1115, MDImportErrorLevels.F, MDImportErrorNumbers.X08, val1115ErrorMsg, val1115Data, vHelper);
 						}
 						else if (this["1110"] == "4" &&
-							!Extenmsions.ContainedInSet("B,D,F,M,L,P,D1,D2,D3,D4,D5,D6,D7,D8,D9,D0", val1115))
+							!Extensions.ContainedInSet("B,D,F,M,L,P,D1,D2,D3,D4,D5,D6,D7,D8,D9,D0", val1115))
 						{
 							val1115ErrorMsg = "The value provided for the Component - Rate Type field was " + val1115
 								+ "; it must contain B, L, M, F, D, P, D1, D2, D3, D4, D5, D6, D7, D8, D9, or D0 when the .cpt Component - Class field is populated with 4 = Pkg Services. (3524)";
 							vHelper.ValLogMessage(rowNum, val1115, MDImportErrorLevels.F, MDImportErrorNumbers.X08, val1115ErrorMsg, val1115Data, vHelper);
 						}
-						else if (!Extenmsions.ContainedInSet("A,B,C,D,E,E1,E2,E7,F,H,I,J,K,L,M,N,P,R,S,T,T1,T2,T3,T4,T5,O,D1,D2,D3,D4,D5,D6,D7,D8,D9,D0,W,X,Y,Z", val1115))
+						else if (!Extensions.ContainedInSet("A,B,C,D,E,E1,E2,E7,F,H,I,J,K,L,M,N,P,R,S,T,T1,T2,T3,T4,T5,O,D1,D2,D3,D4,D5,D6,D7,D8,D9,D0,W,X,Y,Z", val1115))
 						{
 							val1115ErrorMsg = ".CPT - Rate Type field must be A,B,C,D,E,E1,E2,E7,F,H,I,J,K,L,M,N,P,R,S,T,T1,T2,T3,T4,T5,O,D1,D2,D3,D4,D5,D6,D7,D8,D9,D0,W,X,Y or Z when the .CPT - Class field is "
 							+ this["1110"];
@@ -128,7 +128,7 @@ namespace MailDatFlatFile.Model.FileModels
 							// reported here as well.
 							if (hdr_1154 == "N" &&
 								this["1110"] == "1" &&
-								!Extenmsions.ContainedInSet("E,E1,E2,E4,E7,J,O,K,T,T1,T2,T3,T4,T5,D1,D2,D3,D4,D5,D6,D7,D8,D9,D0", val1115))
+								!Extensions.ContainedInSet("E,E1,E2,E4,E7,J,O,K,T,T1,T2,T3,T4,T5,D1,D2,D3,D4,D5,D6,D7,D8,D9,D0", val1115))
 							{
 								val1115ErrorMsg = ".CPT - Rate Type must be E, E1, E2, E4, E7, J, O, K, T, T1, T2, T3, T4, T5, D1, D2, D3, D4, D5, D6, D7, D8, D9 or D0 when .CPT - Class is 1 = First Class and .HDR Presentation Category is N = Single Piece (4634)";
 								vHelper.ValLogMessage(rowNum, val1115, MDImportErrorLevels.F, MDImportErrorNumbers.X08, val1115ErrorMsg, val1115Data, vHelper);
@@ -150,7 +150,7 @@ namespace MailDatFlatFile.Model.FileModels
 						string val1111ErrorMsg = string.Empty;
 
 						if (this["1110"] == "1" &&
-							!Extenmsions.ContainedInSet("R,M,Z,I,T,E,E1,E2,E7,J,O,K,E4,E5,E6,T1,T2,T3,T4,T5,D1,D2,D3,D4,D5,D6,D7,D8,D9,D0", val1111))
+							!Extensions.ContainedInSet("R,M,Z,I,T,E,E1,E2,E7,J,O,K,E4,E5,E6,T1,T2,T3,T4,T5,D1,D2,D3,D4,D5,D6,D7,D8,D9,D0", val1111))
 						{
 							val1111ErrorMsg = ".CPT - Rate Type field must be R, M, Z, I, T, E, E1, E2, E7, J, O, K, E4, E5, E6, T1, T2, T3, T4, T5, D1, D2, D3, D4, D5, D6, D7, D8, D9 or D0 when the .CPT - Class field is 1 = First Class (3520)";
 							vHelper.ValLogMessage(rowNum, val1111, MDImportErrorLevels.F, MDImportErrorNumbers.X08, val1111ErrorMsg, val1111Data, vHelper);
@@ -164,7 +164,7 @@ namespace MailDatFlatFile.Model.FileModels
 
 							if (hdr_1154 == "N" &&
 								this["1110"] == "1" &&
-								!Extenmsions.ContainedInSet("E,E1,E2,E4,E5,E6,E7,J,O,K,T,T1,T2,T3,T4,T5,D1,D2,D3,D4,D5,D6,D7,D8,D9,D0", val1111))
+								!Extensions.ContainedInSet("E,E1,E2,E4,E5,E6,E7,J,O,K,T,T1,T2,T3,T4,T5,D1,D2,D3,D4,D5,D6,D7,D8,D9,D0", val1111))
 							{
 								val1111ErrorMsg = ".CPT - Rate Type must be E, E1, E2, E4, E5, E6, E7, J, O, K, T, T1, T2, T3, T4, T5, D1, D2, D3, D4, D5, D6, D7, D8, D9 or D0 when .CPT - Class is 1 = First Class and .HDR Presentation Category is N = Single Piece (4634)";
 								vHelper.ValLogMessage(rowNum, val1111, MDImportErrorLevels.F, MDImportErrorNumbers.X08, val1111ErrorMsg, val1111Data, vHelper);
@@ -186,7 +186,7 @@ namespace MailDatFlatFile.Model.FileModels
 						string val1111ErrorMsg = string.Empty;
 
 						if (this["1110"] == "1" &&
-							!Extenmsions.ContainedInSet("R,M,Z,I,T,E,E1,E2,E7,E8,E9,J,O,K,E4,E5,E6,T1,T2,T3,T4,T5", val1111))
+							!Extensions.ContainedInSet("R,M,Z,I,T,E,E1,E2,E7,E8,E9,J,O,K,E4,E5,E6,T1,T2,T3,T4,T5", val1111))
 						{
 							val1111ErrorMsg = ".CPT - Rate Type field must be R, M, Z, I, T, E, E1, E2, E7, E8, E9, J, O, K, E4, E5, E6, T1, T2, T3, T4 or T5 when the .CPT - Class field is 1 = First Class (3520)";
 							vHelper.ValLogMessage(rowNum, val1111, MDImportErrorLevels.F, MDImportErrorNumbers.X08, val1111ErrorMsg, val1111Data, vHelper);
@@ -200,7 +200,7 @@ namespace MailDatFlatFile.Model.FileModels
 
 							if (hdr_1154 == "N" &&
 								this["1110"] == "1" &&
-								!Extenmsions.ContainedInSet("E,E1,E2,E4,E5,E6,E7,E8,E9,J,O,K,T,T1,T2,T3,T4,T5", val1111))
+								!Extensions.ContainedInSet("E,E1,E2,E4,E5,E6,E7,E8,E9,J,O,K,T,T1,T2,T3,T4,T5", val1111))
 							{
 								val1111ErrorMsg = ".CPT - Rate Type must be E, E1, E2, E4, E5, E6, E7, E8, E9, J, O, K, T, T1, T2, T3, T4 or T5 when .CPT - Class is 1 = First Class and .HDR Presentation Category is N = Single Piece (4634)";
 								vHelper.ValLogMessage(rowNum, val1111, MDImportErrorLevels.F, MDImportErrorNumbers.X08, val1111ErrorMsg, val1111Data, vHelper);
@@ -260,7 +260,7 @@ namespace MailDatFlatFile.Model.FileModels
 				// The class must be given and be 1 to 5 for every co-mailed component, whatever
 				// the classes of its mail piece units.
 				if (string.IsNullOrWhiteSpace(Val1110) ||
-					!Extenmsions.ContainedInSet("1,2,3,4,5", Val1110))
+					!Extensions.ContainedInSet("1,2,3,4,5", Val1110))
 				{
 					var val1110Data = validationData.FirstOrDefault(p =>
 							p.IDEAllianceFieldCode == "CPT-1110");
@@ -276,13 +276,13 @@ namespace MailDatFlatFile.Model.FileModels
 
 				// The three rate type checks are independent. A component whose units span several
 				// classes must satisfy every list that applies, so it may get more than one error.
-				if (!Extenmsions.ContainedInSet("R,N,M,Z", Val1111) && allIDEMPUClassCodes.Contains("3"))
+				if (!Extensions.ContainedInSet("R,N,M,Z", Val1111) && allIDEMPUClassCodes.Contains("3"))
 				{
 					string val1111ErrorMsg = "The value provided for the .cpt Component - Rate Type field was " + Val1111 + "; it must contain R = Regular (US/MEX/CAN), N = Nonprofit, M = Repositionable Component, or Z - Included, part of host postage when The .mpu Mail Piece Unit - Class field is populated with 3 = Std Mail and the .seg Class Defining Preparation field is populated with 6 = Std/Bound Printed Matter/Periodicals Co-Mailings. (4143)";
 					vHelper.ValLogMessage(rowNum, Val1111, MDImportErrorLevels.F, MDImportErrorNumbers.X12, val1111ErrorMsg, val1111Data, vHelper);
 				}
 
-				if (!Extenmsions.ContainedInSet("R,N,S,C,W,Y,H,Z,M", Val1111) && allIDEMPUClassCodes.Contains("2"))
+				if (!Extensions.ContainedInSet("R,N,S,C,W,Y,H,Z,M", Val1111) && allIDEMPUClassCodes.Contains("2"))
 				{
 					string val1111ErrorMsg = "The value provided for the .cpt Component - Rate Type field was " + Val1111 + "; it must contain R = Regular (US/MEX/CAN), N = Nonprofit, S = Science of Agriculture, C = Classroom, W = Science of Agriculture Limited Circulation, Y = Regular Limited Circulation, H = Per Ride-Along, Z - Included, part of host postage or M = Repositionable Component when The .mpu Mail Piece Unit - Class field is populated with 2 = Periodicals and the .seg Class Defining Preparation field is populated with 6 = Std/Bound Printed Matter/Periodicals Co-Mailings. (4144)";
 					vHelper.ValLogMessage(rowNum, Val1111, MDImportErrorLevels.F, MDImportErrorNumbers.X12, val1111ErrorMsg, val1111Data, vHelper);

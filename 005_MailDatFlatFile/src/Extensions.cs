@@ -3,7 +3,7 @@ using daltebex.Helpers.Misc;
 
 namespace MailDatFlatFile
 {
-    public static class Extenmsions
+    public static class Extensions
     {
         /// <summary>True when value is one of the comma-separated items of set.</summary>
         public static bool ContainedInSet(this string set, string value)
