@@ -23,7 +23,7 @@ namespace evlaVan {
                     get {
                         // Local origin marks this as an anonymous type nested inside its parent
                         // element rather than a global schema type.
-                        return global::Xml.Schema.Linq.SchemaOrigin.Local;
+                        return global::Xml.Schema.Linq.SchemaOrigin.Fragment;
                     }
                 }
                 
@@ -184,7 +184,7 @@ namespace evlaVan {
                     get {
                         // The footer is a local, anonymous type, the same as the header and the
                         // parts.
-                        return global::Xml.Schema.Linq.SchemaOrigin.Local;
+                        return global::Xml.Schema.Linq.SchemaOrigin.Fragment;
                     }
                 }
                 
@@ -318,7 +318,7 @@ namespace evlaVan {
                 [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                 global::Xml.Schema.Linq.SchemaOrigin global::Xml.Schema.Linq.IXMetaData.TypeOrigin {
                     get {
-                        return global::Xml.Schema.Linq.SchemaOrigin.Local;
+                        return global::Xml.Schema.Linq.SchemaOrigin.Fragment;
                     }
                 }
                 

@@ -872,7 +872,7 @@ namespace evlaVan
         {
             get
             {
-                return global::Xml.Schema.Linq.SchemaOrigin.LinqToXsd;
+                return global::Xml.Schema.Linq.SchemaOrigin.Fragment;
             }
         }
 

@@ -86,7 +86,7 @@ namespace evlaVan {
 		[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
 		Xml.Schema.Linq.SchemaOrigin Xml.Schema.Linq.IXMetaData.TypeOrigin {
 			get {
-				return Xml.Schema.Linq.SchemaOrigin.LocalType;
+				return Xml.Schema.Linq.SchemaOrigin.Fragment;
 			}
 		}
 		

@@ -357,7 +357,7 @@ namespace evlaVan
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         SchemaOrigin IXMetaData.TypeOrigin {
             get {
-                return SchemaOrigin.LocalElement;
+                return SchemaOrigin.Fragment;
             }
         }
         
@@ -472,7 +472,7 @@ namespace evlaVan
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
             SchemaOrigin IXMetaData.TypeOrigin {
                 get {
-                    return SchemaOrigin.LocalElement;
+                    return SchemaOrigin.Fragment;
                 }
             }
             
@@ -587,7 +587,7 @@ namespace evlaVan
                 [DebuggerBrowsable(DebuggerBrowsableState.Never)]
                 SchemaOrigin IXMetaData.TypeOrigin {
                     get {
-                        return SchemaOrigin.LocalElement;
+                        return SchemaOrigin.Fragment;
                     }
                 }
                 
@@ -685,7 +685,7 @@ namespace evlaVan
                     [DebuggerBrowsable(DebuggerBrowsableState.Never)]
                     SchemaOrigin IXMetaData.TypeOrigin {
                         get {
-                            return SchemaOrigin.LocalElement;
+                            return SchemaOrigin.Fragment;
                         }
                     }
                     
@@ -797,7 +797,7 @@ namespace evlaVan
                     [DebuggerBrowsable(DebuggerBrowsableState.Never)]
                     SchemaOrigin IXMetaData.TypeOrigin {
                         get {
-                            return SchemaOrigin.LocalElement;
+                            return SchemaOrigin.Fragment;
                         }
                     }
                     

@@ -97,7 +97,7 @@ namespace evlaVan {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         SchemaOrigin IXMetaData.TypeOrigin {
             get {
-                return SchemaOrigin.CodeGeneration;
+                return SchemaOrigin.Fragment;
             }
         }
         

@@ -140,7 +140,7 @@ namespace evlaVan {
         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
         Xml.Schema.Linq.SchemaOrigin Xml.Schema.Linq.IXMetaData.TypeOrigin {
             get {
-                return Xml.Schema.Linq.SchemaOrigin.UseTypeMemberInstead;
+                return Xml.Schema.Linq.SchemaOrigin.Fragment;
             }
         }
 

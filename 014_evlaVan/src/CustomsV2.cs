@@ -138,7 +138,7 @@ namespace evlaVan
         {
             get
             {
-                return SchemaOrigin.Linq;
+                return SchemaOrigin.Fragment;
             }
         }
 

@@ -437,7 +437,7 @@ namespace evlaVan {
             get {
                 // The type is reported as anonymous, matching the local element declaration in the
                 // schema.
-                return global::Xml.Schema.Linq.SchemaOrigin.AnonymousType;
+                return global::Xml.Schema.Linq.SchemaOrigin.Fragment;
             }
         }
         

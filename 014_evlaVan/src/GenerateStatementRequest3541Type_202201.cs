@@ -124,7 +124,7 @@ namespace evlaVan {
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         Xml.Schema.Linq.SchemaOrigin IXMetaData.TypeOrigin {
             get {
-                return Xml.Schema.Linq.SchemaOrigin.Ambient;
+                return Xml.Schema.Linq.SchemaOrigin.Fragment;
             }
         }
         
@@ -867,7 +867,7 @@ namespace evlaVan {
             [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
             Xml.Schema.Linq.SchemaOrigin IXMetaData.TypeOrigin {
                 get {
-                    return Xml.Schema.Linq.SchemaOrigin.Ambient;
+                    return Xml.Schema.Linq.SchemaOrigin.Fragment;
                 }
             }
             

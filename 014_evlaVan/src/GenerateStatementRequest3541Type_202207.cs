@@ -127,7 +127,7 @@ namespace evlaVan {
         SchemaOrigin IXMetaData.TypeOrigin {
 #pragma warning disable 0618
             get {
-                return SchemaOrigin.XObject;
+                return SchemaOrigin.Fragment;
             }
 #pragma warning restore 0618
         }
@@ -928,7 +928,7 @@ namespace evlaVan {
             SchemaOrigin IXMetaData.TypeOrigin {
 #pragma warning disable 0618
                 get {
-                    return SchemaOrigin.XObject;
+                    return SchemaOrigin.Fragment;
                 }
 #pragma warning restore 0618
             }

@@ -130,7 +130,7 @@ namespace evlaVan
             get
             {
                 // Marks the metadata as coming from an XSD, as every class here does.
-                return Xml.Schema.Linq.SchemaOrigin.Xsd;
+                return Xml.Schema.Linq.SchemaOrigin.Fragment;
             }
         }
 
@@ -1576,7 +1576,7 @@ namespace evlaVan
             {
                 get
                 {
-                    return Xml.Schema.Linq.SchemaOrigin.Xsd;
+                    return Xml.Schema.Linq.SchemaOrigin.Fragment;
                 }
             }
             
@@ -1844,7 +1844,7 @@ namespace evlaVan
             {
                 get
                 {
-                    return Xml.Schema.Linq.SchemaOrigin.Xsd;
+                    return Xml.Schema.Linq.SchemaOrigin.Fragment;
                 }
             }
             
@@ -2041,7 +2041,7 @@ namespace evlaVan
                 {
                     get
                     {
-                        return Xml.Schema.Linq.SchemaOrigin.Xsd;
+                        return Xml.Schema.Linq.SchemaOrigin.Fragment;
                     }
                 }
                 
@@ -2206,7 +2206,7 @@ namespace evlaVan
                 {
                     get
                     {
-                        return Xml.Schema.Linq.SchemaOrigin.Xsd;
+                        return Xml.Schema.Linq.SchemaOrigin.Fragment;
                     }
                 }
                 
@@ -2355,7 +2355,7 @@ namespace evlaVan
                 {
                     get
                     {
-                        return Xml.Schema.Linq.SchemaOrigin.Xsd;
+                        return Xml.Schema.Linq.SchemaOrigin.Fragment;
                     }
                 }
                 
@@ -2700,7 +2700,7 @@ namespace evlaVan
                     {
                         get
                         {
-                            return Xml.Schema.Linq.SchemaOrigin.Xsd;
+                            return Xml.Schema.Linq.SchemaOrigin.Fragment;
                         }
                     }
                     
@@ -2858,7 +2858,7 @@ namespace evlaVan
                             {
                                 get
                                 {
-                                    return Xml.Schema.Linq.SchemaOrigin.Xsd;
+                                    return Xml.Schema.Linq.SchemaOrigin.Fragment;
                                 }
                             }
                             
@@ -3005,7 +3005,7 @@ namespace evlaVan
                             {
                                 get
                                 {
-                                    return Xml.Schema.Linq.SchemaOrigin.Xsd;
+                                    return Xml.Schema.Linq.SchemaOrigin.Fragment;
                                 }
                             }
                             
@@ -3144,7 +3144,7 @@ namespace evlaVan
                             {
                                 get
                                 {
-                                    return Xml.Schema.Linq.SchemaOrigin.Xsd;
+                                    return Xml.Schema.Linq.SchemaOrigin.Fragment;
                                 }
                             }
                             
@@ -3282,7 +3282,7 @@ namespace evlaVan
                             {
                                 get
                                 {
-                                    return Xml.Schema.Linq.SchemaOrigin.Xsd;
+                                    return Xml.Schema.Linq.SchemaOrigin.Fragment;
                                 }
                             }
                             
@@ -3420,7 +3420,7 @@ namespace evlaVan
                             {
                                 get
                                 {
-                                    return Xml.Schema.Linq.SchemaOrigin.Xsd;
+                                    return Xml.Schema.Linq.SchemaOrigin.Fragment;
                                 }
                             }
                             
@@ -3558,7 +3558,7 @@ namespace evlaVan
                             {
                                 get
                                 {
-                                    return Xml.Schema.Linq.SchemaOrigin.Xsd;
+                                    return Xml.Schema.Linq.SchemaOrigin.Fragment;
                                 }
                             }
                             
@@ -3696,7 +3696,7 @@ namespace evlaVan
                             {
                                 get
                                 {
-                                    return Xml.Schema.Linq.SchemaOrigin.Xsd;
+                                    return Xml.Schema.Linq.SchemaOrigin.Fragment;
                                 }
                             }
                             
@@ -3834,7 +3834,7 @@ namespace evlaVan
                             {
                                 get
                                 {
-                                    return Xml.Schema.Linq.SchemaOrigin.Xsd;
+                                    return Xml.Schema.Linq.SchemaOrigin.Fragment;
                                 }
                             }
                             
@@ -3972,7 +3972,7 @@ namespace evlaVan
                             {
                                 get
                                 {
-                                    return Xml.Schema.Linq.SchemaOrigin.Xsd;
+                                    return Xml.Schema.Linq.SchemaOrigin.Fragment;
                                 }
                             }
                             
@@ -4110,7 +4110,7 @@ namespace evlaVan
                             {
                                 get
                                 {
-                                    return Xml.Schema.Linq.SchemaOrigin.Xsd;
+                                    return Xml.Schema.Linq.SchemaOrigin.Fragment;
                                 }
                             }
                             
@@ -4248,7 +4248,7 @@ namespace evlaVan
                             {
                                 get
                                 {
-                                    return Xml.Schema.Linq.SchemaOrigin.Xsd;
+                                    return Xml.Schema.Linq.SchemaOrigin.Fragment;
                                 }
                             }
                             
@@ -4386,7 +4386,7 @@ namespace evlaVan
                             {
                                 get
                                 {
-                                    return Xml.Schema.Linq.SchemaOrigin.Xsd;
+                                    return Xml.Schema.Linq.SchemaOrigin.Fragment;
                                 }
                             }
                             
@@ -4531,7 +4531,7 @@ namespace evlaVan
                             {
                                 get
                                 {
-                                    return Xml.Schema.Linq.SchemaOrigin.Xsd;
+                                    return Xml.Schema.Linq.SchemaOrigin.Fragment;
                                 }
                             }
                             
@@ -4647,7 +4647,7 @@ namespace evlaVan
                             {
                                 get
                                 {
-                                    return Xml.Schema.Linq.SchemaOrigin.Xsd;
+                                    return Xml.Schema.Linq.SchemaOrigin.Fragment;
                                 }
                             }
                             

@@ -12,7 +12,7 @@ namespace evlaVan {
                 [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                 Xml.Schema.Linq.SchemaOrigin Xml.Schema.Linq.IXMetaData.TypeOrigin {
                     get {
-                        return Xml.Schema.Linq.SchemaOrigin.LocalElement;
+                        return Xml.Schema.Linq.SchemaOrigin.Fragment;
                     }
                 }
 
@@ -106,7 +106,7 @@ namespace evlaVan {
                 [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                 Xml.Schema.Linq.SchemaOrigin Xml.Schema.Linq.IXMetaData.TypeOrigin {
                     get {
-                        return Xml.Schema.Linq.SchemaOrigin.LocalElement;
+                        return Xml.Schema.Linq.SchemaOrigin.Fragment;
                     }
                 }
 
@@ -328,7 +328,7 @@ namespace evlaVan {
                     [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                     Xml.Schema.Linq.SchemaOrigin Xml.Schema.Linq.IXMetaData.TypeOrigin {
                         get {
-                            return Xml.Schema.Linq.SchemaOrigin.LocalElement;
+                            return Xml.Schema.Linq.SchemaOrigin.Fragment;
                         }
                     }
 
@@ -438,7 +438,7 @@ namespace evlaVan {
                 [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                 Xml.Schema.Linq.SchemaOrigin Xml.Schema.Linq.IXMetaData.TypeOrigin {
                     get {
-                        return Xml.Schema.Linq.SchemaOrigin.LocalElement;
+                        return Xml.Schema.Linq.SchemaOrigin.Fragment;
                     }
                 }
 

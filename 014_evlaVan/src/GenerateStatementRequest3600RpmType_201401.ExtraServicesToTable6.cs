@@ -95,7 +95,7 @@ namespace evlaVan
 							{
 								// Declared as a local element inside its parent, not as a named
 								// global schema type.
-								return SchemaOrigin.LocalElement;
+								return SchemaOrigin.Fragment;
 							}
 						}
 						
@@ -230,7 +230,7 @@ namespace evlaVan
 						{
 							get
 							{
-								return SchemaOrigin.LocalElement;
+								return SchemaOrigin.Fragment;
 							}
 						}
 						
@@ -350,7 +350,7 @@ namespace evlaVan
 						{
 							get
 							{
-								return SchemaOrigin.LocalElement;
+								return SchemaOrigin.Fragment;
 							}
 						}
 						
@@ -466,7 +466,7 @@ namespace evlaVan
 						{
 							get
 							{
-								return SchemaOrigin.LocalElement;
+								return SchemaOrigin.Fragment;
 							}
 						}
 						
@@ -582,7 +582,7 @@ namespace evlaVan
 						{
 							get
 							{
-								return SchemaOrigin.LocalElement;
+								return SchemaOrigin.Fragment;
 							}
 						}
 						
@@ -698,7 +698,7 @@ namespace evlaVan
 						{
 							get
 							{
-								return SchemaOrigin.LocalElement;
+								return SchemaOrigin.Fragment;
 							}
 						}
 						

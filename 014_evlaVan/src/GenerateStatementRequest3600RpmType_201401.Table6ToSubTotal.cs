@@ -78,7 +78,7 @@ namespace evlaVan
 							{
 								// Table6 is declared inline inside its parent part, not as a named
 								// global type.
-								return SchemaOrigin.LocalElement;
+								return SchemaOrigin.Fragment;
 							}
 						}
 
@@ -216,7 +216,7 @@ namespace evlaVan
 							{
 								// Table7 is declared inline inside its parent part, not as a named
 								// global type.
-								return SchemaOrigin.LocalElement;
+								return SchemaOrigin.Fragment;
 							}
 						}
 
@@ -339,7 +339,7 @@ namespace evlaVan
 						{
 							get
 							{
-								return SchemaOrigin.LocalElement;
+								return SchemaOrigin.Fragment;
 							}
 						}
 
@@ -458,7 +458,7 @@ namespace evlaVan
 						{
 							get
 							{
-								return SchemaOrigin.LocalElement;
+								return SchemaOrigin.Fragment;
 							}
 						}
 
@@ -577,7 +577,7 @@ namespace evlaVan
 						{
 							get
 							{
-								return SchemaOrigin.LocalElement;
+								return SchemaOrigin.Fragment;
 							}
 						}
 
@@ -696,7 +696,7 @@ namespace evlaVan
 						{
 							get
 							{
-								return SchemaOrigin.LocalElement;
+								return SchemaOrigin.Fragment;
 							}
 						}
 

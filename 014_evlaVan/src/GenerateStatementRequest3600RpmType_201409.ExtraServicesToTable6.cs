@@ -148,7 +148,7 @@ namespace evlaVan
                             {
                                 // Local origin: the type is declared inside its parent element in
                                 // the schema, not as a global type.
-                                return SchemaOrigin.Local;
+                                return SchemaOrigin.Fragment;
                             }
                         }
 
@@ -332,7 +332,7 @@ namespace evlaVan
                         {
                             get
                             {
-                                return SchemaOrigin.Local;
+                                return SchemaOrigin.Fragment;
                             }
                         }
 
@@ -491,7 +491,7 @@ namespace evlaVan
                         {
                             get
                             {
-                                return SchemaOrigin.Local;
+                                return SchemaOrigin.Fragment;
                             }
                         }
 
@@ -647,7 +647,7 @@ namespace evlaVan
                         {
                             get
                             {
-                                return SchemaOrigin.Local;
+                                return SchemaOrigin.Fragment;
                             }
                         }
 
@@ -802,7 +802,7 @@ namespace evlaVan
                         {
                             get
                             {
-                                return SchemaOrigin.Local;
+                                return SchemaOrigin.Fragment;
                             }
                         }
 
@@ -957,7 +957,7 @@ namespace evlaVan
                         {
                             get
                             {
-                                return SchemaOrigin.Local;
+                                return SchemaOrigin.Fragment;
                             }
                         }
 

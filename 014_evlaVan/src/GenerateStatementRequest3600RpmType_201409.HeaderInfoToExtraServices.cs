@@ -21,7 +21,7 @@ namespace evlaVan {
                 [DebuggerBrowsable(DebuggerBrowsableState.Never)]
                 SchemaOrigin IXMetaData.TypeOrigin {
                     get {
-                        return SchemaOrigin.CurrentDocument;
+                        return SchemaOrigin.Fragment;
                     }
                 }
                 
@@ -164,7 +164,7 @@ namespace evlaVan {
                 [DebuggerBrowsable(DebuggerBrowsableState.Never)]
                 SchemaOrigin IXMetaData.TypeOrigin {
                     get {
-                        return SchemaOrigin.CurrentDocument;
+                        return SchemaOrigin.Fragment;
                     }
                 }
                 
@@ -293,7 +293,7 @@ namespace evlaVan {
                 [DebuggerBrowsable(DebuggerBrowsableState.Never)]
                 SchemaOrigin IXMetaData.TypeOrigin {
                     get {
-                        return SchemaOrigin.CurrentDocument;
+                        return SchemaOrigin.Fragment;
                     }
                 }
                 
@@ -563,7 +563,7 @@ namespace evlaVan {
                     [DebuggerBrowsable(DebuggerBrowsableState.Never)]
                     SchemaOrigin IXMetaData.TypeOrigin {
                         get {
-                            return SchemaOrigin.CurrentDocument;
+                            return SchemaOrigin.Fragment;
                         }
                     }
                     

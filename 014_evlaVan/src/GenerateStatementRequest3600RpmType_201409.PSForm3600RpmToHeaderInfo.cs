@@ -368,7 +368,7 @@ namespace evlaVan {
                 get {
                     // LocalElement marks this as an anonymous type declared inside its parent
                     // element, not a global schema type.
-                    return global::Xml.Schema.Linq.SchemaOrigin.LocalElement;
+                    return global::Xml.Schema.Linq.SchemaOrigin.Fragment;
                 }
             }
             
@@ -755,7 +755,7 @@ namespace evlaVan {
                 get {
                     // Attachment is declared inline in the request element, so its origin is
                     // LocalElement.
-                    return global::Xml.Schema.Linq.SchemaOrigin.LocalElement;
+                    return global::Xml.Schema.Linq.SchemaOrigin.Fragment;
                 }
             }
             

@@ -103,7 +103,7 @@ namespace evlaVan {
                         global::Xml.Schema.Linq.SchemaOrigin global::Xml.Schema.Linq.IXMetaData.TypeOrigin {
                             get {
                                 // Marks the metadata as coming from an XML schema.
-                                return global::Xml.Schema.Linq.SchemaOrigin.XmlSchema;
+                                return global::Xml.Schema.Linq.SchemaOrigin.Fragment;
                             }
                         }
                         
@@ -231,7 +231,7 @@ namespace evlaVan {
                         [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                         global::Xml.Schema.Linq.SchemaOrigin global::Xml.Schema.Linq.IXMetaData.TypeOrigin {
                             get {
-                                return global::Xml.Schema.Linq.SchemaOrigin.XmlSchema;
+                                return global::Xml.Schema.Linq.SchemaOrigin.Fragment;
                             }
                         }
                         
@@ -340,7 +340,7 @@ namespace evlaVan {
                         [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                         global::Xml.Schema.Linq.SchemaOrigin global::Xml.Schema.Linq.IXMetaData.TypeOrigin {
                             get {
-                                return global::Xml.Schema.Linq.SchemaOrigin.XmlSchema;
+                                return global::Xml.Schema.Linq.SchemaOrigin.Fragment;
                             }
                         }
                         
@@ -447,7 +447,7 @@ namespace evlaVan {
                         [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                         global::Xml.Schema.Linq.SchemaOrigin global::Xml.Schema.Linq.IXMetaData.TypeOrigin {
                             get {
-                                return global::Xml.Schema.Linq.SchemaOrigin.XmlSchema;
+                                return global::Xml.Schema.Linq.SchemaOrigin.Fragment;
                             }
                         }
                         
@@ -554,7 +554,7 @@ namespace evlaVan {
                         [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                         global::Xml.Schema.Linq.SchemaOrigin global::Xml.Schema.Linq.IXMetaData.TypeOrigin {
                             get {
-                                return global::Xml.Schema.Linq.SchemaOrigin.XmlSchema;
+                                return global::Xml.Schema.Linq.SchemaOrigin.Fragment;
                             }
                         }
                         
@@ -660,7 +660,7 @@ namespace evlaVan {
                         [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                         global::Xml.Schema.Linq.SchemaOrigin global::Xml.Schema.Linq.IXMetaData.TypeOrigin {
                             get {
-                                return global::Xml.Schema.Linq.SchemaOrigin.XmlSchema;
+                                return global::Xml.Schema.Linq.SchemaOrigin.Fragment;
                             }
                         }
                         

@@ -179,7 +179,7 @@ namespace evlaVan {
                 get {
                     // Parsed marks this type as coming from the schema's own declarations, as
                     // opposed to a type created some other way.
-                    return SchemaOrigin.Parsed;
+                    return SchemaOrigin.Fragment;
                 }
             }
             
@@ -442,7 +442,7 @@ namespace evlaVan {
             [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
             SchemaOrigin IXMetaData.TypeOrigin {
                 get {
-                    return SchemaOrigin.Parsed;
+                    return SchemaOrigin.Fragment;
                 }
             }
             

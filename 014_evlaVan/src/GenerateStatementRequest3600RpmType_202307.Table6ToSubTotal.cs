@@ -101,7 +101,7 @@ namespace evlaVan
                         {
                             get
                             {
-                                return Xml.Schema.Linq.SchemaOrigin.Anonymous;
+                                return Xml.Schema.Linq.SchemaOrigin.Fragment;
                             }
                         }
 
@@ -281,7 +281,7 @@ namespace evlaVan
                             {
                                 // Anonymous is reported because this type comes from an element's
                                 // inline type in the schema rather than from a named global type.
-                                return Xml.Schema.Linq.SchemaOrigin.Anonymous;
+                                return Xml.Schema.Linq.SchemaOrigin.Fragment;
                             }
                         }
 
@@ -426,7 +426,7 @@ namespace evlaVan
                         {
                             get
                             {
-                                return Xml.Schema.Linq.SchemaOrigin.Anonymous;
+                                return Xml.Schema.Linq.SchemaOrigin.Fragment;
                             }
                         }
 
@@ -563,7 +563,7 @@ namespace evlaVan
                         {
                             get
                             {
-                                return Xml.Schema.Linq.SchemaOrigin.Anonymous;
+                                return Xml.Schema.Linq.SchemaOrigin.Fragment;
                             }
                         }
 
@@ -697,7 +697,7 @@ namespace evlaVan
                         {
                             get
                             {
-                                return Xml.Schema.Linq.SchemaOrigin.Anonymous;
+                                return Xml.Schema.Linq.SchemaOrigin.Fragment;
                             }
                         }
 
@@ -832,7 +832,7 @@ namespace evlaVan
                         {
                             get
                             {
-                                return Xml.Schema.Linq.SchemaOrigin.Anonymous;
+                                return Xml.Schema.Linq.SchemaOrigin.Fragment;
                             }
                         }
 

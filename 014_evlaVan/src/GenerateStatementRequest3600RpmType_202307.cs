@@ -175,7 +175,7 @@ namespace evlaVan
             {
                 // Local origin marks this as a type declared inside the schema's element rather
                 // than a global type. The nested classes follow from this.
-                return SchemaOrigin.Local;
+                return SchemaOrigin.Fragment;
             }
         }
         

@@ -106,7 +106,7 @@ namespace evlaVan
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         Xml.Schema.Linq.SchemaOrigin Xml.Schema.Linq.IXMetaData.TypeOrigin {
             get {
-                return Xml.Schema.Linq.SchemaOrigin.InlineSchema;
+                return Xml.Schema.Linq.SchemaOrigin.Fragment;
             }
         }
         
@@ -203,7 +203,7 @@ namespace evlaVan
             [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
             Xml.Schema.Linq.SchemaOrigin Xml.Schema.Linq.IXMetaData.TypeOrigin {
                 get {
-                    return Xml.Schema.Linq.SchemaOrigin.InlineSchema;
+                    return Xml.Schema.Linq.SchemaOrigin.Fragment;
                 }
             }
             
@@ -312,7 +312,7 @@ namespace evlaVan
             [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
             Xml.Schema.Linq.SchemaOrigin Xml.Schema.Linq.IXMetaData.TypeOrigin {
                 get {
-                    return Xml.Schema.Linq.SchemaOrigin.InlineSchema;
+                    return Xml.Schema.Linq.SchemaOrigin.Fragment;
                 }
             }
             
@@ -467,7 +467,7 @@ namespace evlaVan
             [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
             Xml.Schema.Linq.SchemaOrigin Xml.Schema.Linq.IXMetaData.TypeOrigin {
                 get {
-                    return Xml.Schema.Linq.SchemaOrigin.InlineSchema;
+                    return Xml.Schema.Linq.SchemaOrigin.Fragment;
                 }
             }
             
@@ -574,7 +574,7 @@ namespace evlaVan
             [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
             Xml.Schema.Linq.SchemaOrigin Xml.Schema.Linq.IXMetaData.TypeOrigin {
                 get {
-                    return Xml.Schema.Linq.SchemaOrigin.InlineSchema;
+                    return Xml.Schema.Linq.SchemaOrigin.Fragment;
                 }
             }
             
@@ -749,7 +749,7 @@ namespace evlaVan
                 [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
                 Xml.Schema.Linq.SchemaOrigin Xml.Schema.Linq.IXMetaData.TypeOrigin {
                     get {
-                        return Xml.Schema.Linq.SchemaOrigin.InlineSchema;
+                        return Xml.Schema.Linq.SchemaOrigin.Fragment;
                     }
                 }
                 
@@ -850,7 +850,7 @@ namespace evlaVan
                     [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
                     Xml.Schema.Linq.SchemaOrigin Xml.Schema.Linq.IXMetaData.TypeOrigin {
                         get {
-                            return Xml.Schema.Linq.SchemaOrigin.InlineSchema;
+                            return Xml.Schema.Linq.SchemaOrigin.Fragment;
                         }
                     }
                     
@@ -961,7 +961,7 @@ namespace evlaVan
                         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
                         Xml.Schema.Linq.SchemaOrigin Xml.Schema.Linq.IXMetaData.TypeOrigin {
                             get {
-                                return Xml.Schema.Linq.SchemaOrigin.InlineSchema;
+                                return Xml.Schema.Linq.SchemaOrigin.Fragment;
                             }
                         }
                         
@@ -1047,7 +1047,7 @@ namespace evlaVan
                             [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
                             Xml.Schema.Linq.SchemaOrigin Xml.Schema.Linq.IXMetaData.TypeOrigin {
                                 get {
-                                    return Xml.Schema.Linq.SchemaOrigin.InlineSchema;
+                                    return Xml.Schema.Linq.SchemaOrigin.Fragment;
                                 }
                             }
                             

@@ -104,7 +104,7 @@ namespace evlaVan
                         {
                             get
                             {
-                                return Xml.Schema.Linq.SchemaOrigin.LocalElement;
+                                return Xml.Schema.Linq.SchemaOrigin.Fragment;
                             }
                         }
                         
@@ -228,7 +228,7 @@ namespace evlaVan
                         {
                             get
                             {
-                                return Xml.Schema.Linq.SchemaOrigin.LocalElement;
+                                return Xml.Schema.Linq.SchemaOrigin.Fragment;
                             }
                         }
                         
@@ -352,7 +352,7 @@ namespace evlaVan
                         {
                             get
                             {
-                                return Xml.Schema.Linq.SchemaOrigin.LocalElement;
+                                return Xml.Schema.Linq.SchemaOrigin.Fragment;
                             }
                         }
                         
@@ -477,7 +477,7 @@ namespace evlaVan
                         {
                             get
                             {
-                                return Xml.Schema.Linq.SchemaOrigin.LocalElement;
+                                return Xml.Schema.Linq.SchemaOrigin.Fragment;
                             }
                         }
                         
@@ -602,7 +602,7 @@ namespace evlaVan
                         {
                             get
                             {
-                                return Xml.Schema.Linq.SchemaOrigin.LocalElement;
+                                return Xml.Schema.Linq.SchemaOrigin.Fragment;
                             }
                         }
                         
@@ -727,7 +727,7 @@ namespace evlaVan
                         {
                             get
                             {
-                                return Xml.Schema.Linq.SchemaOrigin.LocalElement;
+                                return Xml.Schema.Linq.SchemaOrigin.Fragment;
                             }
                         }
                         

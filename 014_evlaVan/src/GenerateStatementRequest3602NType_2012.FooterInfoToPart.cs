@@ -63,7 +63,7 @@ namespace evlaVan {
                 [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
                 Xml.Schema.Linq.SchemaOrigin Xml.Schema.Linq.IXMetaData.TypeOrigin {
                     get {
-                        return Xml.Schema.Linq.SchemaOrigin.Anonymous;
+                        return Xml.Schema.Linq.SchemaOrigin.Fragment;
                     }
                 }
                 
@@ -188,7 +188,7 @@ namespace evlaVan {
                 [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
                 Xml.Schema.Linq.SchemaOrigin Xml.Schema.Linq.IXMetaData.TypeOrigin {
                     get {
-                        return Xml.Schema.Linq.SchemaOrigin.Anonymous;
+                        return Xml.Schema.Linq.SchemaOrigin.Fragment;
                     }
                 }
                 

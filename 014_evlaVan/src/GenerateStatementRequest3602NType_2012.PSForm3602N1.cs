@@ -45,7 +45,7 @@ namespace evlaVan
                 // LocalType marks this as an anonymous type nested inside the PSForm3602-N1
                 // element, not a named global schema type. Code that looks up types by origin
                 // relies on this value.
-                get { return SchemaOrigin.LocalType; }
+                get { return SchemaOrigin.Fragment; }
             }
 
             [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]

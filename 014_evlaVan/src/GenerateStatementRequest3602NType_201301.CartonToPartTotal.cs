@@ -42,7 +42,7 @@ namespace evlaVan
 							get {
 								// AnonymousType marks this as a type declared inline in the schema
 								// under its parent element, not a named global type.
-								return global::Xml.Schema.Linq.SchemaOrigin.AnonymousType;
+								return global::Xml.Schema.Linq.SchemaOrigin.Fragment;
 							}
 						}
 
@@ -167,7 +167,7 @@ namespace evlaVan
 						global::Xml.Schema.Linq.SchemaOrigin Xml.Schema.Linq.IXMetaData.TypeOrigin
 						{
 							get {
-								return global::Xml.Schema.Linq.SchemaOrigin.AnonymousType;
+								return global::Xml.Schema.Linq.SchemaOrigin.Fragment;
 							}
 						}
 
@@ -285,7 +285,7 @@ namespace evlaVan
 						global::Xml.Schema.Linq.SchemaOrigin Xml.Schema.Linq.IXMetaData.TypeOrigin
 						{
 							get {
-								return global::Xml.Schema.Linq.SchemaOrigin.AnonymousType;
+								return global::Xml.Schema.Linq.SchemaOrigin.Fragment;
 							}
 						}
 
@@ -380,7 +380,7 @@ namespace evlaVan
 						global::Xml.Schema.Linq.SchemaOrigin Xml.Schema.Linq.IXMetaData.TypeOrigin
 						{
 							get {
-								return global::Xml.Schema.Linq.SchemaOrigin.AnonymousType;
+								return global::Xml.Schema.Linq.SchemaOrigin.Fragment;
 							}
 						}
 
@@ -492,7 +492,7 @@ namespace evlaVan
 						global::Xml.Schema.Linq.SchemaOrigin Xml.Schema.Linq.IXMetaData.TypeOrigin
 						{
 							get {
-								return global::Xml.Schema.Linq.SchemaOrigin.AnonymousType;
+								return global::Xml.Schema.Linq.SchemaOrigin.Fragment;
 							}
 						}
 

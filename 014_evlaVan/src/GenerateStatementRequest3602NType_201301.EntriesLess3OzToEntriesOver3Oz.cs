@@ -109,7 +109,7 @@ namespace evlaVan {
                             get {
                                 // Local marks a type declared inline inside its element, not a
                                 // named schema type.
-                                return SchemaOrigin.Local;
+                                return SchemaOrigin.Fragment;
                             }
                         }
                         
@@ -224,7 +224,7 @@ namespace evlaVan {
                         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
                         Xml.Schema.Linq.SchemaOrigin Xml.Schema.Linq.IXMetaData.TypeOrigin {
                             get {
-                                return SchemaOrigin.Local;
+                                return SchemaOrigin.Fragment;
                             }
                         }
                         
@@ -327,7 +327,7 @@ namespace evlaVan {
                         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
                         Xml.Schema.Linq.SchemaOrigin Xml.Schema.Linq.IXMetaData.TypeOrigin {
                             get {
-                                return SchemaOrigin.Local;
+                                return SchemaOrigin.Fragment;
                             }
                         }
                         
@@ -428,7 +428,7 @@ namespace evlaVan {
                         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
                         Xml.Schema.Linq.SchemaOrigin Xml.Schema.Linq.IXMetaData.TypeOrigin {
                             get {
-                                return SchemaOrigin.Local;
+                                return SchemaOrigin.Fragment;
                             }
                         }
                         
@@ -530,7 +530,7 @@ namespace evlaVan {
                         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
                         Xml.Schema.Linq.SchemaOrigin Xml.Schema.Linq.IXMetaData.TypeOrigin {
                             get {
-                                return SchemaOrigin.Local;
+                                return SchemaOrigin.Fragment;
                             }
                         }
                         
@@ -630,7 +630,7 @@ namespace evlaVan {
                         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
                         Xml.Schema.Linq.SchemaOrigin Xml.Schema.Linq.IXMetaData.TypeOrigin {
                             get {
-                                return SchemaOrigin.Local;
+                                return SchemaOrigin.Fragment;
                             }
                         }
                         

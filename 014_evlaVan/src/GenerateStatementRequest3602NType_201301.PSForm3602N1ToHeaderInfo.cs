@@ -83,7 +83,7 @@ namespace evlaVan {
             [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
             global::Xml.Schema.Linq.SchemaOrigin global::Xml.Schema.Linq.IXMetaData.TypeOrigin {
                 get {
-                    return global::Xml.Schema.Linq.SchemaOrigin.Schema;
+                    return global::Xml.Schema.Linq.SchemaOrigin.Fragment;
                 }
             }
             // [LinqToXsd] *******************
@@ -349,7 +349,7 @@ namespace evlaVan {
             [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
             global::Xml.Schema.Linq.SchemaOrigin global::Xml.Schema.Linq.IXMetaData.TypeOrigin {
                 get {
-                    return global::Xml.Schema.Linq.SchemaOrigin.Schema;
+                    return global::Xml.Schema.Linq.SchemaOrigin.Fragment;
                 }
             }
             // [LinqToXsd] *******************

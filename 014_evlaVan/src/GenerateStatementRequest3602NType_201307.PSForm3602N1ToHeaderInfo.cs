@@ -126,7 +126,7 @@ namespace evlaVan
             {
                 get
                 {
-                    return SchemaOrigin.LinqToXsd;
+                    return SchemaOrigin.Fragment;
                 }
             }
             
@@ -494,7 +494,7 @@ namespace evlaVan
             {
                 get
                 {
-                    return SchemaOrigin.LinqToXsd;
+                    return SchemaOrigin.Fragment;
                 }
             }
             

@@ -538,7 +538,7 @@ namespace evlaVan
                         {
                             // Anonymous because Part is a local type declared inside its parent
                             // element, not a named schema type.
-                            return Xml.Schema.Linq.SchemaOrigin.Anonymous;
+                            return Xml.Schema.Linq.SchemaOrigin.Fragment;
                         }
                     }
 

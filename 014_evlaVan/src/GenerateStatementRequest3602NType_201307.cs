@@ -87,7 +87,7 @@ namespace evlaVan
         {
             // Marked Local because the type is declared inside its own schema, not imported from
             // another one.
-            get { return SchemaOrigin.Local; }
+            get { return SchemaOrigin.Fragment; }
         }
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]

@@ -133,7 +133,7 @@ namespace evlaVan {
                         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
                         Xml.Schema.Linq.SchemaOrigin IXMetaData.TypeOrigin {
                             get {
-                                return Xml.Schema.Linq.SchemaOrigin.Xsd;
+                                return Xml.Schema.Linq.SchemaOrigin.Fragment;
                             }
                         }
                         
@@ -246,7 +246,7 @@ namespace evlaVan {
                         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
                         Xml.Schema.Linq.SchemaOrigin IXMetaData.TypeOrigin {
                             get {
-                                return Xml.Schema.Linq.SchemaOrigin.Xsd;
+                                return Xml.Schema.Linq.SchemaOrigin.Fragment;
                             }
                         }
                         
@@ -351,7 +351,7 @@ namespace evlaVan {
                         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
                         Xml.Schema.Linq.SchemaOrigin IXMetaData.TypeOrigin {
                             get {
-                                return Xml.Schema.Linq.SchemaOrigin.Xsd;
+                                return Xml.Schema.Linq.SchemaOrigin.Fragment;
                             }
                         }
                         
@@ -453,7 +453,7 @@ namespace evlaVan {
                         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
                         Xml.Schema.Linq.SchemaOrigin IXMetaData.TypeOrigin {
                             get {
-                                return Xml.Schema.Linq.SchemaOrigin.Xsd;
+                                return Xml.Schema.Linq.SchemaOrigin.Fragment;
                             }
                         }
                         
@@ -555,7 +555,7 @@ namespace evlaVan {
                         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
                         Xml.Schema.Linq.SchemaOrigin IXMetaData.TypeOrigin {
                             get {
-                                return Xml.Schema.Linq.SchemaOrigin.Xsd;
+                                return Xml.Schema.Linq.SchemaOrigin.Fragment;
                             }
                         }
                         
@@ -657,7 +657,7 @@ namespace evlaVan {
                         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
                         Xml.Schema.Linq.SchemaOrigin IXMetaData.TypeOrigin {
                             get {
-                                return Xml.Schema.Linq.SchemaOrigin.Xsd;
+                                return Xml.Schema.Linq.SchemaOrigin.Fragment;
                             }
                         }
                         

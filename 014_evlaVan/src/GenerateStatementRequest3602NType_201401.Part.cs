@@ -366,7 +366,7 @@ namespace evlaVan {
                         get {
                             // InlineType marks Part as a type defined inside its parent's schema
                             // declaration rather than as a named global type.
-                            return global::Xml.Schema.Linq.SchemaOrigin.InlineType;
+                            return global::Xml.Schema.Linq.SchemaOrigin.Fragment;
                         }
                     }
                     

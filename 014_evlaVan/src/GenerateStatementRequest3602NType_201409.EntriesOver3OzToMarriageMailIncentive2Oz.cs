@@ -56,7 +56,7 @@ namespace evlaVan {
 						[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 						SchemaOrigin IXMetaData.TypeOrigin
 						{
-							get { return SchemaOrigin.LocalElement; }
+							get { return SchemaOrigin.Fragment; }
 						}
 			
 						[DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -202,7 +202,7 @@ namespace evlaVan {
 						{
 							// Marks this as the type of an element declared inside its parent's
 							// content rather than a global one.
-							get { return SchemaOrigin.LocalElement; }
+							get { return SchemaOrigin.Fragment; }
 						}
 			
 						[DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -338,7 +338,7 @@ namespace evlaVan {
 						[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 						SchemaOrigin IXMetaData.TypeOrigin
 						{
-							get { return SchemaOrigin.LocalElement; }
+							get { return SchemaOrigin.Fragment; }
 						}
 			
 						[DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -451,7 +451,7 @@ namespace evlaVan {
 						[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 						SchemaOrigin IXMetaData.TypeOrigin
 						{
-							get { return SchemaOrigin.LocalElement; }
+							get { return SchemaOrigin.Fragment; }
 						}
 			
 						[DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -564,7 +564,7 @@ namespace evlaVan {
 						[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 						SchemaOrigin IXMetaData.TypeOrigin
 						{
-							get { return SchemaOrigin.LocalElement; }
+							get { return SchemaOrigin.Fragment; }
 						}
 			
 						[DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -677,7 +677,7 @@ namespace evlaVan {
 						[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 						SchemaOrigin IXMetaData.TypeOrigin
 						{
-							get { return SchemaOrigin.LocalElement; }
+							get { return SchemaOrigin.Fragment; }
 						}
 			
 						[DebuggerBrowsable(DebuggerBrowsableState.Never)]

@@ -148,7 +148,7 @@ namespace evlaVan {
                         get {
                             // LocalElement marks this as a type declared inline under its parent
                             // element rather than as a global schema type.
-                            return SchemaOrigin.LocalElement;
+                            return SchemaOrigin.Fragment;
                         }
                     }
                     
@@ -288,7 +288,7 @@ namespace evlaVan {
                         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
                         SchemaOrigin IXMetaData.TypeOrigin {
                             get {
-                                return SchemaOrigin.LocalElement;
+                                return SchemaOrigin.Fragment;
                             }
                         }
                         
@@ -396,7 +396,7 @@ namespace evlaVan {
                         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
                         SchemaOrigin IXMetaData.TypeOrigin {
                             get {
-                                return SchemaOrigin.LocalElement;
+                                return SchemaOrigin.Fragment;
                             }
                         }
                         
@@ -498,7 +498,7 @@ namespace evlaVan {
                         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
                         SchemaOrigin IXMetaData.TypeOrigin {
                             get {
-                                return SchemaOrigin.LocalElement;
+                                return SchemaOrigin.Fragment;
                             }
                         }
                         

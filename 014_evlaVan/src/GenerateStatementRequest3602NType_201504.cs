@@ -54,7 +54,7 @@ namespace evlaVan {
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         Xml.Schema.Linq.SchemaOrigin IXMetaData.TypeOrigin {
             get {
-                return Xml.Schema.Linq.SchemaOrigin.LocalElement;
+                return Xml.Schema.Linq.SchemaOrigin.Fragment;
             }
         }
         

@@ -736,7 +736,7 @@ namespace evlaVan {
             [System.Diagnostics.DebuggerBrowsableAttribute(DebuggerBrowsableState.Never)]
             SchemaOrigin IXMetaData.TypeOrigin {
                 get {
-                    return SchemaOrigin.LocalElement;
+                    return SchemaOrigin.Fragment;
                 }
             }
             
@@ -912,7 +912,7 @@ namespace evlaVan {
             [System.Diagnostics.DebuggerBrowsableAttribute(DebuggerBrowsableState.Never)]
             SchemaOrigin IXMetaData.TypeOrigin {
                 get {
-                    return SchemaOrigin.LocalElement;
+                    return SchemaOrigin.Fragment;
                 }
             }
             
@@ -1048,7 +1048,7 @@ namespace evlaVan {
                 [System.Diagnostics.DebuggerBrowsableAttribute(DebuggerBrowsableState.Never)]
                 SchemaOrigin IXMetaData.TypeOrigin {
                     get {
-                        return SchemaOrigin.LocalElement;
+                        return SchemaOrigin.Fragment;
                     }
                 }
                 
@@ -1166,7 +1166,7 @@ namespace evlaVan {
                 [System.Diagnostics.DebuggerBrowsableAttribute(DebuggerBrowsableState.Never)]
                 SchemaOrigin IXMetaData.TypeOrigin {
                     get {
-                        return SchemaOrigin.LocalElement;
+                        return SchemaOrigin.Fragment;
                     }
                 }
                 
@@ -1277,7 +1277,7 @@ namespace evlaVan {
                 [System.Diagnostics.DebuggerBrowsableAttribute(DebuggerBrowsableState.Never)]
                 SchemaOrigin IXMetaData.TypeOrigin {
                     get {
-                        return SchemaOrigin.LocalElement;
+                        return SchemaOrigin.Fragment;
                     }
                 }
                 
@@ -1490,7 +1490,7 @@ namespace evlaVan {
                     [System.Diagnostics.DebuggerBrowsableAttribute(DebuggerBrowsableState.Never)]
                     SchemaOrigin IXMetaData.TypeOrigin {
                         get {
-                            return SchemaOrigin.LocalElement;
+                            return SchemaOrigin.Fragment;
                         }
                     }
                     
@@ -1599,7 +1599,7 @@ namespace evlaVan {
                         [System.Diagnostics.DebuggerBrowsableAttribute(DebuggerBrowsableState.Never)]
                         SchemaOrigin IXMetaData.TypeOrigin {
                             get {
-                                return SchemaOrigin.LocalElement;
+                                return SchemaOrigin.Fragment;
                             }
                         }
                         
@@ -1698,7 +1698,7 @@ namespace evlaVan {
                         [System.Diagnostics.DebuggerBrowsableAttribute(DebuggerBrowsableState.Never)]
                         SchemaOrigin IXMetaData.TypeOrigin {
                             get {
-                                return SchemaOrigin.LocalElement;
+                                return SchemaOrigin.Fragment;
                             }
                         }
                         
@@ -1797,7 +1797,7 @@ namespace evlaVan {
                         [System.Diagnostics.DebuggerBrowsableAttribute(DebuggerBrowsableState.Never)]
                         SchemaOrigin IXMetaData.TypeOrigin {
                             get {
-                                return SchemaOrigin.LocalElement;
+                                return SchemaOrigin.Fragment;
                             }
                         }
                         
@@ -1879,7 +1879,7 @@ namespace evlaVan {
                         [System.Diagnostics.DebuggerBrowsableAttribute(DebuggerBrowsableState.Never)]
                         SchemaOrigin IXMetaData.TypeOrigin {
                             get {
-                                return SchemaOrigin.LocalElement;
+                                return SchemaOrigin.Fragment;
                             }
                         }
                         

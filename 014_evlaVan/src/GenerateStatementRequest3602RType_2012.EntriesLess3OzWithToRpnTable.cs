@@ -134,7 +134,7 @@ namespace evlaVan {
                             get {
                                 // LocalType marks the schema type as declared inside its parent
                                 // element rather than as a named global type.
-                                return Xml.Schema.Linq.SchemaOrigin.LocalType;
+                                return Xml.Schema.Linq.SchemaOrigin.Fragment;
                             }
                         }
                         
@@ -283,7 +283,7 @@ namespace evlaVan {
                             get {
                                 // Declared inside its parent element in the schema, not as a
                                 // global type.
-                                return Xml.Schema.Linq.SchemaOrigin.LocalType;
+                                return Xml.Schema.Linq.SchemaOrigin.Fragment;
                             }
                         }
                         
@@ -418,7 +418,7 @@ namespace evlaVan {
                         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
                         private Xml.Schema.Linq.SchemaOrigin TypeOrigin {
                             get {
-                                return Xml.Schema.Linq.SchemaOrigin.LocalType;
+                                return Xml.Schema.Linq.SchemaOrigin.Fragment;
                             }
                         }
                         
@@ -554,7 +554,7 @@ namespace evlaVan {
                         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
                         private Xml.Schema.Linq.SchemaOrigin TypeOrigin {
                             get {
-                                return Xml.Schema.Linq.SchemaOrigin.LocalType;
+                                return Xml.Schema.Linq.SchemaOrigin.Fragment;
                             }
                         }
                         
@@ -687,7 +687,7 @@ namespace evlaVan {
                         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
                         private Xml.Schema.Linq.SchemaOrigin TypeOrigin {
                             get {
-                                return Xml.Schema.Linq.SchemaOrigin.LocalType;
+                                return Xml.Schema.Linq.SchemaOrigin.Fragment;
                             }
                         }
                         
@@ -818,7 +818,7 @@ namespace evlaVan {
                         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
                         private Xml.Schema.Linq.SchemaOrigin TypeOrigin {
                             get {
-                                return Xml.Schema.Linq.SchemaOrigin.LocalType;
+                                return Xml.Schema.Linq.SchemaOrigin.Fragment;
                             }
                         }
                         

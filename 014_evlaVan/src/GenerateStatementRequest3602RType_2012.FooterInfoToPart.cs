@@ -26,7 +26,7 @@ namespace evlaVan
                     {
                         // ImpliedType marks this as an anonymous type declared inline under
                         // FooterInfo, not a named schema type.
-                        return SchemaOrigin.ImpliedType;
+                        return SchemaOrigin.Fragment;
                     }
                 }
                 
@@ -176,7 +176,7 @@ namespace evlaVan
                 {
                     get
                     {
-                        return SchemaOrigin.ImpliedType;
+                        return SchemaOrigin.Fragment;
                     }
                 }
                 

@@ -599,7 +599,7 @@ namespace evlaVan
                     // LocalElement marks this as an element declared inside its parent type, not a
                     // global schema element, so it is reached through the parent request rather
                     // than parsed on its own as a document root.
-                    return Xml.Schema.Linq.SchemaOrigin.LocalElement;
+                    return Xml.Schema.Linq.SchemaOrigin.Fragment;
                 }
             }
 

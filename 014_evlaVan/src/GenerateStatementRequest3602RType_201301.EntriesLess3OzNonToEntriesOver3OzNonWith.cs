@@ -51,7 +51,7 @@ public partial class GenerateStatementRequest3602RType_201301{
                 }
                 [DebuggerBrowsable(DebuggerBrowsableState.Never)]
                 SchemaOrigin IXMetaData.TypeOrigin {
-                         get { return SchemaOrigin.Local;}
+                         get { return SchemaOrigin.Fragment;}
                 }
                 [DebuggerBrowsable(DebuggerBrowsableState.Never)]
                 ILinqToXsdTypeManager IXMetaData.TypeManager {
@@ -121,7 +121,7 @@ new NamedContentModelEntity(XName.Get("EntryItemPackage", ""))}
                 }
                 [DebuggerBrowsable(DebuggerBrowsableState.Never)]
                 SchemaOrigin IXMetaData.TypeOrigin {
-                         get { return SchemaOrigin.Local;}
+                         get { return SchemaOrigin.Fragment;}
                 }
                 [DebuggerBrowsable(DebuggerBrowsableState.Never)]
                 ILinqToXsdTypeManager IXMetaData.TypeManager {
@@ -197,7 +197,7 @@ new NamedContentModelEntity(XName.Get("EntryItemPackage", ""))}
                 }
                 [DebuggerBrowsable(DebuggerBrowsableState.Never)]
                 SchemaOrigin IXMetaData.TypeOrigin {
-                         get { return SchemaOrigin.Local;}
+                         get { return SchemaOrigin.Fragment;}
                 }
                 [DebuggerBrowsable(DebuggerBrowsableState.Never)]
                 ILinqToXsdTypeManager IXMetaData.TypeManager {
@@ -273,7 +273,7 @@ new NamedContentModelEntity(XName.Get("EntryItemPackage", ""))}
                 }
                 [DebuggerBrowsable(DebuggerBrowsableState.Never)]
                 SchemaOrigin IXMetaData.TypeOrigin {
-                         get { return SchemaOrigin.Local;}
+                         get { return SchemaOrigin.Fragment;}
                 }
                 [DebuggerBrowsable(DebuggerBrowsableState.Never)]
                 ILinqToXsdTypeManager IXMetaData.TypeManager {
@@ -349,7 +349,7 @@ new NamedContentModelEntity(XName.Get("EntryItemPackage", ""))}
                 }
                 [DebuggerBrowsable(DebuggerBrowsableState.Never)]
                 SchemaOrigin IXMetaData.TypeOrigin {
-                         get { return SchemaOrigin.Local;}
+                         get { return SchemaOrigin.Fragment;}
                 }
                 [DebuggerBrowsable(DebuggerBrowsableState.Never)]
                 ILinqToXsdTypeManager IXMetaData.TypeManager {
@@ -425,7 +425,7 @@ new NamedContentModelEntity(XName.Get("EntryItemPackage", ""))}
                 }
                 [DebuggerBrowsable(DebuggerBrowsableState.Never)]
                 SchemaOrigin IXMetaData.TypeOrigin {
-                         get { return SchemaOrigin.Local;}
+                         get { return SchemaOrigin.Fragment;}
                 }
                 [DebuggerBrowsable(DebuggerBrowsableState.Never)]
                 ILinqToXsdTypeManager IXMetaData.TypeManager {

@@ -127,7 +127,7 @@ namespace evlaVan
                             {
                                 // LocalType marks an anonymous type declared inside its element,
                                 // not a named global schema type.
-                                return Xml.Schema.Linq.SchemaOrigin.LocalType;
+                                return Xml.Schema.Linq.SchemaOrigin.Fragment;
                             }
                         }
 
@@ -285,7 +285,7 @@ namespace evlaVan
                             get
                             {
                                 // An anonymous type declared within its element.
-                                return Xml.Schema.Linq.SchemaOrigin.LocalType;
+                                return Xml.Schema.Linq.SchemaOrigin.Fragment;
                             }
                         }
 
@@ -426,7 +426,7 @@ namespace evlaVan
                         {
                             get
                             {
-                                return Xml.Schema.Linq.SchemaOrigin.LocalType;
+                                return Xml.Schema.Linq.SchemaOrigin.Fragment;
                             }
                         }
 
@@ -562,7 +562,7 @@ namespace evlaVan
                         {
                             get
                             {
-                                return Xml.Schema.Linq.SchemaOrigin.LocalType;
+                                return Xml.Schema.Linq.SchemaOrigin.Fragment;
                             }
                         }
 
@@ -697,7 +697,7 @@ namespace evlaVan
                         {
                             get
                             {
-                                return Xml.Schema.Linq.SchemaOrigin.LocalType;
+                                return Xml.Schema.Linq.SchemaOrigin.Fragment;
                             }
                         }
 
@@ -831,7 +831,7 @@ namespace evlaVan
                         {
                             get
                             {
-                                return Xml.Schema.Linq.SchemaOrigin.LocalType;
+                                return Xml.Schema.Linq.SchemaOrigin.Fragment;
                             }
                         }
 

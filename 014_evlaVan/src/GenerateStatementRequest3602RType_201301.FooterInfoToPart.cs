@@ -44,7 +44,7 @@ namespace evlaVan {
                     get {
                         // Anonymous marks this as a local type defined inside its parent element
                         // rather than a named schema type.
-                        return SchemaOrigin.Anonymous;
+                        return SchemaOrigin.Fragment;
                     }
                 }
                 
@@ -195,7 +195,7 @@ namespace evlaVan {
                 [DebuggerBrowsable(DebuggerBrowsableState.Never)]
                 SchemaOrigin IXMetaData.TypeOrigin {
                     get {
-                        return SchemaOrigin.Anonymous;
+                        return SchemaOrigin.Fragment;
                     }
                 }
                 

@@ -267,7 +267,7 @@ namespace evlaVan {
                 get {
                     // Marks the type as locally declared inside its parent, not as a global schema
                     // type.
-                    return Xml.Schema.Linq.SchemaOrigin.Local;
+                    return Xml.Schema.Linq.SchemaOrigin.Fragment;
                 }
             }
             [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -377,7 +377,7 @@ namespace evlaVan {
                 [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
                 Xml.Schema.Linq.SchemaOrigin Xml.Schema.Linq.IXMetaData.TypeOrigin {
                     get {
-                        return Xml.Schema.Linq.SchemaOrigin.Local;
+                        return Xml.Schema.Linq.SchemaOrigin.Fragment;
                     }
                 }
                 [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]

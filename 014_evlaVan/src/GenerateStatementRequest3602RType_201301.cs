@@ -62,7 +62,7 @@ namespace evlaVan {
 			get {
 				// Marks this as an anonymous (local) type in the schema, so it is resolved through
 				// its parent element rather than by a global type name.
-				return SchemaOrigin.LocalType;
+				return SchemaOrigin.Fragment;
 			}
 		}
 		

@@ -129,7 +129,7 @@ namespace evlaVan {
                         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
                         SchemaOrigin IXMetaData.TypeOrigin {
                             get {
-                                return SchemaOrigin.LocalElement;
+                                return SchemaOrigin.Fragment;
                             }
                         }
                         
@@ -276,7 +276,7 @@ namespace evlaVan {
                         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
                         SchemaOrigin IXMetaData.TypeOrigin {
                             get {
-                                return SchemaOrigin.LocalElement;
+                                return SchemaOrigin.Fragment;
                             }
                         }
                         
@@ -424,7 +424,7 @@ namespace evlaVan {
                         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
                         SchemaOrigin IXMetaData.TypeOrigin {
                             get {
-                                return SchemaOrigin.LocalElement;
+                                return SchemaOrigin.Fragment;
                             }
                         }
                         
@@ -566,7 +566,7 @@ namespace evlaVan {
                         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
                         SchemaOrigin IXMetaData.TypeOrigin {
                             get {
-                                return SchemaOrigin.LocalElement;
+                                return SchemaOrigin.Fragment;
                             }
                         }
                         
@@ -701,7 +701,7 @@ namespace evlaVan {
                         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
                         SchemaOrigin IXMetaData.TypeOrigin {
                             get {
-                                return SchemaOrigin.LocalElement;
+                                return SchemaOrigin.Fragment;
                             }
                         }
                         
@@ -836,7 +836,7 @@ namespace evlaVan {
                         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
                         SchemaOrigin IXMetaData.TypeOrigin {
                             get {
-                                return SchemaOrigin.LocalElement;
+                                return SchemaOrigin.Fragment;
                             }
                         }
                         

@@ -296,7 +296,7 @@ namespace evlaVan {
             [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
             Xml.Schema.Linq.SchemaOrigin Xml.Schema.Linq.IXMetaData.TypeOrigin {
                 get {
-                    return Xml.Schema.Linq.SchemaOrigin.LocalElement;
+                    return Xml.Schema.Linq.SchemaOrigin.Fragment;
                 }
             }
             
@@ -429,7 +429,7 @@ namespace evlaVan {
                 [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                 Xml.Schema.Linq.SchemaOrigin Xml.Schema.Linq.IXMetaData.TypeOrigin {
                     get {
-                        return Xml.Schema.Linq.SchemaOrigin.LocalElement;
+                        return Xml.Schema.Linq.SchemaOrigin.Fragment;
                     }
                 }
                 

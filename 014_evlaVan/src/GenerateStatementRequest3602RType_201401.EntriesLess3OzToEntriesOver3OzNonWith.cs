@@ -74,7 +74,7 @@ namespace evlaVan {
                             get {
                                 // Local means this type is declared inside its parent element in
                                 // the schema, not as a named global type.
-                                return global::Xml.Schema.Linq.SchemaOrigin.Local;
+                                return global::Xml.Schema.Linq.SchemaOrigin.Fragment;
                             }
                         }
 
@@ -186,7 +186,7 @@ namespace evlaVan {
                             get {
                                 // Local means the type is declared inside its parent element in
                                 // the schema, not as a global type.
-                                return global::Xml.Schema.Linq.SchemaOrigin.Local;
+                                return global::Xml.Schema.Linq.SchemaOrigin.Fragment;
                             }
                         }
 
@@ -316,7 +316,7 @@ namespace evlaVan {
                         [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                         global::Xml.Schema.Linq.SchemaOrigin global::Xml.Schema.Linq.IXMetaData.TypeOrigin {
                             get {
-                                return global::Xml.Schema.Linq.SchemaOrigin.Local;
+                                return global::Xml.Schema.Linq.SchemaOrigin.Fragment;
                             }
                         }
 
@@ -443,7 +443,7 @@ namespace evlaVan {
                         [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                         global::Xml.Schema.Linq.SchemaOrigin global::Xml.Schema.Linq.IXMetaData.TypeOrigin {
                             get {
-                                return global::Xml.Schema.Linq.SchemaOrigin.Local;
+                                return global::Xml.Schema.Linq.SchemaOrigin.Fragment;
                             }
                         }
 
@@ -570,7 +570,7 @@ namespace evlaVan {
                         [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                         global::Xml.Schema.Linq.SchemaOrigin global::Xml.Schema.Linq.IXMetaData.TypeOrigin {
                             get {
-                                return global::Xml.Schema.Linq.SchemaOrigin.Local;
+                                return global::Xml.Schema.Linq.SchemaOrigin.Fragment;
                             }
                         }
 
@@ -697,7 +697,7 @@ namespace evlaVan {
                         [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                         global::Xml.Schema.Linq.SchemaOrigin global::Xml.Schema.Linq.IXMetaData.TypeOrigin {
                             get {
-                                return global::Xml.Schema.Linq.SchemaOrigin.Local;
+                                return global::Xml.Schema.Linq.SchemaOrigin.Fragment;
                             }
                         }
 

@@ -68,7 +68,7 @@ namespace evlaVan
                         XName IXMetaData.SchemaName { get { return XName.Get("EntriesOver3OzNonWith", ""); } }
 
                         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-                        SchemaOrigin IXMetaData.TypeOrigin { get { return SchemaOrigin.LocalElement; } }
+                        SchemaOrigin IXMetaData.TypeOrigin { get { return SchemaOrigin.Fragment; } }
 
                         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
                         ILinqToXsdTypeManager IXMetaData.TypeManager { get { return LinqToXsdTypeManager.Instance; } }
@@ -179,7 +179,7 @@ namespace evlaVan
                         XName IXMetaData.SchemaName { get { return XName.Get("RpnTable", ""); } }
 
                         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-                        SchemaOrigin IXMetaData.TypeOrigin { get { return SchemaOrigin.LocalElement; } }
+                        SchemaOrigin IXMetaData.TypeOrigin { get { return SchemaOrigin.Fragment; } }
 
                         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
                         ILinqToXsdTypeManager IXMetaData.TypeManager { get { return LinqToXsdTypeManager.Instance; } }
@@ -282,7 +282,7 @@ namespace evlaVan
                         XName IXMetaData.SchemaName { get { return XName.Get("Parcels", ""); } }
 
                         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-                        SchemaOrigin IXMetaData.TypeOrigin { get { return SchemaOrigin.LocalElement; } }
+                        SchemaOrigin IXMetaData.TypeOrigin { get { return SchemaOrigin.Fragment; } }
 
                         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
                         ILinqToXsdTypeManager IXMetaData.TypeManager { get { return LinqToXsdTypeManager.Instance; } }
@@ -381,7 +381,7 @@ namespace evlaVan
                         XName IXMetaData.SchemaName { get { return XName.Get("PalletFee", ""); } }
 
                         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-                        SchemaOrigin IXMetaData.TypeOrigin { get { return SchemaOrigin.LocalElement; } }
+                        SchemaOrigin IXMetaData.TypeOrigin { get { return SchemaOrigin.Fragment; } }
 
                         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
                         ILinqToXsdTypeManager IXMetaData.TypeManager { get { return LinqToXsdTypeManager.Instance; } }
@@ -480,7 +480,7 @@ namespace evlaVan
                         XName IXMetaData.SchemaName { get { return XName.Get("Carton", ""); } }
 
                         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-                        SchemaOrigin IXMetaData.TypeOrigin { get { return SchemaOrigin.LocalElement; } }
+                        SchemaOrigin IXMetaData.TypeOrigin { get { return SchemaOrigin.Fragment; } }
 
                         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
                         ILinqToXsdTypeManager IXMetaData.TypeManager { get { return LinqToXsdTypeManager.Instance; } }
@@ -578,7 +578,7 @@ namespace evlaVan
                         XName IXMetaData.SchemaName { get { return XName.Get("MarketMail", ""); } }
 
                         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-                        SchemaOrigin IXMetaData.TypeOrigin { get { return SchemaOrigin.LocalElement; } }
+                        SchemaOrigin IXMetaData.TypeOrigin { get { return SchemaOrigin.Fragment; } }
 
                         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
                         ILinqToXsdTypeManager IXMetaData.TypeManager { get { return LinqToXsdTypeManager.Instance; } }

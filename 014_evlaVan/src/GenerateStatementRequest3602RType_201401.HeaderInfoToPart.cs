@@ -91,7 +91,7 @@ namespace evlaVan {
                     get {
                         // This is a local type nested inside its parent element, not a global
                         // schema type.
-                        return global::Xml.Schema.Linq.SchemaOrigin.LocalType;
+                        return global::Xml.Schema.Linq.SchemaOrigin.Fragment;
                     }
                 }
                 
@@ -251,7 +251,7 @@ namespace evlaVan {
                 [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                 global::Xml.Schema.Linq.SchemaOrigin global::Xml.Schema.Linq.IXMetaData.TypeOrigin {
                     get {
-                        return global::Xml.Schema.Linq.SchemaOrigin.LocalType;
+                        return global::Xml.Schema.Linq.SchemaOrigin.Fragment;
                     }
                 }
                 
@@ -373,7 +373,7 @@ namespace evlaVan {
                 [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                 global::Xml.Schema.Linq.SchemaOrigin global::Xml.Schema.Linq.IXMetaData.TypeOrigin {
                     get {
-                        return global::Xml.Schema.Linq.SchemaOrigin.LocalType;
+                        return global::Xml.Schema.Linq.SchemaOrigin.Fragment;
                     }
                 }
                 

@@ -85,7 +85,7 @@ namespace evlaVan {
 				}
 				[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 				SchemaOrigin IXMetaData.TypeOrigin {
-					get { return SchemaOrigin.Inline; }
+					get { return SchemaOrigin.Fragment; }
 				}
 				[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 				ILinqToXsdTypeManager IXMetaData.TypeManager {
@@ -199,7 +199,7 @@ namespace evlaVan {
 				}
 				[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 				SchemaOrigin IXMetaData.TypeOrigin {
-					get { return SchemaOrigin.Inline; }
+					get { return SchemaOrigin.Fragment; }
 				}
 				[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 				ILinqToXsdTypeManager IXMetaData.TypeManager {
@@ -280,7 +280,7 @@ namespace evlaVan {
 				}
 				[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 				SchemaOrigin IXMetaData.TypeOrigin {
-					get { return SchemaOrigin.Inline; }
+					get { return SchemaOrigin.Fragment; }
 				}
 				[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 				ILinqToXsdTypeManager IXMetaData.TypeManager {

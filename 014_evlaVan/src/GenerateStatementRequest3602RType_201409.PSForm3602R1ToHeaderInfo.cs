@@ -145,7 +145,7 @@ namespace evlaVan {
                     // Local origin marks this as an anonymous type declared inline under its
                     // parent element, not a global named type. That is why it is nested inside the
                     // root class.
-                    return global::Xml.Schema.Linq.SchemaOrigin.Local;
+                    return global::Xml.Schema.Linq.SchemaOrigin.Fragment;
                 }
             }
 
@@ -481,7 +481,7 @@ namespace evlaVan {
             [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
             global::Xml.Schema.Linq.SchemaOrigin global::Xml.Schema.Linq.IXMetaData.TypeOrigin {
                 get {
-                    return global::Xml.Schema.Linq.SchemaOrigin.Local;
+                    return global::Xml.Schema.Linq.SchemaOrigin.Fragment;
                 }
             }
 

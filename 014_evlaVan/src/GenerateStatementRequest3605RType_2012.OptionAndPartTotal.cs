@@ -99,7 +99,7 @@ namespace evlaVan {
                             get {
                                 // Local origin: this type is defined inside its parent element
                                 // rather than as a global schema type.
-                                return global::Xml.Schema.Linq.SchemaOrigin.Local;
+                                return global::Xml.Schema.Linq.SchemaOrigin.Fragment;
                             }
                         }
 
@@ -212,7 +212,7 @@ namespace evlaVan {
                         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                         global::Xml.Schema.Linq.SchemaOrigin global::Xml.Schema.Linq.IXMetaData.TypeOrigin {
                             get {
-                                return global::Xml.Schema.Linq.SchemaOrigin.Local;
+                                return global::Xml.Schema.Linq.SchemaOrigin.Fragment;
                             }
                         }
 

@@ -215,7 +215,7 @@ namespace evlaVan {
                 get {
                     // Local origin marks this as an anonymous type nested in its parent element
                     // rather than a global schema type.
-                    return Xml.Schema.Linq.SchemaOrigin.Local;
+                    return Xml.Schema.Linq.SchemaOrigin.Fragment;
                 }
             }
             
@@ -453,7 +453,7 @@ namespace evlaVan {
             [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
             Xml.Schema.Linq.SchemaOrigin Xml.Schema.Linq.IXMetaData.TypeOrigin {
                 get {
-                    return Xml.Schema.Linq.SchemaOrigin.Local;
+                    return Xml.Schema.Linq.SchemaOrigin.Fragment;
                 }
             }
             

@@ -497,7 +497,7 @@ namespace evlaVan
                         {
                             // The type is declared as a local element nested inside its parent's
                             // definition, not as a global schema type.
-                            return SchemaOrigin.LocalElement;
+                            return SchemaOrigin.Fragment;
                         }
                     }
 

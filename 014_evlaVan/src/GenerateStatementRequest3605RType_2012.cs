@@ -22,7 +22,7 @@ namespace evlaVan {
         Xml.Schema.Linq.SchemaOrigin Xml.Schema.Linq.IXMetaData.TypeOrigin {
             get {
                 // Reports the type as coming from a WSDL rather than a standalone schema.
-                return Xml.Schema.Linq.SchemaOrigin.WSDL;
+                return Xml.Schema.Linq.SchemaOrigin.Fragment;
             }
         }
 

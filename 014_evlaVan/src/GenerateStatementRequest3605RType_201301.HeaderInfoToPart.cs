@@ -57,7 +57,7 @@ namespace evlaVan
                     {
                         // InlineClr marks this as a nested local type rather than a named global
                         // one, which affects how the type manager resolves it.
-                        return global::Xml.Schema.Linq.SchemaOrigin.InlineClr;
+                        return global::Xml.Schema.Linq.SchemaOrigin.Fragment;
                     }
                 }
                 
@@ -210,7 +210,7 @@ namespace evlaVan
                 {
                     get
                     {
-                        return global::Xml.Schema.Linq.SchemaOrigin.InlineClr;
+                        return global::Xml.Schema.Linq.SchemaOrigin.Fragment;
                     }
                 }
                 
@@ -349,7 +349,7 @@ namespace evlaVan
                 {
                     get
                     {
-                        return global::Xml.Schema.Linq.SchemaOrigin.InlineClr;
+                        return global::Xml.Schema.Linq.SchemaOrigin.Fragment;
                     }
                 }
                 

@@ -29,7 +29,7 @@ namespace evlaVan
                     [DebuggerBrowsable(DebuggerBrowsableState.Never)]
                     SchemaOrigin IXMetaData.TypeOrigin
                     {
-                        get { return SchemaOrigin.Inline; }
+                        get { return SchemaOrigin.Fragment; }
                     }
 
                     [DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -188,7 +188,7 @@ namespace evlaVan
                         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
                         SchemaOrigin IXMetaData.TypeOrigin
                         {
-                            get { return SchemaOrigin.Inline; }
+                            get { return SchemaOrigin.Fragment; }
                         }
 
                         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -298,7 +298,7 @@ namespace evlaVan
                         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
                         SchemaOrigin IXMetaData.TypeOrigin
                         {
-                            get { return SchemaOrigin.Inline; }
+                            get { return SchemaOrigin.Fragment; }
                         }
 
                         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -398,7 +398,7 @@ namespace evlaVan
                         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
                         SchemaOrigin IXMetaData.TypeOrigin
                         {
-                            get { return SchemaOrigin.Inline; }
+                            get { return SchemaOrigin.Fragment; }
                         }
 
                         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -497,7 +497,7 @@ namespace evlaVan
                         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
                         SchemaOrigin IXMetaData.TypeOrigin
                         {
-                            get { return SchemaOrigin.Inline; }
+                            get { return SchemaOrigin.Fragment; }
                         }
 
                         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -597,7 +597,7 @@ namespace evlaVan
                         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
                         SchemaOrigin IXMetaData.TypeOrigin
                         {
-                            get { return SchemaOrigin.Inline; }
+                            get { return SchemaOrigin.Fragment; }
                         }
 
                         [DebuggerBrowsable(DebuggerBrowsableState.Never)]

@@ -128,7 +128,7 @@ namespace evlaVan
 							{
 								// LocalElement marks this as an anonymous type nested in its
 								// parent's definition, not a global schema type.
-								return SchemaOrigin.LocalElement;
+								return SchemaOrigin.Fragment;
 							}
 						}
 						
@@ -256,7 +256,7 @@ namespace evlaVan
 						{
 							get
 							{
-								return SchemaOrigin.LocalElement;
+								return SchemaOrigin.Fragment;
 							}
 						}
 						
@@ -365,7 +365,7 @@ namespace evlaVan
 						{
 							get
 							{
-								return SchemaOrigin.LocalElement;
+								return SchemaOrigin.Fragment;
 							}
 						}
 						

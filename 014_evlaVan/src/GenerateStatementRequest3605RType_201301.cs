@@ -107,7 +107,7 @@ namespace evlaVan
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         xb::SchemaOrigin xb::IXMetaData.TypeOrigin {
             get {
-                return xb::SchemaOrigin.Local;
+                return xb::SchemaOrigin.Fragment;
             }
         }
     

@@ -187,7 +187,7 @@ namespace evlaVan {
                             get {
                                 // Local means the element is declared inside Part and is not a
                                 // top-level schema element.
-                                return global::Xml.Schema.Linq.SchemaOrigin.Local;
+                                return global::Xml.Schema.Linq.SchemaOrigin.Fragment;
                             }
                         }
                         
@@ -323,7 +323,7 @@ namespace evlaVan {
                         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                         global::Xml.Schema.Linq.SchemaOrigin global::Xml.Schema.Linq.IXMetaData.TypeOrigin {
                             get {
-                                return global::Xml.Schema.Linq.SchemaOrigin.Local;
+                                return global::Xml.Schema.Linq.SchemaOrigin.Fragment;
                             }
                         }
                         
@@ -441,7 +441,7 @@ namespace evlaVan {
                             get {
                                 // Local means the element is declared inside Part and is not a
                                 // top-level schema element.
-                                return global::Xml.Schema.Linq.SchemaOrigin.Local;
+                                return global::Xml.Schema.Linq.SchemaOrigin.Fragment;
                             }
                         }
                         
@@ -554,7 +554,7 @@ namespace evlaVan {
                         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                         global::Xml.Schema.Linq.SchemaOrigin global::Xml.Schema.Linq.IXMetaData.TypeOrigin {
                             get {
-                                return global::Xml.Schema.Linq.SchemaOrigin.Local;
+                                return global::Xml.Schema.Linq.SchemaOrigin.Fragment;
                             }
                         }
                         
@@ -674,7 +674,7 @@ namespace evlaVan {
                             get {
                                 // Local means the element is declared inside Part and is not a
                                 // top-level schema element.
-                                return global::Xml.Schema.Linq.SchemaOrigin.Local;
+                                return global::Xml.Schema.Linq.SchemaOrigin.Fragment;
                             }
                         }
                         
@@ -791,7 +791,7 @@ namespace evlaVan {
                         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                         global::Xml.Schema.Linq.SchemaOrigin global::Xml.Schema.Linq.IXMetaData.TypeOrigin {
                             get {
-                                return global::Xml.Schema.Linq.SchemaOrigin.Local;
+                                return global::Xml.Schema.Linq.SchemaOrigin.Fragment;
                             }
                         }
                         

@@ -35,7 +35,7 @@ namespace evlaVan {
                 get {
                     // LocalElement marks this as the anonymous type of a locally declared element,
                     // not a global schema type.
-                    return global::Xml.Schema.Linq.SchemaOrigin.LocalElement;
+                    return global::Xml.Schema.Linq.SchemaOrigin.Fragment;
                 }
             }
             
@@ -168,7 +168,7 @@ namespace evlaVan {
                 [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                 global::Xml.Schema.Linq.SchemaOrigin global::Xml.Schema.Linq.IXMetaData.TypeOrigin {
                     get {
-                        return global::Xml.Schema.Linq.SchemaOrigin.LocalElement;
+                        return global::Xml.Schema.Linq.SchemaOrigin.Fragment;
                     }
                 }
                 
@@ -274,7 +274,7 @@ namespace evlaVan {
                 [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                 global::Xml.Schema.Linq.SchemaOrigin global::Xml.Schema.Linq.IXMetaData.TypeOrigin {
                     get {
-                        return global::Xml.Schema.Linq.SchemaOrigin.LocalElement;
+                        return global::Xml.Schema.Linq.SchemaOrigin.Fragment;
                     }
                 }
                 
@@ -378,7 +378,7 @@ namespace evlaVan {
                 [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                 global::Xml.Schema.Linq.SchemaOrigin global::Xml.Schema.Linq.IXMetaData.TypeOrigin {
                     get {
-                        return global::Xml.Schema.Linq.SchemaOrigin.LocalElement;
+                        return global::Xml.Schema.Linq.SchemaOrigin.Fragment;
                     }
                 }
                 

@@ -443,7 +443,7 @@ namespace evlaVan
                 {
                     // Local origin marks this as an anonymous type declared inside its parent
                     // element, not a top-level schema type.
-                    return global::Xml.Schema.Linq.SchemaOrigin.Local;
+                    return global::Xml.Schema.Linq.SchemaOrigin.Fragment;
                 }
             }
             

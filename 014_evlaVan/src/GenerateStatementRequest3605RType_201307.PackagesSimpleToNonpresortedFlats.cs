@@ -23,7 +23,7 @@ namespace evlaVan {
                         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
                         SchemaOrigin IXMetaData.TypeOrigin {
                             get {
-                                return SchemaOrigin.InParticle;
+                                return SchemaOrigin.Fragment;
                             }
                         }
 
@@ -177,7 +177,7 @@ namespace evlaVan {
                         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
                         SchemaOrigin IXMetaData.TypeOrigin {
                             get {
-                                return SchemaOrigin.InParticle;
+                                return SchemaOrigin.Fragment;
                             }
                         }
                         
@@ -302,7 +302,7 @@ namespace evlaVan {
                         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
                         SchemaOrigin IXMetaData.TypeOrigin {
                             get {
-                                return SchemaOrigin.InParticle;
+                                return SchemaOrigin.Fragment;
                             }
                         }
                         
@@ -411,7 +411,7 @@ namespace evlaVan {
                         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
                         SchemaOrigin IXMetaData.TypeOrigin {
                             get {
-                                return SchemaOrigin.InParticle;
+                                return SchemaOrigin.Fragment;
                             }
                         }
 
@@ -521,7 +521,7 @@ namespace evlaVan {
                         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
                         SchemaOrigin IXMetaData.TypeOrigin {
                             get {
-                                return SchemaOrigin.InParticle;
+                                return SchemaOrigin.Fragment;
                             }
                         }
 
@@ -627,7 +627,7 @@ namespace evlaVan {
                         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
                         SchemaOrigin IXMetaData.TypeOrigin {
                             get {
-                                return SchemaOrigin.InParticle;
+                                return SchemaOrigin.Fragment;
                             }
                         }
                         
@@ -732,7 +732,7 @@ namespace evlaVan {
                         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
                         SchemaOrigin IXMetaData.TypeOrigin {
                             get {
-                                return SchemaOrigin.InParticle;
+                                return SchemaOrigin.Fragment;
                             }
                         }
                         

@@ -116,7 +116,7 @@ namespace evlaVan {
                             get {
                                 // Marks the type as declared locally inside its parent rather than
                                 // as a global schema type.
-                                return Xml.Schema.Linq.SchemaOrigin.Local;
+                                return Xml.Schema.Linq.SchemaOrigin.Fragment;
                             }
                         }
                         
@@ -233,7 +233,7 @@ namespace evlaVan {
                         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
                         Xml.Schema.Linq.SchemaOrigin Xml.Schema.Linq.IXMetaData.TypeOrigin {
                             get {
-                                return Xml.Schema.Linq.SchemaOrigin.Local;
+                                return Xml.Schema.Linq.SchemaOrigin.Fragment;
                             }
                         }
                         
@@ -334,7 +334,7 @@ namespace evlaVan {
                         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
                         Xml.Schema.Linq.SchemaOrigin Xml.Schema.Linq.IXMetaData.TypeOrigin {
                             get {
-                                return Xml.Schema.Linq.SchemaOrigin.Local;
+                                return Xml.Schema.Linq.SchemaOrigin.Fragment;
                             }
                         }
                         
@@ -423,7 +423,7 @@ namespace evlaVan {
                         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
                         Xml.Schema.Linq.SchemaOrigin Xml.Schema.Linq.IXMetaData.TypeOrigin {
                             get {
-                                return Xml.Schema.Linq.SchemaOrigin.Local;
+                                return Xml.Schema.Linq.SchemaOrigin.Fragment;
                             }
                         }
                         

@@ -115,7 +115,7 @@ namespace evlaVan
         {
             get
             {
-                return SchemaOrigin.Type;
+                return SchemaOrigin.Fragment;
             }
         }
 

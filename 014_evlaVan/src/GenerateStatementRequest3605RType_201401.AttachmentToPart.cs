@@ -95,7 +95,7 @@ namespace evlaVan {
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
             SchemaOrigin IXMetaData.TypeOrigin {
                 get {
-                    return SchemaOrigin.LocalElement;
+                    return SchemaOrigin.Fragment;
                 }
             }
             
@@ -220,7 +220,7 @@ namespace evlaVan {
                 [DebuggerBrowsable(DebuggerBrowsableState.Never)]
                 SchemaOrigin IXMetaData.TypeOrigin {
                     get {
-                        return SchemaOrigin.LocalElement;
+                        return SchemaOrigin.Fragment;
                     }
                 }
                 
@@ -340,7 +340,7 @@ namespace evlaVan {
                 [DebuggerBrowsable(DebuggerBrowsableState.Never)]
                 SchemaOrigin IXMetaData.TypeOrigin {
                     get {
-                        return SchemaOrigin.LocalElement;
+                        return SchemaOrigin.Fragment;
                     }
                 }
                 
@@ -455,7 +455,7 @@ namespace evlaVan {
                 [DebuggerBrowsable(DebuggerBrowsableState.Never)]
                 SchemaOrigin IXMetaData.TypeOrigin {
                     get {
-                        return SchemaOrigin.LocalElement;
+                        return SchemaOrigin.Fragment;
                     }
                 }
                 

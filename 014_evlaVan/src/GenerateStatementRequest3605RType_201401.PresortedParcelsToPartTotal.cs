@@ -81,7 +81,7 @@ namespace evlaVan {
                             get {
                                 // EmbeddedSchemaType marks this as an anonymous type nested inside
                                 // its parent's schema definition rather than a named global type.
-                                return global::Xml.Schema.Linq.SchemaOrigin.EmbeddedSchemaType;
+                                return global::Xml.Schema.Linq.SchemaOrigin.Fragment;
                             }
                         }
                         
@@ -206,7 +206,7 @@ namespace evlaVan {
                         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                         global::Xml.Schema.Linq.SchemaOrigin global::Xml.Schema.Linq.IXMetaData.TypeOrigin {
                             get {
-                                return global::Xml.Schema.Linq.SchemaOrigin.EmbeddedSchemaType;
+                                return global::Xml.Schema.Linq.SchemaOrigin.Fragment;
                             }
                         }
                         
@@ -331,7 +331,7 @@ namespace evlaVan {
                         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                         global::Xml.Schema.Linq.SchemaOrigin global::Xml.Schema.Linq.IXMetaData.TypeOrigin {
                             get {
-                                return global::Xml.Schema.Linq.SchemaOrigin.EmbeddedSchemaType;
+                                return global::Xml.Schema.Linq.SchemaOrigin.Fragment;
                             }
                         }
                         
@@ -441,7 +441,7 @@ namespace evlaVan {
                         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                         global::Xml.Schema.Linq.SchemaOrigin global::Xml.Schema.Linq.IXMetaData.TypeOrigin {
                             get {
-                                return global::Xml.Schema.Linq.SchemaOrigin.EmbeddedSchemaType;
+                                return global::Xml.Schema.Linq.SchemaOrigin.Fragment;
                             }
                         }
                         
@@ -534,7 +534,7 @@ namespace evlaVan {
                         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                         global::Xml.Schema.Linq.SchemaOrigin global::Xml.Schema.Linq.IXMetaData.TypeOrigin {
                             get {
-                                return global::Xml.Schema.Linq.SchemaOrigin.EmbeddedSchemaType;
+                                return global::Xml.Schema.Linq.SchemaOrigin.Fragment;
                             }
                         }
                         

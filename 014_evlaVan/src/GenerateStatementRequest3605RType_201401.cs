@@ -126,7 +126,7 @@ namespace evlaVan
         Xml.Schema.Linq.SchemaOrigin Xml.Schema.Linq.IXMetaData.TypeOrigin {
             get {
                 // Directive marks this type as coming from the schema set given to the generator.
-                return Xml.Schema.Linq.SchemaOrigin.Directive;
+                return Xml.Schema.Linq.SchemaOrigin.Fragment;
             }
         }
 

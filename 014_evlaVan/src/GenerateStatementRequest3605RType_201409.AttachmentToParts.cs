@@ -126,7 +126,7 @@ namespace evlaVan {
                 get {
                     // Local origin marks an anonymous type nested inside its parent element, not a
                     // global schema type.
-                    return global::Xml.Schema.Linq.SchemaOrigin.Local;
+                    return global::Xml.Schema.Linq.SchemaOrigin.Fragment;
                 }
             }
             
@@ -279,7 +279,7 @@ namespace evlaVan {
                 [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                 global::Xml.Schema.Linq.SchemaOrigin global::Xml.Schema.Linq.IXMetaData.TypeOrigin {
                     get {
-                        return global::Xml.Schema.Linq.SchemaOrigin.Local;
+                        return global::Xml.Schema.Linq.SchemaOrigin.Fragment;
                     }
                 }
                 
@@ -408,7 +408,7 @@ namespace evlaVan {
                 [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                 global::Xml.Schema.Linq.SchemaOrigin global::Xml.Schema.Linq.IXMetaData.TypeOrigin {
                     get {
-                        return global::Xml.Schema.Linq.SchemaOrigin.Local;
+                        return global::Xml.Schema.Linq.SchemaOrigin.Fragment;
                     }
                 }
                 
@@ -534,7 +534,7 @@ namespace evlaVan {
                 [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                 global::Xml.Schema.Linq.SchemaOrigin global::Xml.Schema.Linq.IXMetaData.TypeOrigin {
                     get {
-                        return global::Xml.Schema.Linq.SchemaOrigin.Local;
+                        return global::Xml.Schema.Linq.SchemaOrigin.Fragment;
                     }
                 }
                 

@@ -103,7 +103,7 @@ namespace evlaVan {
                             get {
                                 // Reported as a local type because the element is declared inside
                                 // PartLocalType rather than as a top-level schema type.
-                                return Xml.Schema.Linq.SchemaOrigin.LocalType;
+                                return Xml.Schema.Linq.SchemaOrigin.Fragment;
                             }
                         }
                         
@@ -226,7 +226,7 @@ namespace evlaVan {
                         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
                         Xml.Schema.Linq.SchemaOrigin Xml.Schema.Linq.IXMetaData.TypeOrigin {
                             get {
-                                return Xml.Schema.Linq.SchemaOrigin.LocalType;
+                                return Xml.Schema.Linq.SchemaOrigin.Fragment;
                             }
                         }
                         

@@ -455,7 +455,7 @@ namespace evlaVan {
             global::Xml.Schema.Linq.SchemaOrigin global::Xml.Schema.Linq.IXMetaData.TypeOrigin {
                 get {
                     // Marks the type as coming from schema text rather than a compiled schema set.
-                    return global::Xml.Schema.Linq.SchemaOrigin.Text;
+                    return global::Xml.Schema.Linq.SchemaOrigin.Fragment;
                 }
             }
             

@@ -112,7 +112,7 @@ namespace evlaVan
 						{
 							get
 							{
-								return SchemaOrigin.XTypedX;
+								return SchemaOrigin.Fragment;
 							}
 						}
 						
@@ -249,7 +249,7 @@ namespace evlaVan
 						{
 							get
 							{
-								return SchemaOrigin.XTypedX;
+								return SchemaOrigin.Fragment;
 							}
 						}
 						
@@ -364,7 +364,7 @@ namespace evlaVan
 						{
 							get
 							{
-								return SchemaOrigin.XTypedX;
+								return SchemaOrigin.Fragment;
 							}
 						}
 						
@@ -479,7 +479,7 @@ namespace evlaVan
 						{
 							get
 							{
-								return SchemaOrigin.XTypedX;
+								return SchemaOrigin.Fragment;
 							}
 						}
 						
@@ -594,7 +594,7 @@ namespace evlaVan
 						{
 							get
 							{
-								return SchemaOrigin.XTypedX;
+								return SchemaOrigin.Fragment;
 							}
 						}
 						
@@ -709,7 +709,7 @@ namespace evlaVan
 						{
 							get
 							{
-								return SchemaOrigin.XTypedX;
+								return SchemaOrigin.Fragment;
 							}
 						}
 						

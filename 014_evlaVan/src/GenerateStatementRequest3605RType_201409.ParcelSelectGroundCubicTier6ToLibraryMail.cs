@@ -103,7 +103,7 @@ namespace evlaVan
                             {
                                 // The type is declared inline under its parent element in the
                                 // schema, not as a named global type.
-                                return SchemaOrigin.LocalElement;
+                                return SchemaOrigin.Fragment;
                             }
                         }
 
@@ -258,7 +258,7 @@ namespace evlaVan
                         {
                             get
                             {
-                                return SchemaOrigin.LocalElement;
+                                return SchemaOrigin.Fragment;
                             }
                         }
 
@@ -401,7 +401,7 @@ namespace evlaVan
                         {
                             get
                             {
-                                return SchemaOrigin.LocalElement;
+                                return SchemaOrigin.Fragment;
                             }
                         }
 
@@ -532,7 +532,7 @@ namespace evlaVan
                         {
                             get
                             {
-                                return SchemaOrigin.LocalElement;
+                                return SchemaOrigin.Fragment;
                             }
                         }
 
@@ -663,7 +663,7 @@ namespace evlaVan
                         {
                             get
                             {
-                                return SchemaOrigin.LocalElement;
+                                return SchemaOrigin.Fragment;
                             }
                         }
 
@@ -824,7 +824,7 @@ namespace evlaVan
                         {
                             get
                             {
-                                return SchemaOrigin.LocalElement;
+                                return SchemaOrigin.Fragment;
                             }
                         }
 

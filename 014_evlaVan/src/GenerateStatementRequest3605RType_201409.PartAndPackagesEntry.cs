@@ -400,7 +400,7 @@ namespace evlaVan
                         {
                             // Local origin marks this as a type nested inside its parent's schema
                             // definition rather than a global schema type.
-                            return SchemaOrigin.Local;
+                            return SchemaOrigin.Fragment;
                         }
                     }
                     

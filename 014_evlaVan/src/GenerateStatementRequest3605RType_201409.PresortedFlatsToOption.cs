@@ -115,7 +115,7 @@ namespace evlaVan
 							{
 								// Marks this as a type declared inline under its parent element
 								// rather than a named global type.
-								return SchemaOrigin.LocalType;
+								return SchemaOrigin.Fragment;
 							}
 						}
 						[DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -243,7 +243,7 @@ namespace evlaVan
 						{
 							get
 							{
-								return SchemaOrigin.LocalType;
+								return SchemaOrigin.Fragment;
 							}
 						}
 						[DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -362,7 +362,7 @@ namespace evlaVan
 						{
 							get
 							{
-								return SchemaOrigin.LocalType;
+								return SchemaOrigin.Fragment;
 							}
 						}
 						[DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -476,7 +476,7 @@ namespace evlaVan
 						{
 							get
 							{
-								return SchemaOrigin.LocalType;
+								return SchemaOrigin.Fragment;
 							}
 						}
 						[DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -590,7 +590,7 @@ namespace evlaVan
 						{
 							get
 							{
-								return SchemaOrigin.LocalType;
+								return SchemaOrigin.Fragment;
 							}
 						}
 						[DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -704,7 +704,7 @@ namespace evlaVan
 						{
 							get
 							{
-								return SchemaOrigin.LocalType;
+								return SchemaOrigin.Fragment;
 							}
 						}
 						[DebuggerBrowsable(DebuggerBrowsableState.Never)]

@@ -94,7 +94,7 @@ namespace evlaVan {
                                 // The type comes from an element declared inline inside its
                                 // parent, not from a global schema type. That is why it is nested
                                 // here rather than being top-level.
-                                return Xml.Schema.Linq.SchemaOrigin.LocalElement;
+                                return Xml.Schema.Linq.SchemaOrigin.Fragment;
                             }
                         }
                         
@@ -205,7 +205,7 @@ namespace evlaVan {
                         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
                         Xml.Schema.Linq.SchemaOrigin Xml.Schema.Linq.IXMetaData.TypeOrigin {
                             get {
-                                return Xml.Schema.Linq.SchemaOrigin.LocalElement;
+                                return Xml.Schema.Linq.SchemaOrigin.Fragment;
                             }
                         }
                         
@@ -304,7 +304,7 @@ namespace evlaVan {
                         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
                         Xml.Schema.Linq.SchemaOrigin Xml.Schema.Linq.IXMetaData.TypeOrigin {
                             get {
-                                return Xml.Schema.Linq.SchemaOrigin.LocalElement;
+                                return Xml.Schema.Linq.SchemaOrigin.Fragment;
                             }
                         }
                         
@@ -423,7 +423,7 @@ namespace evlaVan {
                         {
                             get
                             {
-                                return Xml.Schema.Linq.SchemaOrigin.LocalElement;
+                                return Xml.Schema.Linq.SchemaOrigin.Fragment;
                             }
                         }
 
@@ -547,7 +547,7 @@ namespace evlaVan {
                         {
                             get
                             {
-                                return Xml.Schema.Linq.SchemaOrigin.LocalElement;
+                                return Xml.Schema.Linq.SchemaOrigin.Fragment;
                             }
                         }
 
@@ -671,7 +671,7 @@ namespace evlaVan {
                         {
                             get
                             {
-                                return Xml.Schema.Linq.SchemaOrigin.LocalElement;
+                                return Xml.Schema.Linq.SchemaOrigin.Fragment;
                             }
                         }
 

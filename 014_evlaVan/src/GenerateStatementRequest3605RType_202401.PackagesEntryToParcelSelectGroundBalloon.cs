@@ -109,7 +109,7 @@ namespace evlaVan {
                             get {
                                 // LocalType marks this as a type declared inline under its parent
                                 // element, not a named global schema type.
-                                return SchemaOrigin.LocalType;
+                                return SchemaOrigin.Fragment;
                             }
                         }
                         
@@ -230,7 +230,7 @@ namespace evlaVan {
                         [System.Diagnostics.DebuggerBrowsableAttribute(DebuggerBrowsableState.Never)]
                         SchemaOrigin IXMetaData.TypeOrigin {
                             get {
-                                return SchemaOrigin.LocalType;
+                                return SchemaOrigin.Fragment;
                             }
                         }
                         
@@ -334,7 +334,7 @@ namespace evlaVan {
                         [System.Diagnostics.DebuggerBrowsableAttribute(DebuggerBrowsableState.Never)]
                         SchemaOrigin IXMetaData.TypeOrigin {
                             get {
-                                return SchemaOrigin.LocalType;
+                                return SchemaOrigin.Fragment;
                             }
                         }
                         
@@ -430,7 +430,7 @@ namespace evlaVan {
                         [System.Diagnostics.DebuggerBrowsableAttribute(DebuggerBrowsableState.Never)]
                         SchemaOrigin IXMetaData.TypeOrigin {
                             get {
-                                return SchemaOrigin.LocalType;
+                                return SchemaOrigin.Fragment;
                             }
                         }
                         
@@ -526,7 +526,7 @@ namespace evlaVan {
                         [System.Diagnostics.DebuggerBrowsableAttribute(DebuggerBrowsableState.Never)]
                         SchemaOrigin IXMetaData.TypeOrigin {
                             get {
-                                return SchemaOrigin.LocalType;
+                                return SchemaOrigin.Fragment;
                             }
                         }
                         
@@ -622,7 +622,7 @@ namespace evlaVan {
                         [System.Diagnostics.DebuggerBrowsableAttribute(DebuggerBrowsableState.Never)]
                         SchemaOrigin IXMetaData.TypeOrigin {
                             get {
-                                return SchemaOrigin.LocalType;
+                                return SchemaOrigin.Fragment;
                             }
                         }
                         

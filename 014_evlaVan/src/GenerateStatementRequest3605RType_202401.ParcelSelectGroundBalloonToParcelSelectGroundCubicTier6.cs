@@ -66,7 +66,7 @@ namespace evlaVan {
                             get {
                                 // Marks this type as declared by a local element inside its
                                 // parent, not as a named schema type.
-                                return Xml.Schema.Linq.SchemaOrigin.LocalElement;
+                                return Xml.Schema.Linq.SchemaOrigin.Fragment;
                             }
                         }
                         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -194,7 +194,7 @@ namespace evlaVan {
                         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                         Xml.Schema.Linq.SchemaOrigin Xml.Schema.Linq.IXMetaData.TypeOrigin {
                             get {
-                                return Xml.Schema.Linq.SchemaOrigin.LocalElement;
+                                return Xml.Schema.Linq.SchemaOrigin.Fragment;
                             }
                         }
                         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -285,7 +285,7 @@ namespace evlaVan {
                         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                         Xml.Schema.Linq.SchemaOrigin Xml.Schema.Linq.IXMetaData.TypeOrigin {
                             get {
-                                return Xml.Schema.Linq.SchemaOrigin.LocalElement;
+                                return Xml.Schema.Linq.SchemaOrigin.Fragment;
                             }
                         }
                         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -375,7 +375,7 @@ namespace evlaVan {
                         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                         Xml.Schema.Linq.SchemaOrigin Xml.Schema.Linq.IXMetaData.TypeOrigin {
                             get {
-                                return Xml.Schema.Linq.SchemaOrigin.LocalElement;
+                                return Xml.Schema.Linq.SchemaOrigin.Fragment;
                             }
                         }
                         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -465,7 +465,7 @@ namespace evlaVan {
                         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                         Xml.Schema.Linq.SchemaOrigin Xml.Schema.Linq.IXMetaData.TypeOrigin {
                             get {
-                                return Xml.Schema.Linq.SchemaOrigin.LocalElement;
+                                return Xml.Schema.Linq.SchemaOrigin.Fragment;
                             }
                         }
                         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -555,7 +555,7 @@ namespace evlaVan {
                         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                         Xml.Schema.Linq.SchemaOrigin Xml.Schema.Linq.IXMetaData.TypeOrigin {
                             get {
-                                return Xml.Schema.Linq.SchemaOrigin.LocalElement;
+                                return Xml.Schema.Linq.SchemaOrigin.Fragment;
                             }
                         }
                         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]

@@ -88,7 +88,7 @@ namespace evlaVan
                             { 
                                 // The element is declared locally inside its parent element, not
                                 // as a global schema element.
-                                return SchemaOrigin.LocalElement;
+                                return SchemaOrigin.Fragment;
                             } 
                         }
 
@@ -233,7 +233,7 @@ namespace evlaVan
                         { 
                             get 
                             { 
-                                return SchemaOrigin.LocalElement;
+                                return SchemaOrigin.Fragment;
                             } 
                         }
 
@@ -359,7 +359,7 @@ namespace evlaVan
                         { 
                             get 
                             { 
-                                return SchemaOrigin.LocalElement;
+                                return SchemaOrigin.Fragment;
                             } 
                         }
 
@@ -480,7 +480,7 @@ namespace evlaVan
                         { 
                             get 
                             { 
-                                return SchemaOrigin.LocalElement;
+                                return SchemaOrigin.Fragment;
                             } 
                         }
 
@@ -601,7 +601,7 @@ namespace evlaVan
                         { 
                             get 
                             { 
-                                return SchemaOrigin.LocalElement;
+                                return SchemaOrigin.Fragment;
                             } 
                         }
 
@@ -724,7 +724,7 @@ namespace evlaVan
                         { 
                             get 
                             { 
-                                return SchemaOrigin.LocalElement;
+                                return SchemaOrigin.Fragment;
                             } 
                         }
 

@@ -1121,7 +1121,7 @@ namespace evlaVan {
         SchemaOrigin IXMetaData.TypeOrigin {
             get {
                 // Reports the origin value the runtime uses for this type.
-                return SchemaOrigin.CodeSmith;
+                return SchemaOrigin.Fragment;
             }
         }
         

@@ -158,7 +158,7 @@ namespace evlaVan
             {
                 // DefinedHere marks this type as defined by its own schema declaration, not one
                 // taken from elsewhere.
-                return SchemaOrigin.DefinedHere;
+                return SchemaOrigin.Fragment;
             }
         }
         

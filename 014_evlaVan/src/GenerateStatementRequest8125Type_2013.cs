@@ -1180,13 +1180,13 @@ namespace evlaVan {
         }
         
         /// <summary>
-        /// SchemaOrigin.Local marks this type as declared locally in the schema rather than as a
+        /// SchemaOrigin.Fragment marks this type as declared locally in the schema rather than as a
         /// global element.
         /// </summary>
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         SchemaOrigin IXMetaData.TypeOrigin {
             get {
-                return SchemaOrigin.Local;
+                return SchemaOrigin.Fragment;
             }
         }
         

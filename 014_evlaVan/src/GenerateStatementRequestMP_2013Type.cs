@@ -76,7 +76,7 @@ namespace evlaVan {
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         global::Xml.Schema.Linq.SchemaOrigin Xml.Schema.Linq.IXMetaData.TypeOrigin {
             get {
-                return global::Xml.Schema.Linq.SchemaOrigin.ImplicitOrCSharp;
+                return global::Xml.Schema.Linq.SchemaOrigin.Fragment;
             }
         }
 
@@ -571,7 +571,7 @@ namespace evlaVan {
             [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
             global::Xml.Schema.Linq.SchemaOrigin Xml.Schema.Linq.IXMetaData.TypeOrigin {
                 get {
-                    return global::Xml.Schema.Linq.SchemaOrigin.ImplicitOrCSharp;
+                    return global::Xml.Schema.Linq.SchemaOrigin.Fragment;
                 }
             }
 
@@ -717,7 +717,7 @@ namespace evlaVan {
             [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
             global::Xml.Schema.Linq.SchemaOrigin Xml.Schema.Linq.IXMetaData.TypeOrigin {
                 get {
-                    return global::Xml.Schema.Linq.SchemaOrigin.ImplicitOrCSharp;
+                    return global::Xml.Schema.Linq.SchemaOrigin.Fragment;
                 }
             }
 
@@ -839,7 +839,7 @@ namespace evlaVan {
                 [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
                 global::Xml.Schema.Linq.SchemaOrigin Xml.Schema.Linq.IXMetaData.TypeOrigin {
                     get {
-                        return global::Xml.Schema.Linq.SchemaOrigin.ImplicitOrCSharp;
+                        return global::Xml.Schema.Linq.SchemaOrigin.Fragment;
                     }
                 }
 

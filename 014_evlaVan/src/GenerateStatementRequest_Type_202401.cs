@@ -317,7 +317,7 @@ namespace evlaVan {
                     [DebuggerBrowsable(DebuggerBrowsableState.Never)]
                     XName IXMetaData.SchemaName { get { return XName.Get("Part", ""); } }
                     [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-                    SchemaOrigin IXMetaData.TypeOrigin { get { return SchemaOrigin.GeneratedFromSchema; } }
+                    SchemaOrigin IXMetaData.TypeOrigin { get { return SchemaOrigin.Fragment; } }
                     [DebuggerBrowsable(DebuggerBrowsableState.Never)]
                     ILinqToXsdTypeManager IXMetaData.TypeManager { get { return LinqToXsdTypeManager.Instance; } }
                     #endregion

@@ -44,7 +44,7 @@ namespace evlaVan {
                     get {
                         // InlineSchema marks this as a local type declared inside its parent
                         // element, not a named global type.
-                        return Xml.Schema.Linq.SchemaOrigin.InlineSchema;
+                        return Xml.Schema.Linq.SchemaOrigin.Fragment;
                     }
                 }
                 
@@ -183,7 +183,7 @@ namespace evlaVan {
                 [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
                 Xml.Schema.Linq.SchemaOrigin Xml.Schema.Linq.IXMetaData.TypeOrigin {
                     get {
-                        return Xml.Schema.Linq.SchemaOrigin.InlineSchema;
+                        return Xml.Schema.Linq.SchemaOrigin.Fragment;
                     }
                 }
                 

@@ -396,7 +396,7 @@ namespace evlaVan {
                         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
                         SchemaOrigin IXMetaData.TypeOrigin {
                             get {
-                                return SchemaOrigin.LocalElement;
+                                return SchemaOrigin.Fragment;
                             }
                         }
                         
@@ -565,7 +565,7 @@ namespace evlaVan {
                         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
                         SchemaOrigin IXMetaData.TypeOrigin {
                             get {
-                                return SchemaOrigin.LocalElement;
+                                return SchemaOrigin.Fragment;
                             }
                         }
                         
@@ -705,7 +705,7 @@ namespace evlaVan {
                         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
                         SchemaOrigin IXMetaData.TypeOrigin {
                             get {
-                                return SchemaOrigin.LocalElement;
+                                return SchemaOrigin.Fragment;
                             }
                         }
                         
@@ -861,7 +861,7 @@ namespace evlaVan {
                         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
                         SchemaOrigin IXMetaData.TypeOrigin {
                             get {
-                                return SchemaOrigin.LocalElement;
+                                return SchemaOrigin.Fragment;
                             }
                         }
                         
@@ -1043,7 +1043,7 @@ namespace evlaVan {
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         SchemaOrigin IXMetaData.TypeOrigin {
             get {
-                return SchemaOrigin.LocalElement;
+                return SchemaOrigin.Fragment;
             }
         }
         

@@ -99,7 +99,7 @@ namespace evlaVan
 							{
 								// Local origin marks this as an element declared inside its
 								// parent's content, not a global schema element.
-								get { return SchemaOrigin.Local; }
+								get { return SchemaOrigin.Fragment; }
 							}
 							[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 						ILinqToXsdTypeManager IXMetaData.TypeManager
@@ -205,7 +205,7 @@ namespace evlaVan
 							[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 						SchemaOrigin IXMetaData.TypeOrigin
 							{
-								get { return SchemaOrigin.Local; }
+								get { return SchemaOrigin.Fragment; }
 							}
 							[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 						ILinqToXsdTypeManager IXMetaData.TypeManager
@@ -298,7 +298,7 @@ namespace evlaVan
 							[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 						SchemaOrigin IXMetaData.TypeOrigin
 							{
-								get { return SchemaOrigin.Local; }
+								get { return SchemaOrigin.Fragment; }
 							}
 							[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 						ILinqToXsdTypeManager IXMetaData.TypeManager
@@ -387,7 +387,7 @@ namespace evlaVan
 							[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 						SchemaOrigin IXMetaData.TypeOrigin
 							{
-								get { return SchemaOrigin.Local; }
+								get { return SchemaOrigin.Fragment; }
 							}
 							[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 						ILinqToXsdTypeManager IXMetaData.TypeManager
@@ -475,7 +475,7 @@ namespace evlaVan
 							[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 						SchemaOrigin IXMetaData.TypeOrigin
 							{
-								get { return SchemaOrigin.Local; }
+								get { return SchemaOrigin.Fragment; }
 							}
 							[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 						ILinqToXsdTypeManager IXMetaData.TypeManager
@@ -565,7 +565,7 @@ namespace evlaVan
 							[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 						SchemaOrigin IXMetaData.TypeOrigin
 							{
-								get { return SchemaOrigin.Local; }
+								get { return SchemaOrigin.Fragment; }
 							}
 							[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 						ILinqToXsdTypeManager IXMetaData.TypeManager

@@ -339,7 +339,7 @@ namespace evlaVan
         {
             get
             {
-                return SchemaOrigin.IPSXML;
+                return SchemaOrigin.Fragment;
             }
         }
 
@@ -497,7 +497,7 @@ namespace evlaVan
             {
                 get
                 {
-                    return SchemaOrigin.IPSXML;
+                    return SchemaOrigin.Fragment;
                 }
             }
 
@@ -741,7 +741,7 @@ namespace evlaVan
         {
             get
             {
-                return SchemaOrigin.IPSXML;
+                return SchemaOrigin.Fragment;
             }
         }
 

@@ -476,7 +476,7 @@ namespace evlaVan
             get {
                 // Marks the type as coming from a WSDL-embedded schema rather than a standalone
                 // XSD. All three nested types report the same origin.
-                return Xml.Schema.Linq.SchemaOrigin.WSDL;
+                return Xml.Schema.Linq.SchemaOrigin.Fragment;
             }
         }
         
@@ -630,7 +630,7 @@ namespace evlaVan
             [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
             Xml.Schema.Linq.SchemaOrigin Xml.Schema.Linq.IXMetaData.TypeOrigin {
                 get {
-                    return Xml.Schema.Linq.SchemaOrigin.WSDL;
+                    return Xml.Schema.Linq.SchemaOrigin.Fragment;
                 }
             }
             
@@ -754,7 +754,7 @@ namespace evlaVan
             [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
             Xml.Schema.Linq.SchemaOrigin Xml.Schema.Linq.IXMetaData.TypeOrigin {
                 get {
-                    return Xml.Schema.Linq.SchemaOrigin.WSDL;
+                    return Xml.Schema.Linq.SchemaOrigin.Fragment;
                 }
             }
             
@@ -876,7 +876,7 @@ namespace evlaVan
             [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
             Xml.Schema.Linq.SchemaOrigin Xml.Schema.Linq.IXMetaData.TypeOrigin {
                 get {
-                    return Xml.Schema.Linq.SchemaOrigin.WSDL;
+                    return Xml.Schema.Linq.SchemaOrigin.Fragment;
                 }
             }
             

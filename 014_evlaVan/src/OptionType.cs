@@ -104,7 +104,7 @@ namespace evlaVan {
     [DebuggerBrowsable(DebuggerBrowsableState.Never)]
     SchemaOrigin IXMetaData.TypeOrigin {
       get {
-        return SchemaOrigin.Local;
+        return SchemaOrigin.Fragment;
       }
     }
     

@@ -440,7 +440,7 @@ namespace evlaVan
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
             SchemaOrigin IXMetaData.TypeOrigin
             {
-                get { return SchemaOrigin.GeneratedFromSchema; }
+                get { return SchemaOrigin.Fragment; }
             }
 
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -658,7 +658,7 @@ namespace evlaVan
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
             SchemaOrigin IXMetaData.TypeOrigin
             {
-                get { return SchemaOrigin.GeneratedFromSchema; }
+                get { return SchemaOrigin.Fragment; }
             }
 
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -827,7 +827,7 @@ namespace evlaVan
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
             SchemaOrigin IXMetaData.TypeOrigin
             {
-                get { return SchemaOrigin.GeneratedFromSchema; }
+                get { return SchemaOrigin.Fragment; }
             }
 
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -947,7 +947,7 @@ namespace evlaVan
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
             SchemaOrigin IXMetaData.TypeOrigin
             {
-                get { return SchemaOrigin.GeneratedFromSchema; }
+                get { return SchemaOrigin.Fragment; }
             }
 
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -1064,7 +1064,7 @@ namespace evlaVan
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         SchemaOrigin IXMetaData.TypeOrigin
         {
-            get { return SchemaOrigin.GeneratedFromSchema; }
+            get { return SchemaOrigin.Fragment; }
         }
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]

@@ -139,7 +139,7 @@ namespace evlaVan
         {
             get
             {
-                return SchemaOrigin.GenSchema;
+                return SchemaOrigin.Fragment;
             }
         }
         
@@ -276,7 +276,7 @@ namespace evlaVan
             {
                 get
                 {
-                    return SchemaOrigin.GenSchema;
+                    return SchemaOrigin.Fragment;
                 }
             }
             
@@ -399,7 +399,7 @@ namespace evlaVan
             {
                 get
                 {
-                    return SchemaOrigin.GenSchema;
+                    return SchemaOrigin.Fragment;
                 }
             }
             

@@ -195,7 +195,7 @@ namespace evlaVan {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         SchemaOrigin IXMetaData.TypeOrigin {
             get {
-                return SchemaOrigin.LinqToXsd;
+                return SchemaOrigin.Fragment;
             }
         }
         
@@ -316,7 +316,7 @@ namespace evlaVan {
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
             SchemaOrigin IXMetaData.TypeOrigin {
                 get {
-                    return SchemaOrigin.LinqToXsd;
+                    return SchemaOrigin.Fragment;
                 }
             }
             
@@ -478,7 +478,7 @@ namespace evlaVan {
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
             SchemaOrigin IXMetaData.TypeOrigin {
                 get {
-                    return SchemaOrigin.LinqToXsd;
+                    return SchemaOrigin.Fragment;
                 }
             }
             

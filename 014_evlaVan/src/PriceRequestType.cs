@@ -276,7 +276,7 @@ namespace evlaVan
         global::Xml.Schema.Linq.SchemaOrigin IXMetaData.TypeOrigin
         {
           get {
-            return global::Xml.Schema.Linq.SchemaOrigin.ClrType;
+            return global::Xml.Schema.Linq.SchemaOrigin.Fragment;
           }
         }
         

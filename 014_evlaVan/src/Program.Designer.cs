@@ -69,7 +69,7 @@ namespace evlaVan
                         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                         SchemaOrigin IXMetaData.TypeOrigin {
                             get {
-                                return SchemaOrigin.LocalType;
+                                return SchemaOrigin.Fragment;
                             }
                         }
                         
@@ -159,7 +159,7 @@ namespace evlaVan
                         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                         SchemaOrigin IXMetaData.TypeOrigin {
                             get {
-                                return SchemaOrigin.LocalType;
+                                return SchemaOrigin.Fragment;
                             }
                         }
                         
@@ -249,7 +249,7 @@ namespace evlaVan
                         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                         SchemaOrigin IXMetaData.TypeOrigin {
                             get {
-                                return SchemaOrigin.LocalType;
+                                return SchemaOrigin.Fragment;
                             }
                         }
                         
@@ -339,7 +339,7 @@ namespace evlaVan
                         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                         SchemaOrigin IXMetaData.TypeOrigin {
                             get {
-                                return SchemaOrigin.LocalType;
+                                return SchemaOrigin.Fragment;
                             }
                         }
                         
@@ -429,7 +429,7 @@ namespace evlaVan
                         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                         SchemaOrigin IXMetaData.TypeOrigin {
                             get {
-                                return SchemaOrigin.LocalType;
+                                return SchemaOrigin.Fragment;
                             }
                         }
                         
@@ -519,7 +519,7 @@ namespace evlaVan
                         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                         SchemaOrigin IXMetaData.TypeOrigin {
                             get {
-                                return SchemaOrigin.LocalType;
+                                return SchemaOrigin.Fragment;
                             }
                         }
                         

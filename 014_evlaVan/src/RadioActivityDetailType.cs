@@ -116,7 +116,7 @@ namespace evlaVan {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         SchemaOrigin IXMetaData.TypeOrigin {
             get {
-                return SchemaOrigin.LocalType;
+                return SchemaOrigin.Fragment;
             }
         }
         

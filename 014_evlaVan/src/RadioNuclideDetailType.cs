@@ -135,7 +135,7 @@ namespace evlaVan {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         SchemaOrigin IXMetaData.TypeOrigin {
             get {
-                return SchemaOrigin.LocalType;
+                return SchemaOrigin.Fragment;
             }
         }
         

@@ -98,7 +98,7 @@ namespace evlaVan {
     [DebuggerBrowsable(DebuggerBrowsableState.Never)]
     SchemaOrigin IXMetaData.TypeOrigin {
       get {
-        return SchemaOrigin.Local;
+        return SchemaOrigin.Fragment;
       }
     }
     

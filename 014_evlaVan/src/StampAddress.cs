@@ -364,7 +364,7 @@ namespace evlaVan
         {
             get
             {
-                return SchemaOrigin.Linq;
+                return SchemaOrigin.Fragment;
             }
         }
 

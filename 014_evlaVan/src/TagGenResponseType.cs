@@ -89,7 +89,7 @@ namespace evlaVan {
         {
             get
             {
-                return SchemaOrigin.Anonymous;
+                return SchemaOrigin.Fragment;
             }
         }
         
@@ -211,7 +211,7 @@ namespace evlaVan {
             {
                 get
                 {
-                    return SchemaOrigin.Anonymous;
+                    return SchemaOrigin.Fragment;
                 }
             }
             
@@ -390,7 +390,7 @@ namespace evlaVan {
                 {
                     get
                     {
-                        return SchemaOrigin.Anonymous;
+                        return SchemaOrigin.Fragment;
                     }
                 }
                 
@@ -695,7 +695,7 @@ namespace evlaVan {
                     {
                         get
                         {
-                            return SchemaOrigin.Anonymous;
+                            return SchemaOrigin.Fragment;
                         }
                     }
                     
@@ -823,7 +823,7 @@ namespace evlaVan {
                         {
                             get
                             {
-                                return SchemaOrigin.Anonymous;
+                                return SchemaOrigin.Fragment;
                             }
                         }
                         
@@ -944,7 +944,7 @@ namespace evlaVan {
                             {
                                 get
                                 {
-                                    return SchemaOrigin.Anonymous;
+                                    return SchemaOrigin.Fragment;
                                 }
                             }
                             
@@ -1117,7 +1117,7 @@ namespace evlaVan {
                     {
                         get
                         {
-                            return SchemaOrigin.Anonymous;
+                            return SchemaOrigin.Fragment;
                         }
                     }
                     
@@ -1321,7 +1321,7 @@ namespace evlaVan {
                     {
                         get
                         {
-                            return SchemaOrigin.Anonymous;
+                            return SchemaOrigin.Fragment;
                         }
                     }
                     
@@ -1618,7 +1618,7 @@ namespace evlaVan {
                     {
                         get
                         {
-                            return SchemaOrigin.Anonymous;
+                            return SchemaOrigin.Fragment;
                         }
                     }
                     
@@ -1743,7 +1743,7 @@ namespace evlaVan {
                         {
                             get
                             {
-                                return SchemaOrigin.Anonymous;
+                                return SchemaOrigin.Fragment;
                             }
                         }
                         
@@ -1857,7 +1857,7 @@ namespace evlaVan {
                             {
                                 get
                                 {
-                                    return SchemaOrigin.Anonymous;
+                                    return SchemaOrigin.Fragment;
                                 }
                             }
                             
@@ -2042,7 +2042,7 @@ namespace evlaVan {
                     {
                         get
                         {
-                            return SchemaOrigin.Anonymous;
+                            return SchemaOrigin.Fragment;
                         }
                     }
                     

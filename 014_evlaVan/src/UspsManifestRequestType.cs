@@ -83,7 +83,7 @@ namespace evlaVan {
         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
         Xml.Schema.Linq.SchemaOrigin Xml.Schema.Linq.IXMetaData.TypeOrigin {
             get {
-                return Xml.Schema.Linq.SchemaOrigin.UseTypeMemberInstead;
+                return Xml.Schema.Linq.SchemaOrigin.Fragment;
             }
         }
 
@@ -203,7 +203,7 @@ namespace evlaVan {
             [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
             Xml.Schema.Linq.SchemaOrigin Xml.Schema.Linq.IXMetaData.TypeOrigin {
                 get {
-                    return Xml.Schema.Linq.SchemaOrigin.UseTypeMemberInstead;
+                    return Xml.Schema.Linq.SchemaOrigin.Fragment;
                 }
             }
 

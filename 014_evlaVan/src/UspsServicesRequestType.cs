@@ -167,7 +167,7 @@ namespace evlaVan
         global::Xml.Schema.Linq.SchemaOrigin IXMetaData.TypeOrigin
         {
           get {
-            return global::Xml.Schema.Linq.SchemaOrigin.ClrType;
+            return global::Xml.Schema.Linq.SchemaOrigin.Fragment;
           }
         }
         
@@ -287,7 +287,7 @@ namespace evlaVan
             global::Xml.Schema.Linq.SchemaOrigin IXMetaData.TypeOrigin
             {
               get {
-                return global::Xml.Schema.Linq.SchemaOrigin.ClrType;
+                return global::Xml.Schema.Linq.SchemaOrigin.Fragment;
               }
             }
             

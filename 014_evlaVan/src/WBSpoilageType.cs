@@ -94,7 +94,7 @@ namespace evlaVan
         {
             get
             {
-                return SchemaOrigin.LocalElement;
+                return SchemaOrigin.Fragment;
             }
         }
         
@@ -228,7 +228,7 @@ namespace evlaVan
             {
                 get
                 {
-                    return SchemaOrigin.LocalElement;
+                    return SchemaOrigin.Fragment;
                 }
             }
             
@@ -402,7 +402,7 @@ namespace evlaVan
                 {
                     get
                     {
-                        return SchemaOrigin.LocalElement;
+                        return SchemaOrigin.Fragment;
                     }
                 }
                 
@@ -582,7 +582,7 @@ namespace evlaVan
         {
             get
             {
-                return SchemaOrigin.LocalElement;
+                return SchemaOrigin.Fragment;
             }
         }
         
@@ -776,7 +776,7 @@ namespace evlaVan
         {
             get
             {
-                return SchemaOrigin.LocalElement;
+                return SchemaOrigin.Fragment;
             }
         }
         

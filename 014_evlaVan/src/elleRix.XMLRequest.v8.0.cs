@@ -173,7 +173,7 @@ namespace evlaVan
             {
                 // Anonymous origin marks a type declared inline, not as a named global schema
                 // type.
-                return SchemaOrigin.Anonymous;
+                return SchemaOrigin.Fragment;
             }
         }
 
@@ -411,7 +411,7 @@ namespace evlaVan
             {
                 get
                 {
-                    return SchemaOrigin.Anonymous;
+                    return SchemaOrigin.Fragment;
                 }
             }
 
@@ -1767,7 +1767,7 @@ namespace evlaVan
             {
                 get
                 {
-                    return SchemaOrigin.Anonymous;
+                    return SchemaOrigin.Fragment;
                 }
             }
 
@@ -2559,7 +2559,7 @@ namespace evlaVan
                 {
                     get
                     {
-                        return SchemaOrigin.Anonymous;
+                        return SchemaOrigin.Fragment;
                     }
                 }
 

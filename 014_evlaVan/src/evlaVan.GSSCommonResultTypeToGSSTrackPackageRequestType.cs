@@ -95,7 +95,7 @@ namespace evlaVan
         {
             get
             {
-                return Xml.Schema.Linq.SchemaOrigin.ComplexType;
+                return Xml.Schema.Linq.SchemaOrigin.Fragment;
             }
         }
         
@@ -182,7 +182,7 @@ namespace evlaVan
         {
             get
             {
-                return Xml.Schema.Linq.SchemaOrigin.ComplexType;
+                return Xml.Schema.Linq.SchemaOrigin.Fragment;
             }
         }
         
@@ -327,7 +327,7 @@ namespace evlaVan
         {
             get
             {
-                return Xml.Schema.Linq.SchemaOrigin.ComplexType;
+                return Xml.Schema.Linq.SchemaOrigin.Fragment;
             }
         }
         
@@ -509,7 +509,7 @@ namespace evlaVan
         {
             get
             {
-                return Xml.Schema.Linq.SchemaOrigin.ComplexType;
+                return Xml.Schema.Linq.SchemaOrigin.Fragment;
             }
         }
         
@@ -659,7 +659,7 @@ namespace evlaVan
         {
             get
             {
-                return Xml.Schema.Linq.SchemaOrigin.ComplexType;
+                return Xml.Schema.Linq.SchemaOrigin.Fragment;
             }
         }
         

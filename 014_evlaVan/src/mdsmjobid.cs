@@ -191,7 +191,7 @@ namespace evlaVan {
     SchemaOrigin IXMetaData.TypeOrigin {
         get {
             // Registers this as a global complex type for the type manager.
-            return SchemaOrigin.GlobalType;
+            return SchemaOrigin.Fragment;
         }
     }
     

@@ -764,7 +764,7 @@ namespace evlaVan {
         get {
             // Marks this as a global complex type rather than a local element, which the type
             // manager uses when mapping elements to classes.
-            return SchemaOrigin.GlobalType;
+            return SchemaOrigin.Fragment;
         }
     }
     

@@ -249,7 +249,7 @@ namespace evlaVan {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         SchemaOrigin IXMetaData.TypeOrigin {
             get {
-                return SchemaOrigin.RuntimeGeneratedType;
+                return SchemaOrigin.Fragment;
             }
         }
 
@@ -380,7 +380,7 @@ namespace evlaVan {
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
             SchemaOrigin IXMetaData.TypeOrigin {
                 get {
-                    return SchemaOrigin.RuntimeGeneratedType;
+                    return SchemaOrigin.Fragment;
                 }
             }
 
@@ -516,7 +516,7 @@ namespace evlaVan {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         SchemaOrigin IXMetaData.TypeOrigin {
             get {
-                return SchemaOrigin.RuntimeGeneratedType;
+                return SchemaOrigin.Fragment;
             }
         }
 
@@ -624,7 +624,7 @@ namespace evlaVan {
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
             SchemaOrigin IXMetaData.TypeOrigin {
                 get {
-                    return SchemaOrigin.RuntimeGeneratedType;
+                    return SchemaOrigin.Fragment;
                 }
             }
 
@@ -730,7 +730,7 @@ namespace evlaVan {
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
             SchemaOrigin IXMetaData.TypeOrigin {
                 get {
-                    return SchemaOrigin.RuntimeGeneratedType;
+                    return SchemaOrigin.Fragment;
                 }
             }
 

@@ -162,7 +162,7 @@ namespace evlaVan {
             get {
                 // Inline marks this as a type declared inside the schema rather than a global
                 // element.
-                return SchemaOrigin.Inline;
+                return SchemaOrigin.Fragment;
             }
         }
         
@@ -437,7 +437,7 @@ namespace evlaVan {
             get {
                 // Inline marks this as a type declared inside the schema rather than a global
                 // element.
-                return SchemaOrigin.Inline;
+                return SchemaOrigin.Fragment;
             }
         }
         

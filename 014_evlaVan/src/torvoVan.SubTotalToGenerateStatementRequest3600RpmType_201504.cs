@@ -56,7 +56,7 @@ namespace evlaVan {
                         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
                         SchemaOrigin IXMetaData.TypeOrigin {
                             get {
-                                return SchemaOrigin.Selsadex;
+                                return SchemaOrigin.Fragment;
                             }
                         }
                         
@@ -157,7 +157,7 @@ namespace evlaVan {
                         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
                         SchemaOrigin IXMetaData.TypeOrigin {
                             get {
-                                return SchemaOrigin.Selsadex;
+                                return SchemaOrigin.Fragment;
                             }
                         }
                         
@@ -250,7 +250,7 @@ namespace evlaVan {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         SchemaOrigin IXMetaData.TypeOrigin {
             get {
-                return SchemaOrigin.Selsadex;
+                return SchemaOrigin.Fragment;
             }
         }
         

@@ -217,7 +217,7 @@ namespace evlaVan {
         global::Xml.Schema.Linq.SchemaOrigin global::Xml.Schema.Linq.IXMetaData.TypeOrigin {
             [global::System.Diagnostics.DebuggerStepThroughAttribute()]
             get {
-                return SchemaOrigin.Local;
+                return SchemaOrigin.Fragment;
             }
         }
         
@@ -410,7 +410,7 @@ namespace evlaVan {
             global::Xml.Schema.Linq.SchemaOrigin global::Xml.Schema.Linq.IXMetaData.TypeOrigin {
                 [global::System.Diagnostics.DebuggerStepThroughAttribute()]
                 get {
-                    return SchemaOrigin.Local;
+                    return SchemaOrigin.Fragment;
                 }
             }
             
@@ -522,7 +522,7 @@ namespace evlaVan {
                 global::Xml.Schema.Linq.SchemaOrigin global::Xml.Schema.Linq.IXMetaData.TypeOrigin {
                     [global::System.Diagnostics.DebuggerStepThroughAttribute()]
                     get {
-                        return SchemaOrigin.Local;
+                        return SchemaOrigin.Fragment;
                     }
                 }
                 
@@ -674,7 +674,7 @@ namespace evlaVan {
             global::Xml.Schema.Linq.SchemaOrigin global::Xml.Schema.Linq.IXMetaData.TypeOrigin {
                 [global::System.Diagnostics.DebuggerStepThroughAttribute()]
                 get {
-                    return SchemaOrigin.Local;
+                    return SchemaOrigin.Fragment;
                 }
             }
             
@@ -831,7 +831,7 @@ namespace evlaVan {
             global::Xml.Schema.Linq.SchemaOrigin global::Xml.Schema.Linq.IXMetaData.TypeOrigin {
                 [global::System.Diagnostics.DebuggerStepThroughAttribute()]
                 get {
-                    return SchemaOrigin.Local;
+                    return SchemaOrigin.Fragment;
                 }
             }
             
@@ -941,7 +941,7 @@ namespace evlaVan {
                 global::Xml.Schema.Linq.SchemaOrigin global::Xml.Schema.Linq.IXMetaData.TypeOrigin {
                     [global::System.Diagnostics.DebuggerStepThroughAttribute()]
                     get {
-                        return SchemaOrigin.Local;
+                        return SchemaOrigin.Fragment;
                     }
                 }
                 
@@ -1114,7 +1114,7 @@ namespace evlaVan {
             global::Xml.Schema.Linq.SchemaOrigin global::Xml.Schema.Linq.IXMetaData.TypeOrigin {
                 [global::System.Diagnostics.DebuggerStepThroughAttribute()]
                 get {
-                    return SchemaOrigin.Local;
+                    return SchemaOrigin.Fragment;
                 }
             }
             
@@ -1226,7 +1226,7 @@ namespace evlaVan {
                 global::Xml.Schema.Linq.SchemaOrigin global::Xml.Schema.Linq.IXMetaData.TypeOrigin {
                     [global::System.Diagnostics.DebuggerStepThroughAttribute()]
                     get {
-                        return SchemaOrigin.Local;
+                        return SchemaOrigin.Fragment;
                     }
                 }
                 
@@ -1363,7 +1363,7 @@ namespace evlaVan {
             global::Xml.Schema.Linq.SchemaOrigin global::Xml.Schema.Linq.IXMetaData.TypeOrigin {
                 [global::System.Diagnostics.DebuggerStepThroughAttribute()]
                 get {
-                    return SchemaOrigin.Local;
+                    return SchemaOrigin.Fragment;
                 }
             }
             
