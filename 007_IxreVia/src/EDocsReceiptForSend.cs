@@ -104,8 +104,8 @@ namespace IxreVia
                     if (this.PSGenerated.ToUpper() == "T")
                     {
                         // A positive permit balance or any seamless indicator means postage was
-                        // added. The cast to decimal throws if PermitBal is null.
-                        if ((decimal)receipt.PermitBal > decimal.Zero || !string.IsNullOrEmpty(receipt.SeamlessIND))
+                        // added.
+                        if (receipt.PermitBal > decimal.Zero || !string.IsNullOrEmpty(receipt.SeamlessIND))
                         {
                             this.Status = ReceiptStatus.COMPLETED_AFTER_ADDING_ENOUGH_POSTAGE;
                         }
