@@ -43,7 +43,7 @@ namespace IxreVia
 		/// </summary>
 		public string ProcessSEGFile()
 		{
-			var eDocSendeerCRID = string.Empty;
+			var eDocSenderCRID = string.Empty;
 
 			try
 			{
@@ -55,7 +55,7 @@ namespace IxreVia
 						// Finds the column index by field name on every row; First throws if the
 						// table has no eDocSenderCRID field, and that exception ends up in the
 						// catch below.
-						eDocSendeerCRID = fieldMapping[context.Table.FieldMapping.Select((p, i) => new { Item = p, Index = i }).First(p => p.Item.Name == "eDocSenderCRID").Index].Trim();
+						eDocSenderCRID = fieldMapping[context.Table.FieldMapping.Select((p, i) => new { Item = p, Index = i }).First(p => p.Item.Name == "eDocSenderCRID").Index].Trim();
 					}
 				};
 
@@ -66,7 +66,7 @@ namespace IxreVia
 				logger.ErrorException(@"IMAP: MailDatParser process failed for file '" + FilePath + "'.", exc);
 			}
 
-			return eDocSendeerCRID;
+			return eDocSenderCRID;
 		}
 
 		private void LoadSEGDataAsync(IDataWriter dataWriter)
@@ -191,7 +191,7 @@ namespace IxreVia
 		/// </summary>
 		public string ProcessOuterFile(IMAPReport report)
 		{
-			var eDocSendeerCRID = string.Empty;
+			var eDocSenderCRID = string.Empty;
 
 			try
 			{
@@ -210,7 +210,7 @@ namespace IxreVia
 
 							break;
 						case "SEG":
-							eDocSendeerCRID = fieldMapping[context.Table.FieldMapping.Select((p, i) => new { Item = p, Index = i }).First(p => p.Item.Name == "eDocSenderCRID").Index].Trim();
+							eDocSenderCRID = fieldMapping[context.Table.FieldMapping.Select((p, i) => new { Item = p, Index = i }).First(p => p.Item.Name == "eDocSenderCRID").Index].Trim();
 							break;
 					}
 
@@ -223,7 +223,7 @@ namespace IxreVia
 				logger.ErrorException(@"IMAP: MailDatParser process failed for file '" + FilePath + "'.", exc);
 			}
 
-			return eDocSendeerCRID;
+			return eDocSenderCRID;
 		}
 
 		private void LoadOuterDataAsync(IDataWriter dataWriter)
