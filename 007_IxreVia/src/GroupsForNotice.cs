@@ -66,7 +66,7 @@ namespace IxreVia
         /// Returns null when nothing matches; otherwise the matched group with the lowest enum
         /// value wins, carrying the whole input line.
         /// </summary>
-        public NoticeResultedGroup GetMathingGroupByPriority(string inputLine)
+        public NoticeResultedGroup GetMatchingGroupByPriority(string inputLine)
         {
             NoticeResultedGroup group = null;
             var matches = RegexForCheck.Matches(inputLine);

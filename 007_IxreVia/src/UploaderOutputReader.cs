@@ -49,7 +49,7 @@ namespace IxreVia
                             string textLine;
                             while ((textLine = reader.ReadLine()) != null)
                             {
-                                var mathingGroup = NoticingGroups.GetMathingGroupByPriority(textLine);
+                                var mathingGroup = NoticingGroups.GetMatchingGroupByPriority(textLine);
                                 if (mathingGroup != null)
                                     SignificantLines.Add(mathingGroup);
 
