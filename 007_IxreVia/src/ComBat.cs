@@ -17,7 +17,7 @@ namespace IxreVia
     public class ComBat
     {
         // Java externsion class that is called from idrive
-        private const string cmdControlller = "gov.usps.mdr.client.controller.CmdController";
+        private const string cmdController = "gov.usps.mdr.client.controller.CmdController";
 
         private const string versionManager = "gov.usps.mdr.client.VersionManager";
 
@@ -699,7 +699,7 @@ namespace IxreVia
                 "SET MEMALLOC= -Xms64m -Xmx512m ",
                 GetJavaSetupCommands(outputFileName, uncMDRClient),
                 "%JAVA_HOME%\\bin\\java.exe > %OUTPUTFILENAME% %MEMALLOC% -client -classpath %CLASSPATH% -DlaunchScript=%0 ",
-                cmdControlller);
+                cmdController);
         }
 
         public static string GetUploaderBatFileText(string outputFileName, string uncMDRClient, float memalloc)
@@ -719,7 +719,7 @@ namespace IxreVia
                 memparam + " ",
                 GetJavaSetupCommands(outputFileName, uncMDRClient),
                 "%JAVA_HOME%\\bin\\java.exe > %OUTPUTFILENAME% %MEMALLOC% -client -classpath %CLASSPATH% -DlaunchScript=%0 ",
-                cmdControlller);
+                cmdController);
         }
 
         /// <summary>
