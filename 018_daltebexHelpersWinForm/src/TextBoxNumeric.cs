@@ -48,17 +48,17 @@ namespace daltebex.Helpers.WinForm
         /// <summary>
         /// The current numerical value for the underlying data property (if decimal values are not allowed).
         /// </summary>
-        public int ValueInt { get { var retVal = (int)0; int.TryParse(this.Text, out retVal); return retVal; } }
+        public int ValueInt { get { var retVal = 0; int.TryParse(this.Text, out retVal); return retVal; } }
 
         /// <summary>
         /// The current numerical value for the underlying data property (if decimal values are not allowed).
         /// </summary>
-        public long ValueInt64 { get { var retVal = (long)0; long.TryParse(this.Text, out retVal); return retVal; } }
+        public long ValueInt64 { get { var retVal = 0L; long.TryParse(this.Text, out retVal); return retVal; } }
 
         /// <summary>
         /// The current numerical value for the underlying data property.
         /// </summary>
-        public decimal ValueDecimal { get { var retVal = (decimal)0; decimal.TryParse(this.Text, out retVal); return retVal; } }
+        public decimal ValueDecimal { get { var retVal = 0M; decimal.TryParse(this.Text, out retVal); return retVal; } }
 
         /// <summary>
         /// Raises the KeyPress event.
