@@ -110,16 +110,16 @@ namespace daltebex.Helpers.WinForm
         {
             _wasCanceledCombo = false;
 
-            // 27 is Escape: hiding the combo box moves focus away, and LostFocusCombo then sees
-            // the cancel flag and skips the commit.
-            if (e.KeyChar == (char)27)
+            // Escape: hiding the combo box moves focus away, and LostFocusCombo then sees the
+            // cancel flag and skips the commit.
+            if (e.KeyChar == (char)Keys.Escape)
             {
                 // Cancel.
                 e.Handled = true;
                 _wasCanceledCombo = true;
                 _comboBox.Hide();
             }
-            else if (e.KeyChar == (char)13)
+            else if (e.KeyChar == (char)Keys.Enter)
             {
                 // The ENTER key is pressed.
                 e.Handled = true;
@@ -151,14 +151,14 @@ namespace daltebex.Helpers.WinForm
 
             // Escape hides the box with the cancel flag set, so LostFocusEdit drops the typed
             // text.
-            if (e.KeyChar == (char)27)
+            if (e.KeyChar == (char)Keys.Escape)
             {
                 // Cancel.
                 e.Handled = true;
                 _wasCanceledEdit = true;
                 _editBox.Hide();
             }
-            else if (e.KeyChar == (char)13)
+            else if (e.KeyChar == (char)Keys.Enter)
             {
                 // The ENTER key is pressed.
                 e.Handled = true;
