@@ -231,11 +231,7 @@ namespace PWConnector
         /// </summary>
         private Task<bool> SendJobFinishedReportTask(JobSummaryReport report, List<string> receipients)
         {
-            return Task<bool>.Factory.StartNew(() =>
-            {
-                var result = new NotificationHelper().SendJobFinishedReport(report, receipients);
-                return result;
-            });
+            return Task<bool>.Factory.StartNew(() => new NotificationHelper().SendJobFinishedReport(report, receipients));
         }
 
         #region MakeStats from base

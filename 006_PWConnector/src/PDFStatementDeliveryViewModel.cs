@@ -148,7 +148,7 @@ namespace PWConnector
             // with it.
             Provision.PdfFileNameDelimiter = FileTemplate.Separator;
 
-            ((MailDropEntity)Provision).Save();
+            Provision.Save();
 
             SavedMessage = "Changes were saved successfully";
             // The flag is cleared after the writes above, so a PdfDataChanged raised by them does
