@@ -1,5 +1,4 @@
 using System;
-using System.Globalization;
 using System.Windows.Input;
 
 namespace DalnoRix
@@ -43,7 +42,7 @@ namespace DalnoRix
             if (execute == null)
             {
                 // The message text is passed as the paramName argument of ArgumentNullException.
-                throw new ArgumentNullException("Execute delegate is not defined".ToString(CultureInfo.InvariantCulture));
+                throw new ArgumentNullException("Execute delegate is not defined");
             }
             executeMethod = execute;
             canExecuteMethod = canExecute;
