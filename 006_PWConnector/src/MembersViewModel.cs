@@ -121,10 +121,10 @@ namespace PWConnector {
         #region Command Methods
 
         private void CreateCommands() {
-            AddMemberCommand = new DelegateCommand<object>((a) => { AddRecipient(); }, (p) => CanAdd());
-            EditMemberCommand = new DelegateCommand<object>((a) => { EditRecipient(); }, (p) => CanEdit());
-            DeleteMemberCommand = new DelegateCommand<object>((a) => { DeleteRecipient(); }, (p) => CanDelete());
-            SaveMemberCommand = new DelegateCommand<object>((a) => { SaveRecipient(); }, (p) => CanSave());
+            AddMemberCommand = new DelegateCommand<object>((a) => { AddMember(); }, (p) => CanAdd());
+            EditMemberCommand = new DelegateCommand<object>((a) => { EditMember(); }, (p) => CanEdit());
+            DeleteMemberCommand = new DelegateCommand<object>((a) => { DeleteMember(); }, (p) => CanDelete());
+            SaveMemberCommand = new DelegateCommand<object>((a) => { SaveMember(); }, (p) => CanSave());
             CancelCommand = new DelegateCommand<object>((a) => { Cancel();  });
         }
 
@@ -132,7 +132,7 @@ namespace PWConnector {
             return !IsInEditMode;
         }
 
-        private void SaveRecipient() {
+        private void SaveMember() {
             SelectedMember?.Save();
             IsInEditMode = false;
             isAdding = false;
@@ -182,7 +182,7 @@ namespace PWConnector {
         }
 
 
-        private void DeleteRecipient() {
+        private void DeleteMember() {
             DialogParameters dialogParameters = new DialogParameters() {
                 Theme = new Windows8Theme(),
                 Content = "Are you sure you want to delete this recipient?",
@@ -209,22 +209,22 @@ namespace PWConnector {
 
         }
 
-        private void EditRecipient() {
+        private void EditMember() {
             IsInEditMode = true;
             // Takes a snapshot so Cancel can restore the two editable fields.
             oldEmail = SelectedMember.EMailAddress;
             oldName = SelectedMember.RecipientName;
         }
 
-        private void AddRecipient() {
+        private void AddMember() {
             isAdding = true;
             IsInEditMode = true;
             // isAdding is set first so that Cancel removes this entry instead of restoring a
             // snapshot. The repository creates the member for this list's ID. It is then selected
             // so the editor binds to it.
-            DistributionListMember newRecipient = Repository.Instance.Create<DistributionListMember>(distributionListID);
-            Members.Add(newRecipient);
-            SelectedMember = newRecipient;
+            DistributionListMember newMember = Repository.Instance.Create<DistributionListMember>(distributionListID);
+            Members.Add(newMember);
+            SelectedMember = newMember;
         }
 
         private void Cancel() {

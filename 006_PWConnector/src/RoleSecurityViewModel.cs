@@ -136,7 +136,7 @@ namespace PWConnector {
             AddRoleSecurityCommand = new DelegateCommand<object>((a) => { AddRoleSecurity(); }, (p) => CanAdd());
             EditRoleSecurityCommand = new DelegateCommand<object>((a) => { EditRoleSecurity(); }, (p) => CanEdit());
             RemoveRoleSecurityCommand = new DelegateCommand<object>((a) => { RemoveRoleSecurity(); }, (p) => CanDelete());
-            SaveRecipientCommand = new DelegateCommand<object>((a) => { SaveRecipient(); }, (p) => CanSave());
+            SaveRecipientCommand = new DelegateCommand<object>((a) => { SaveRoleSecurity(); }, (p) => CanSave());
             CancelCommand = new DelegateCommand<object>((a) => { Cancel(); });
         }
 
@@ -144,7 +144,7 @@ namespace PWConnector {
             return !IsInEditMode;
         }
 
-        private void SaveRecipient() {
+        private void SaveRoleSecurity() {
             SelectedRoleSecurity?.Save();
             IsInEditMode = false;
             isAdding = false;
@@ -240,9 +240,9 @@ namespace PWConnector {
             IsInEditMode = true;
             // The new assignment is built directly rather than through Repository. Selecting it
             // runs the role lookup in the SelectedRoleSecurity setter.
-            RoleSecurity newRecipient = new RoleSecurity();
-            RoleSecurityList.Add(newRecipient);
-            SelectedRoleSecurity = newRecipient;
+            RoleSecurity newRoleSecurity = new RoleSecurity();
+            RoleSecurityList.Add(newRoleSecurity);
+            SelectedRoleSecurity = newRoleSecurity;
         }
 
         private void Cancel() {
