@@ -138,10 +138,10 @@ namespace DalnoRix
 
         private void CreateCommands()
         {
-            AddMemberCommand = new DelegateCommand<object>(a => AddRecipient(), p => CanAdd());
-            EditMemberCommand = new DelegateCommand<object>(a => EditRecipient(), p => CanEdit());
-            DeleteMemberCommand = new DelegateCommand<object>(a => DeleteRecipient(), p => CanDelete());
-            SaveMemberCommand = new DelegateCommand<object>(a => SaveRecipient(), p => CanSave());
+            AddMemberCommand = new DelegateCommand<object>(a => AddMember(), p => CanAdd());
+            EditMemberCommand = new DelegateCommand<object>(a => EditMember(), p => CanEdit());
+            DeleteMemberCommand = new DelegateCommand<object>(a => DeleteMember(), p => CanDelete());
+            SaveMemberCommand = new DelegateCommand<object>(a => SaveMember(), p => CanSave());
             CancelCommand = new DelegateCommand<object>(a => Cancel());
         }
 
@@ -154,7 +154,7 @@ namespace DalnoRix
         /// Validation is done by CanSave, so Save is reached only after the checks below have
         /// passed.
         /// </summary>
-        private void SaveRecipient()
+        private void SaveMember()
         {
             SelectedMember?.Save();
             IsInEditMode = false;
@@ -212,7 +212,7 @@ namespace DalnoRix
             return SelectedMember != null && !IsInEditMode;
         }
 
-        private void DeleteRecipient()
+        private void DeleteMember()
         {
             var parameters = new DialogParameters
             {
@@ -249,7 +249,7 @@ namespace DalnoRix
         /// The name and address are kept so Cancel can restore them, because edits change the
         /// selected member directly.
         /// </summary>
-        private void EditRecipient()
+        private void EditMember()
         {
             IsInEditMode = true;
             oldEmail = SelectedMember.EMailAddress;
@@ -260,7 +260,7 @@ namespace DalnoRix
        /// The new member is created for this list and added to the collection straight away, so the
        /// duplicate-address check in CanSave includes it.
        /// </summary>
-       private void AddRecipient()
+       private void AddMember()
         {
             isAdding = true;
             IsInEditMode = true;
@@ -271,7 +271,7 @@ namespace DalnoRix
 
         /// <summary>
         /// A cancelled add drops the unsaved member; a cancelled edit only puts back the name and
-        /// address saved by EditRecipient.
+        /// address saved by EditMember.
         /// </summary>
         private void Cancel()
         {
