@@ -54,9 +54,9 @@ namespace jalmeZa.Core
 			this.OnPropertyChanged("CanceledCount");
 			if (e.OldItems != null)
 			{
-				foreach (FileInfo newItem in e.OldItems.OfType<FileInfo>())
+				foreach (FileInfo oldItem in e.OldItems.OfType<FileInfo>())
 				{
-					newItem.FileSender.ResetFlags(true);
+					oldItem.FileSender.ResetFlags(true);
 				}
 			}
 		}

@@ -55,9 +55,9 @@ namespace jalmeZa.Core
 		{
 			if (e.OldItems != null)
 			{
-				foreach (FileInfo newItem in e.OldItems.OfType<FileInfo>())
+				foreach (FileInfo oldItem in e.OldItems.OfType<FileInfo>())
 				{
-					newItem.FileSender.ResetFlags(true);
+					oldItem.FileSender.ResetFlags(true);
 				}
 			}
 
