@@ -393,7 +393,7 @@ namespace jalmeZa.Core
 					// Cancelled files are picked up again here alongside new and repeating ones.
 					if (item.FileSender.IsNew || item.FileSender.IsCanceled || item.FileSender.IsRepeating)
 					{
-						item.FileSender.SendFile(sem, Core.SendManagerAuto.FAILS_LIMIT, false)
+						item.FileSender.SendFile(sem, FAILS_LIMIT, false)
 							.ContinueWith(task =>
 							{
 								processedCount++;
@@ -404,7 +404,7 @@ namespace jalmeZa.Core
 									if (exception.StatusCode == HttpStatusCode.BadRequest
 										|| exception.StatusCode == HttpStatusCode.Unauthorized)
 									{
-										item.FileSender.SendFile(sem, Core.SendManagerAuto.FAILS_LIMIT, true)
+										item.FileSender.SendFile(sem, FAILS_LIMIT, true)
 											.ContinueWith(task2 =>
 											{
 												if (task2.Exception != null)
