@@ -301,7 +301,6 @@ namespace jalmeZa.Core
 					}
 
 					// copy processed file into local folder
-					var srcFile = Path.Combine(folder.FullName, file.FileName);
 					file.CopyTo(folder.FullName, true);
 					logger.Debug(String.Format("[{0}] files where copied {1}", "OnFileSended", file.Path));
 

@@ -533,7 +533,6 @@ namespace jalmeZa.Core
 						}
 
 						// copy processed file into local folder
-						var srcFile = Path.Combine(localTempFolder.FullName, file.FileName);
 						file.CopyTo(localTempFolder.FullName, true);
 						logger.Debug(String.Format("[{0}] files where copied {1}", "OnFileSended", file.Path));
 
