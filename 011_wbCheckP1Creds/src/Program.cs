@@ -61,15 +61,15 @@ namespace wbCheckP1Creds
                         .Initialize(session.ToString(), null, null, null);
                     browser = reqProv.CreateBrowser(session.ToString());
 
-                    reqProv.ClearCookies(browser, cancelationToken?.Token);
+                    reqProv.ClearCookies(browser, cancelationToken.Token);
 
                     var dtStart = DateTime.Now;
                     browser.Navigate("https://gateway.usps.com/eAdmin/view/signin");
-                    browser.LoadPageAsync(cancelationToken?.Token);
+                    browser.LoadPageAsync(cancelationToken.Token);
 
                     IocContainer.Get<calviNex.Core.ILoggerService>().Debug(string.Format("Loaded start page: {0}", (DateTime.Now - dtStart)), browser);
                     dtStart = DateTime.Now;
-                    var preLoginPage = new calviNex.Core.Pages.PreLoginPage().Initialize(browser, new calviNex.Core.Model.StatementScraperData(), cancelationToken?.Token);
+                    var preLoginPage = new calviNex.Core.Pages.PreLoginPage().Initialize(browser, new calviNex.Core.Model.StatementScraperData(), cancelationToken.Token);
                     IocContainer.Get<calviNex.Core.ILoggerService>().Trace("Opening pre-login page: " + (DateTime.Now - dtStart), null);
 
                     // A null main page from Login is not itself an error; only the exact sign-in
@@ -107,7 +107,7 @@ namespace wbCheckP1Creds
                     {
                         System.Threading.Thread.Sleep(100);
                     }
-                    var serviceMainPage = new calviNex.Core.Pages.LoginPageObject().Initialize(browser, new calviNex.Core.Model.StatementScraperData(), cancelationToken?.Token).Login(credRequest.P1Login, credRequest.P1Pswd, new calviNex.Core.Model.StatementScraperData());
+                    var serviceMainPage = new calviNex.Core.Pages.LoginPageObject().Initialize(browser, new calviNex.Core.Model.StatementScraperData(), cancelationToken.Token).Login(credRequest.P1Login, credRequest.P1Pswd, new calviNex.Core.Model.StatementScraperData());
                     if (serviceMainPage != null)
                     {
                         credResponse.Result = true;
