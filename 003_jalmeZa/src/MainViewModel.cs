@@ -177,7 +177,7 @@ namespace jalmeZa
             string verDLL = "Unknown";
             if (attributes.Length > 0)
             {
-                verDLL = ((AssemblyFileVersionAttribute)attributes[0]).Version.ToString();
+                verDLL = ((AssemblyFileVersionAttribute)attributes[0]).Version;
             }
             logger.Info("Started jalmeZa Version: {0}", verDLL);
         }
@@ -214,7 +214,7 @@ namespace jalmeZa
             fileTarget.FileName = Helpers.GetLogFileName();
             fileTarget.Layout = traceTarget.Layout = "${longdate} | ${level:uppercase=true} | ${logger} | ${machinename} | ${message} ${exception:format=message,stacktrace:separator=*}";
             // {####} is replaced by the archive index padded to four digits.
-            fileTarget.ArchiveFileName = Path.Combine(Helpers.GetArchivesDirectoryName(), "jalmeZa_{####}.log");
+            fileTarget.ArchiveFileName = Path.Combine(Helpers.GetArchivesDirectoryName(), Helpers.ArciveFileName);
             fileTarget.ArchiveEvery = NLog.Targets.FileArchivePeriod.Day;
             // With rolling numbering plus MaxArchiveFiles of 7, a daily archive keeps about one
             // week of logs.
