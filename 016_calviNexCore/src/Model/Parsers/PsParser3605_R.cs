@@ -94,9 +94,9 @@ namespace calviNex.Core.Model.Parsers
             }
             // Only the leading number is kept, because the decimal is cast to uint. For example,
             // "12" becomes 12. A value with trailing text would throw here.
-            postageStatement.ActualNumberContainers = (uint)decimal.Parse(csv.Mailing["No. & Type of Containers"], (IFormatProvider)CultureInfo.GetCultureInfo("EN-us"));
+            postageStatement.ActualNumberContainers = (uint)decimal.Parse(csv.Mailing["No. & Type of Containers"], CultureInfo.GetCultureInfo("EN-us"));
             postageStatement.AdvertisingPC = 0.0M;
-            postageStatement.BalanceBefore = decimal.Parse(csv.TransactionDetail["Balance Before"], (IFormatProvider)CultureInfo.GetCultureInfo("EN-us"));
+            postageStatement.BalanceBefore = decimal.Parse(csv.TransactionDetail["Balance Before"], CultureInfo.GetCultureInfo("EN-us"));
             postageStatement.CAPSAccount = csv.Mailer["Permit Holder"].Parameters["CAPS account"] ?? string.Empty;
             postageStatement.CAPSTransactionNumber = csv.Header["CAPS Transaction Number"];
             // Keeps the first word of "Processed By", so "jdoe on 01/02/2017" yields "jdoe". The
@@ -104,7 +104,7 @@ namespace calviNex.Core.Model.Parsers
             postageStatement.ClerkInitials = csv.Header["Processed By"].Split(new char[1] { ' ' }, 2)[0];
             postageStatement.CombinedMixedSingleClass = string.Empty;
             if (!string.IsNullOrWhiteSpace(csv.MailingGroup["Close Date"]))
-                postageStatement.ClosingDate = DateTime.Parse(csv.MailingGroup["Close Date"], (IFormatProvider)CultureInfo.GetCultureInfo("EN-us").DateTimeFormat);
+                postageStatement.ClosingDate = DateTime.Parse(csv.MailingGroup["Close Date"], CultureInfo.GetCultureInfo("EN-us").DateTimeFormat);
             postageStatement.PermitHolderCRID = csv.Mailer["Permit Holder"].Parameters["CRID"] ?? string.Empty;
             postageStatement.PermitHolderName = xmlDocument.CreateCDataSection(csv.Mailer["Permit Holder"].Name);
             postageStatement.PermitHolderContactName = xmlDocument.CreateCDataSection(csv.Mailer["Permit Holder"].ContactName);
@@ -123,14 +123,14 @@ namespace calviNex.Core.Model.Parsers
             postageStatement.DataComplete = false;
             // A missing discount parses as "0". The '$' is trimmed because the number format does
             // not accept the currency sign.
-            postageStatement.DiscountAmount = decimal.Parse(csv.Postage["Incentive/Discount Flat Dollar Amount"]?.Trim('$') ?? "0", (IFormatProvider)CultureInfo.GetCultureInfo("EN-us").NumberFormat);
+            postageStatement.DiscountAmount = decimal.Parse(csv.Postage["Incentive/Discount Flat Dollar Amount"]?.Trim('$') ?? "0", CultureInfo.GetCultureInfo("EN-us").NumberFormat);
             postageStatement.HoldForPickupPieces = csv.Mailing["Hold For Pickup(HFPU)"];
             postageStatement.InCountySupp = string.Empty;
             // InCountySupp was set to empty on the line above, so only the else branch runs and
             // the value is always "0".
             if (postageStatement.InCountySupp != string.Empty)
             {
-                postageStatement.InCountySupp = ((int)float.Parse(postageStatement.InCountySupp, (IFormatProvider)CultureInfo.GetCultureInfo("EN-us").NumberFormat)).ToString((IFormatProvider)CultureInfo.GetCultureInfo("EN-us"));
+                postageStatement.InCountySupp = ((int)float.Parse(postageStatement.InCountySupp, CultureInfo.GetCultureInfo("EN-us").NumberFormat)).ToString(CultureInfo.GetCultureInfo("EN-us"));
             }
             else
                 postageStatement.InCountySupp = "0";
@@ -141,7 +141,7 @@ namespace calviNex.Core.Model.Parsers
                 // unset.
                 string issueDate = document?.DocumentNode.SelectNodes("//td[contains(.,'Issue Date')]")?.LastOrDefault()?.InnerText.Replace("Issue Date:", "").Replace("&nbsp;", "").Trim('\r', '\n', '\t', ' ');
                 if (!string.IsNullOrEmpty(issueDate))
-                    postageStatement.IssueDate = DateTime.Parse(issueDate, (IFormatProvider)CultureInfo.GetCultureInfo("EN-us").DateTimeFormat);
+                    postageStatement.IssueDate = DateTime.Parse(issueDate, CultureInfo.GetCultureInfo("EN-us").DateTimeFormat);
             }
             catch
             {
@@ -166,7 +166,7 @@ namespace calviNex.Core.Model.Parsers
             }
             postageStatement.Location = xmlDocument.CreateCDataSection(csv.TransactionDetail["Location"]);
             DateTime result2;
-            if (!string.IsNullOrEmpty(csv.Mailing["Mail Arrival Date and Time"]) && DateTime.TryParse(csv.Mailing["Mail Arrival Date and Time"], (IFormatProvider)CultureInfo.GetCultureInfo("EN-us").DateTimeFormat, DateTimeStyles.AssumeLocal, out result2))
+            if (!string.IsNullOrEmpty(csv.Mailing["Mail Arrival Date and Time"]) && DateTime.TryParse(csv.Mailing["Mail Arrival Date and Time"], CultureInfo.GetCultureInfo("EN-us").DateTimeFormat, DateTimeStyles.AssumeLocal, out result2))
                 postageStatement.MailArrivalDateTime = result2;
             postageStatement.MailingGroupID = csv.MailingGroup["Mailing Group ID"];
             postageStatement.MailersJobID = csv.MailingGroup["Mailer's Job ID"];
@@ -182,19 +182,19 @@ namespace calviNex.Core.Model.Parsers
             if (!string.IsNullOrEmpty(csv.Mailing["Mailer's Mailing Date"]))
             {
                 DateTime result3;
-                if (DateTime.TryParse(csv.Mailing["Mailer's Mailing Date"], (IFormatProvider)CultureInfo.GetCultureInfo("EN-us").DateTimeFormat, DateTimeStyles.AssumeLocal, out result3))
+                if (DateTime.TryParse(csv.Mailing["Mailer's Mailing Date"], CultureInfo.GetCultureInfo("EN-us").DateTimeFormat, DateTimeStyles.AssumeLocal, out result3))
                     postageStatement.MailersMailingDate = result3;
             }
             else if (!string.IsNullOrEmpty(csv.TransactionDetail?["Payment Date and Time"]))
             {
                 DateTime result3;
-                if (DateTime.TryParse(csv.TransactionDetail?["Payment Date and Time"], (IFormatProvider)CultureInfo.GetCultureInfo("EN-us").DateTimeFormat, DateTimeStyles.AssumeLocal, out result3))
+                if (DateTime.TryParse(csv.TransactionDetail?["Payment Date and Time"], CultureInfo.GetCultureInfo("EN-us").DateTimeFormat, DateTimeStyles.AssumeLocal, out result3))
                     postageStatement.MailersMailingDate = result3;
             }
             else if (!string.IsNullOrEmpty(csv.Header?["Processed By"]))
             {
                 DateTime result3;
-                if (DateTime.TryParse(csv.Header?["Processed By"].Split(new string[1] { " on " }, StringSplitOptions.None).Last(), (IFormatProvider)CultureInfo.GetCultureInfo("EN-us").DateTimeFormat, DateTimeStyles.AssumeLocal, out result3))
+                if (DateTime.TryParse(csv.Header?["Processed By"].Split(new string[1] { " on " }, StringSplitOptions.None).Last(), CultureInfo.GetCultureInfo("EN-us").DateTimeFormat, DateTimeStyles.AssumeLocal, out result3))
                     postageStatement.MailersMailingDate = result3.Date;
             }
             postageStatement.MailOwnerCRID = csv.Mailer["Mail Owner"].Parameters["CRID"] ?? string.Empty;
@@ -224,15 +224,15 @@ namespace calviNex.Core.Model.Parsers
                         postOffice = csv.Mailing["Post Office of Mailing"];
                     // Both full state names and abbreviations are accepted. The state must sit
                     // before an optional 5- or 5+4-digit ZIP at the end of the string.
-                    string states = "(" + string.Join("|", StateNameConverter.states.Values.Concat((IEnumerable<string>)StateNameConverter.states.Keys)) + ")";
-                    string statePattern = string.Format("([ ]|^){0}(?=([,.]?[ ]?\\d{{5}}([ -]\\d{{4}})?$)|$)", (object)states);
+                    string states = "(" + string.Join("|", StateNameConverter.states.Values.Concat(StateNameConverter.states.Keys)) + ")";
+                    string statePattern = string.Format("([ ]|^){0}(?=([,.]?[ ]?\\d{{5}}([ -]\\d{{4}})?$)|$)", states);
                     string state = Regex.Match(postOffice, statePattern, RegexOptions.IgnoreCase)?.Value.Trim(' ', ',', '.') ?? string.Empty;
                     // The city is the letters, spaces and hyphens before the state. The ZIP and
                     // ZIP+4 are anchored just after the state, so each comes back empty when
                     // absent.
-                    string city = Regex.Match(postOffice, string.Format("^[ -a-zA-Z]*(?=[ ,.]{{1,2}}{0})", (object)state), RegexOptions.IgnoreCase)?.Value.Trim(' ', ',', '.') ?? string.Empty;
-                    string zip = Regex.Match(postOffice, string.Format("(?<={0}[,.]?[ ]?)\\d{{5}}(?=([ -]\\d{{4}})?$)", (object)state), RegexOptions.IgnoreCase)?.Value.Trim(' ', ',', '.') ?? string.Empty;
-                    string zip4 = Regex.Match(postOffice, string.Format("(?<={0}[,.]?[ ]?\\d{{5}}[ -])\\d{{4}}$", (object)state), RegexOptions.IgnoreCase)?.Value.Trim(' ', ',', '.') ?? string.Empty;
+                    string city = Regex.Match(postOffice, string.Format("^[ -a-zA-Z]*(?=[ ,.]{{1,2}}{0})", state), RegexOptions.IgnoreCase)?.Value.Trim(' ', ',', '.') ?? string.Empty;
+                    string zip = Regex.Match(postOffice, string.Format("(?<={0}[,.]?[ ]?)\\d{{5}}(?=([ -]\\d{{4}})?$)", state), RegexOptions.IgnoreCase)?.Value.Trim(' ', ',', '.') ?? string.Empty;
+                    string zip4 = Regex.Match(postOffice, string.Format("(?<={0}[,.]?[ ]?\\d{{5}}[ -])\\d{{4}}$", state), RegexOptions.IgnoreCase)?.Value.Trim(' ', ',', '.') ?? string.Empty;
                     postageStatement.PostOffice = new PostageStatementTypePostOffice()
                     {
                         City = city,
@@ -268,18 +268,18 @@ namespace calviNex.Core.Model.Parsers
             // The form revision suffix is fixed whatever revision the CSV reports.
             postageStatement.Form = csv.Form + " Jan 2017";
             DateTime result4;
-            if (!string.IsNullOrEmpty(csv.TransactionDetail["Payment Date and Time"]) && DateTime.TryParse(csv.TransactionDetail["Payment Date and Time"], (IFormatProvider)CultureInfo.GetCultureInfo("EN-us").DateTimeFormat, DateTimeStyles.AssumeLocal, out result4))
+            if (!string.IsNullOrEmpty(csv.TransactionDetail["Payment Date and Time"]) && DateTime.TryParse(csv.TransactionDetail["Payment Date and Time"], CultureInfo.GetCultureInfo("EN-us").DateTimeFormat, DateTimeStyles.AssumeLocal, out result4))
                 postageStatement.PaymentDateTime = result4;
             // The permit number and type are written both to the job item and to the statement, so
             // callers see them on the item after parsing.
             postageStatement.PermitNumber = item.PermitNumber = csv.Mailer["Permit Holder"].Parameters["Permit Number"];
             postageStatement.PermitType = item.PermitType = csv.Mailer["Permit Holder"].Parameters["Permit Type"];
             if (csv.Postage["Postage Affixed amount"] != null)
-                postageStatement.PostageAffixed = decimal.Parse(csv.Postage["Postage Affixed amount"].Trim('$'), (IFormatProvider)CultureInfo.GetCultureInfo("EN-us"));
+                postageStatement.PostageAffixed = decimal.Parse(csv.Postage["Postage Affixed amount"].Trim('$'), CultureInfo.GetCultureInfo("EN-us"));
             // Net postage due, adjusted postage and transaction amount are required. A missing
             // column throws and aborts the whole parse.
-            postageStatement.NetPostageDue = decimal.Parse(csv.Postage["Net Postage Due"].Trim('$'), (IFormatProvider)CultureInfo.GetCultureInfo("EN-us"));
-            postageStatement.TotalUSPSAdjustedPostage = decimal.Parse(csv.Postage["Total Adjusted Postage"].Trim('$'), (IFormatProvider)CultureInfo.GetCultureInfo("EN-us"));
+            postageStatement.NetPostageDue = decimal.Parse(csv.Postage["Net Postage Due"].Trim('$'), CultureInfo.GetCultureInfo("EN-us"));
+            postageStatement.TotalUSPSAdjustedPostage = decimal.Parse(csv.Postage["Total Adjusted Postage"].Trim('$'), CultureInfo.GetCultureInfo("EN-us"));
             postageStatement.PostageStatementNumber = csv.Header["Statement Seq. No."];
             postageStatement.PreparerCRID = csv.Mailer["Mailing Agent"].Parameters["CRID"] ?? string.Empty;
             postageStatement.PreparerName = xmlDocument.CreateCDataSection(csv.Mailer["Mailing Agent"].Name);
@@ -301,7 +301,7 @@ namespace calviNex.Core.Model.Parsers
             postageStatement.RidealongPieceWt = Decimal.Zero;
             postageStatement.RoundTripOnly = string.Empty;
             postageStatement.Stage = csv.Header["Stage"];
-            postageStatement.TransactionAmount = decimal.Parse(csv.TransactionDetail["Transaction Amount"].Trim('$'), (IFormatProvider)CultureInfo.GetCultureInfo("EN-us"));
+            postageStatement.TransactionAmount = decimal.Parse(csv.TransactionDetail["Transaction Amount"].Trim('$'), CultureInfo.GetCultureInfo("EN-us"));
             postageStatement.TransactionNumber = csv.Header["Transaction Number"];
             postageStatement.DataComplete = true;
             postageStatement.Title = xmlDocument.CreateCDataSection(string.Empty);
@@ -347,10 +347,10 @@ namespace calviNex.Core.Model.Parsers
             }
             postageStatement.TotalPieces = csv.Mailing["Total Pieces"] ?? "0";
             decimal result5;
-            if (!string.IsNullOrEmpty(csv.Mailing["Total Weight"]) && decimal.TryParse(csv.Mailing["Total Weight"].Split(' ')[0], NumberStyles.Any, (IFormatProvider)CultureInfo.GetCultureInfo("EN-us"), out result5))
+            if (!string.IsNullOrEmpty(csv.Mailing["Total Weight"]) && decimal.TryParse(csv.Mailing["Total Weight"].Split(' ')[0], NumberStyles.Any, CultureInfo.GetCultureInfo("EN-us"), out result5))
                 postageStatement.TotalWeight = result5;
             decimal result6;
-            if (!string.IsNullOrEmpty(csv.Mailing["Weight of a Single Piece"]) && decimal.TryParse(csv.Mailing["Weight of a Single Piece"].Split(' ')[0], NumberStyles.Any, (IFormatProvider)CultureInfo.GetCultureInfo("EN-us"), out result6))
+            if (!string.IsNullOrEmpty(csv.Mailing["Weight of a Single Piece"]) && decimal.TryParse(csv.Mailing["Weight of a Single Piece"].Split(' ')[0], NumberStyles.Any, CultureInfo.GetCultureInfo("EN-us"), out result6))
                 postageStatement.SinglePieceWeight = result6;
             List<string[]> postageLines = csv.PostageLines;
             List<PostageStatementLineType> statementLineTypeList = new List<PostageStatementLineType>();
@@ -366,26 +366,26 @@ namespace calviNex.Core.Model.Parsers
                 postageStatementLine.Category = xmlDocument.CreateCDataSection(postageLines[index][1]);
                 postageStatementLine.Entry = postageLines[index][2];
                 decimal result3;
-                if (!string.IsNullOrEmpty(postageLines[index][10]) && decimal.TryParse(postageLines[index][10], NumberStyles.Any, (IFormatProvider)CultureInfo.GetCultureInfo("EN-us"), out result3))
+                if (!string.IsNullOrEmpty(postageLines[index][10]) && decimal.TryParse(postageLines[index][10], NumberStyles.Any, CultureInfo.GetCultureInfo("EN-us"), out result3))
                     postageStatementLine.ItemWeight = result3;
                 // This line reuses result6, the single-piece weight variable. SinglePieceWeight
                 // was already assigned above, so the reuse does not change it.
-                if (!string.IsNullOrEmpty(postageLines[index][19]) && decimal.TryParse(postageLines[index][19], NumberStyles.Any, (IFormatProvider)CultureInfo.GetCultureInfo("EN-us"), out result6))
+                if (!string.IsNullOrEmpty(postageLines[index][19]) && decimal.TryParse(postageLines[index][19], NumberStyles.Any, CultureInfo.GetCultureInfo("EN-us"), out result6))
                     postageStatementLine.LBS = result6;
-                if (!string.IsNullOrEmpty(postageLines[index][20]) && decimal.TryParse(postageLines[index][20], NumberStyles.Any, (IFormatProvider)CultureInfo.GetCultureInfo("EN-us"), out result3))
+                if (!string.IsNullOrEmpty(postageLines[index][20]) && decimal.TryParse(postageLines[index][20], NumberStyles.Any, CultureInfo.GetCultureInfo("EN-us"), out result3))
                     postageStatementLine.LINECPY = result3;
                 postageStatementLine.StatementLineNumber = postageLines[index][14];
-                if (!string.IsNullOrWhiteSpace(postageLines[index][6]) && decimal.TryParse(postageLines[index][6], NumberStyles.Any, (IFormatProvider)CultureInfo.GetCultureInfo("EN-us").NumberFormat, out result3))
+                if (!string.IsNullOrWhiteSpace(postageLines[index][6]) && decimal.TryParse(postageLines[index][6], NumberStyles.Any, CultureInfo.GetCultureInfo("EN-us").NumberFormat, out result3))
                     postageStatementLine.LineDiscountTotal = result3;
                 decimal result7;
-                if (!string.IsNullOrEmpty(postageLines[index][7]) && decimal.TryParse(postageLines[index][7], NumberStyles.Any, (IFormatProvider)CultureInfo.GetCultureInfo("EN-us"), out result7))
+                if (!string.IsNullOrEmpty(postageLines[index][7]) && decimal.TryParse(postageLines[index][7], NumberStyles.Any, CultureInfo.GetCultureInfo("EN-us"), out result7))
                     postageStatementLine.LineFeeTotal = result7;
                 decimal result8;
-                if (!string.IsNullOrEmpty(postageLines[index][3]) && decimal.TryParse(postageLines[index][3], NumberStyles.Any, (IFormatProvider)CultureInfo.GetCultureInfo("EN-us"), out result8))
+                if (!string.IsNullOrEmpty(postageLines[index][3]) && decimal.TryParse(postageLines[index][3], NumberStyles.Any, CultureInfo.GetCultureInfo("EN-us"), out result8))
                     postageStatementLine.LinePrice = result8;
-                if (!string.IsNullOrEmpty(postageLines[index][5]) && decimal.TryParse(postageLines[index][5], NumberStyles.Any, (IFormatProvider)CultureInfo.GetCultureInfo("EN-us"), out result3))
+                if (!string.IsNullOrEmpty(postageLines[index][5]) && decimal.TryParse(postageLines[index][5], NumberStyles.Any, CultureInfo.GetCultureInfo("EN-us"), out result3))
                     postageStatementLine.LineSubtotalPostage = result3;
-                if (!string.IsNullOrEmpty(postageLines[index][8]) && decimal.TryParse(postageLines[index][8], NumberStyles.Any, (IFormatProvider)CultureInfo.GetCultureInfo("EN-us"), out result7))
+                if (!string.IsNullOrEmpty(postageLines[index][8]) && decimal.TryParse(postageLines[index][8], NumberStyles.Any, CultureInfo.GetCultureInfo("EN-us"), out result7))
                     postageStatementLine.LineTotalPostage = result7;
                 postageStatementLine.LineType = postageLines[index][0];
                 postageStatementLine.NSBSCBR = postageLines[index][16];
@@ -397,7 +397,7 @@ namespace calviNex.Core.Model.Parsers
                 if (!string.IsNullOrEmpty(postageLines[index][11]))
                 {
                     decimal result9;
-                    if (decimal.TryParse(postageLines[index][11], NumberStyles.Any, (IFormatProvider)CultureInfo.GetCultureInfo("EN-us"), out result9))
+                    if (decimal.TryParse(postageLines[index][11], NumberStyles.Any, CultureInfo.GetCultureInfo("EN-us"), out result9))
                         postageStatementLine.OriginalAmt = result9;
                 }
                 postageStatementLine.ProcessingCategory = PsParser3605_R._ProcessingCategories.IndexOf(postageLines[index][1]).ToString();
