@@ -37,7 +37,7 @@ namespace calviNex.Core.Model.Parsers
 
             var postageStatements = new PostageStatements();
             postageStatements.SchemaVersion = "3.3.0.11";
-            var postageStatementType1 = new PostageStatementType();
+            var postageStatement = new PostageStatementType();
             // A missing spoilage value leaves the field untouched. A present but non-numeric value
             // sets it to null explicitly.
             if (!string.IsNullOrEmpty(csv.NoBlock["Spoilage and Shortage Pieces"]))
@@ -45,11 +45,11 @@ namespace calviNex.Core.Model.Parsers
                 var piecesSpoiled = 0;
                 if (int.TryParse(csv.NoBlock["Spoilage and Shortage Pieces"], out piecesSpoiled))
                 {
-                    postageStatementType1.TotalPiecesSpoiled = piecesSpoiled;
+                    postageStatement.TotalPiecesSpoiled = piecesSpoiled;
                 }
                 else
                 {
-                    postageStatementType1.TotalPiecesSpoiled = null;
+                    postageStatement.TotalPiecesSpoiled = null;
                 }
             }
 
@@ -58,11 +58,11 @@ namespace calviNex.Core.Model.Parsers
                 decimal postageSpoiled = default(decimal);
                 if (decimal.TryParse(csv.NoBlock["Spoilage and Shortage Postage"], out postageSpoiled))
                 {
-                    postageStatementType1.TotalPostageSpoiled = postageSpoiled;
+                    postageStatement.TotalPostageSpoiled = postageSpoiled;
                 }
                 else
                 {
-                    postageStatementType1.TotalPostageSpoiled = null;
+                    postageStatement.TotalPostageSpoiled = null;
                 }
             }
 
@@ -70,25 +70,25 @@ namespace calviNex.Core.Model.Parsers
 
             // Parsed as a decimal and then cast, so a value like "3.0" works and any fraction is
             // truncated. A non-numeric or missing value throws here and aborts the parse.
-            postageStatementType1.ActualNumberContainers = (uint)decimal.Parse(csv.Mailing["No. & Type of Containers"], CultureInfo.GetCultureInfo("EN-us"));
-            postageStatementType1.AdvertisingPC = 0.1M;
-            postageStatementType1.BalanceBefore = decimal.Parse(csv.TransactionDetail["Balance Before"], CultureInfo.GetCultureInfo("EN-us"));
-            postageStatementType1.CAPSAccount = csv.Mailer["Permit Holder"].Parameters["CAPS account"] ?? string.Empty;
-            postageStatementType1.CAPSTransactionNumber = csv.Header["CAPS Transaction Number"];
+            postageStatement.ActualNumberContainers = (uint)decimal.Parse(csv.Mailing["No. & Type of Containers"], CultureInfo.GetCultureInfo("EN-us"));
+            postageStatement.AdvertisingPC = 0.1M;
+            postageStatement.BalanceBefore = decimal.Parse(csv.TransactionDetail["Balance Before"], CultureInfo.GetCultureInfo("EN-us"));
+            postageStatement.CAPSAccount = csv.Mailer["Permit Holder"].Parameters["CAPS account"] ?? string.Empty;
+            postageStatement.CAPSTransactionNumber = csv.Header["CAPS Transaction Number"];
             // Takes the first word of "Processed By" as the clerk initials. An empty value gives
             // an empty string, not an exception.
-            postageStatementType1.ClerkInitials = csv.Header["Processed By"].Split(new[] { ' ' }, 2)[0];
-            postageStatementType1.CombinedMixedSingleClass = string.Empty;
+            postageStatement.ClerkInitials = csv.Header["Processed By"].Split(new[] { ' ' }, 2)[0];
+            postageStatement.CombinedMixedSingleClass = string.Empty;
             if (!string.IsNullOrWhiteSpace(csv.MailingGroup["Close Date"]))
             {
-                postageStatementType1.ClosingDate = DateTime.Parse(csv.MailingGroup["Close Date"], CultureInfo.GetCultureInfo("EN-us").DateTimeFormat);
+                postageStatement.ClosingDate = DateTime.Parse(csv.MailingGroup["Close Date"], CultureInfo.GetCultureInfo("EN-us").DateTimeFormat);
             }
 
-            postageStatementType1.PermitHolderCRID = csv.Mailer["Permit Holder"].Parameters["CRID"] ?? string.Empty;
-            postageStatementType1.PermitHolderName = oDoc.CreateCDataSection(csv.Mailer["Permit Holder"].Name);
-            postageStatementType1.PermitHolderContactName = oDoc.CreateCDataSection(csv.Mailer["Permit Holder"].ContactName);
-            postageStatementType1.PermitHolderContactPhone = csv.Mailer["Permit Holder"].ContactPhone ?? string.Empty;
-            postageStatementType1.PermitHolderAddress = new AddressType
+            postageStatement.PermitHolderCRID = csv.Mailer["Permit Holder"].Parameters["CRID"] ?? string.Empty;
+            postageStatement.PermitHolderName = oDoc.CreateCDataSection(csv.Mailer["Permit Holder"].Name);
+            postageStatement.PermitHolderContactName = oDoc.CreateCDataSection(csv.Mailer["Permit Holder"].ContactName);
+            postageStatement.PermitHolderContactPhone = csv.Mailer["Permit Holder"].ContactPhone ?? string.Empty;
+            postageStatement.PermitHolderAddress = new AddressType
             {
                 Address1 = csv.Mailer["Permit Holder"].Address,
                 Address2 = csv.Mailer["Permit Holder"].Address2,
@@ -97,10 +97,10 @@ namespace calviNex.Core.Model.Parsers
                 Zip = csv.Mailer["Permit Holder"].Zip,
                 ZipPlus4 = csv.Mailer["Permit Holder"].ZipPlus4
             };
-            postageStatementType1.CustomerReferenceID = oDoc.CreateCDataSection(csv.Mailer["Permit Holder"].Parameters["CAPS Customer Ref No:"]);
-            postageStatementType1.DVD_CD_OtherDisk = string.Empty;
-            postageStatementType1.DataComplete = false;
-            postageStatementType1.DiscountAmount = 0.00M;
+            postageStatement.CustomerReferenceID = oDoc.CreateCDataSection(csv.Mailer["Permit Holder"].Parameters["CAPS Customer Ref No:"]);
+            postageStatement.DVD_CD_OtherDisk = string.Empty;
+            postageStatement.DataComplete = false;
+            postageStatement.DiscountAmount = 0.00M;
 
             // The catch also covers a lookup of this key that throws, leaving the discount at
             // 0.00.
@@ -111,28 +111,28 @@ namespace calviNex.Core.Model.Parsers
                     decimal incentive = default(decimal);
                     if (decimal.TryParse(csv.NoBlock["Incentive/Discount Flat Dollar Amount"], out incentive))
                     {
-                        postageStatementType1.DiscountAmount = incentive;
+                        postageStatement.DiscountAmount = incentive;
                     }
                     else
                     {
-                        postageStatementType1.DiscountAmount = 0.00M;
+                        postageStatement.DiscountAmount = 0.00M;
                     }
                 }
             }
             catch { }
 
 
-            postageStatementType1.HoldForPickupPieces = csv.Mailing["Hold For Pickup(HFPU)"];
-            postageStatementType1.InCountySupp = string.Empty;
+            postageStatement.HoldForPickupPieces = csv.Mailing["Hold For Pickup(HFPU)"];
+            postageStatement.InCountySupp = string.Empty;
             // InCountySupp was just set to empty, so this branch never runs and the result is
             // always "0".
-            if (postageStatementType1.InCountySupp != string.Empty)
+            if (postageStatement.InCountySupp != string.Empty)
             {
-                postageStatementType1.InCountySupp = ((int)(float.Parse(postageStatementType1.InCountySupp, CultureInfo.GetCultureInfo("EN-us").NumberFormat))).ToString(CultureInfo.GetCultureInfo("EN-us"));
+                postageStatement.InCountySupp = ((int)(float.Parse(postageStatement.InCountySupp, CultureInfo.GetCultureInfo("EN-us").NumberFormat))).ToString(CultureInfo.GetCultureInfo("EN-us"));
             }
             else
             {
-                postageStatementType1.InCountySupp = "0";
+                postageStatement.InCountySupp = "0";
             }
 
             try
@@ -143,7 +143,7 @@ namespace calviNex.Core.Model.Parsers
                 var issueDate = oHtml?.DocumentNode.SelectNodes("//td[contains(.,'Issue Date')]")?.LastOrDefault()?.InnerText.Replace("Issue Date:", "").Replace("&nbsp;", "").Trim('\r', '\n', '\t', ' ');
                 if (!string.IsNullOrEmpty(issueDate))
                 {
-                    postageStatementType1.IssueDate = DateTime.Parse(issueDate, CultureInfo.GetCultureInfo("EN-us").DateTimeFormat);
+                    postageStatement.IssueDate = DateTime.Parse(issueDate, CultureInfo.GetCultureInfo("EN-us").DateTimeFormat);
                 }
             }
             catch { }
@@ -152,27 +152,27 @@ namespace calviNex.Core.Model.Parsers
             {
                 // Last() throws when the node list is empty, and the catch then sets an empty
                 // string. When there is no HTML at all, the ?? supplies the empty string instead.
-                postageStatementType1.IssueFreq = oHtml?.DocumentNode.SelectNodes("//td[contains(.,'Issue Frequency:')]")?.Last().InnerText.Replace("Issue Frequency:", "").Replace("&nbsp;", "").Trim('\r', '\n', '\t', ' ') ?? string.Empty;
+                postageStatement.IssueFreq = oHtml?.DocumentNode.SelectNodes("//td[contains(.,'Issue Frequency:')]")?.Last().InnerText.Replace("Issue Frequency:", "").Replace("&nbsp;", "").Trim('\r', '\n', '\t', ' ') ?? string.Empty;
             }
             catch
             {
-                postageStatementType1.IssueFreq = string.Empty;
+                postageStatement.IssueFreq = string.Empty;
             }
 
 
-            postageStatementType1.Location = oDoc.CreateCDataSection(csv.TransactionDetail["Location"]);
+            postageStatement.Location = oDoc.CreateCDataSection(csv.TransactionDetail["Location"]);
             if (!string.IsNullOrEmpty(csv.Mailing["Mail Arrival Date and Time"]) && DateTime.TryParse(csv.Mailing["Mail Arrival Date and Time"], CultureInfo.GetCultureInfo("EN-us").DateTimeFormat, DateTimeStyles.AssumeLocal, out DateTime mailArrived))
             {
-                postageStatementType1.MailArrivalDateTime = mailArrived;
+                postageStatement.MailArrivalDateTime = mailArrived;
             }
-            postageStatementType1.MailingGroupID = csv.MailingGroup["Mailing Group ID"];
-            postageStatementType1.MailersJobID = csv.MailingGroup["Mailer's Job ID"];
+            postageStatement.MailingGroupID = csv.MailingGroup["Mailing Group ID"];
+            postageStatement.MailersJobID = csv.MailingGroup["Mailer's Job ID"];
             // The job number is the first space-separated word of the job description. If that
             // word is empty, the mailer's job ID is used instead.
-            postageStatementType1.JobNo = csv.MailingGroup["Job Description"].Split(' ')[0].Trim();
-            if (string.IsNullOrEmpty(postageStatementType1.JobNo))
+            postageStatement.JobNo = csv.MailingGroup["Job Description"].Split(' ')[0].Trim();
+            if (string.IsNullOrEmpty(postageStatement.JobNo))
             {
-                postageStatementType1.JobNo = postageStatementType1.MailersJobID;
+                postageStatement.JobNo = postageStatement.MailersJobID;
             }
 
             // When "Mailer's Mailing Date" is present but unparseable, the payment and header
@@ -181,21 +181,21 @@ namespace calviNex.Core.Model.Parsers
             {
                 if (DateTime.TryParse(csv.Mailing["Mailer's Mailing Date"], CultureInfo.GetCultureInfo("EN-us").DateTimeFormat, DateTimeStyles.AssumeLocal, out DateTime mailersMailing))
                 {
-                    postageStatementType1.MailersMailingDate = mailersMailing;
+                    postageStatement.MailersMailingDate = mailersMailing;
                 }
             }
             else if (!string.IsNullOrEmpty(csv.TransactionDetail?["Payment Date and Time"]) && DateTime.TryParse(csv.TransactionDetail?["Payment Date and Time"], CultureInfo.GetCultureInfo("EN-us").DateTimeFormat, DateTimeStyles.AssumeLocal, out var transactionDate))
             {
-                postageStatementType1.MailersMailingDate = transactionDate;
+                postageStatement.MailersMailingDate = transactionDate;
             }
             else if (!string.IsNullOrEmpty(csv.Header?["Processed By"]) && DateTime.TryParse(csv.Header["Processed By"].Split(new string[] { " on " }, StringSplitOptions.None).Last(), CultureInfo.GetCultureInfo("EN-us").DateTimeFormat, DateTimeStyles.AssumeLocal, out var headerDate))
             {
-                postageStatementType1.MailersMailingDate = headerDate.Date;
+                postageStatement.MailersMailingDate = headerDate.Date;
             }
 
-            postageStatementType1.MailOwnerCRID = csv.Mailer["Mail Owner"].Parameters["CRID"] ?? string.Empty;
-            postageStatementType1.MailOwnerName = oDoc.CreateCDataSection(csv.Mailer["Mail Owner"].Name);
-            postageStatementType1.MailOwnerAddress = new AddressType
+            postageStatement.MailOwnerCRID = csv.Mailer["Mail Owner"].Parameters["CRID"] ?? string.Empty;
+            postageStatement.MailOwnerName = oDoc.CreateCDataSection(csv.Mailer["Mail Owner"].Name);
+            postageStatement.MailOwnerAddress = new AddressType
             {
                 Address1 = csv.Mailer["Mail Owner"].Address,
                 Address2 = csv.Mailer["Mail Owner"].Address2,
@@ -204,8 +204,8 @@ namespace calviNex.Core.Model.Parsers
                 Zip = csv.Mailer["Mail Owner"].Zip,
                 ZipPlus4 = csv.Mailer["Mail Owner"].ZipPlus4
             };
-            postageStatementType1.MailOwnerEmail = csv.Mailer["Mail Owner"].ContactEmail ?? string.Empty;
-            postageStatementType1.OutCountySupp = "0";
+            postageStatement.MailOwnerEmail = csv.Mailer["Mail Owner"].ContactEmail ?? string.Empty;
+            postageStatement.OutCountySupp = "0";
             if (csv.Mailing["Post Office of Mailing"] != null)
             {
                 try
@@ -241,7 +241,7 @@ namespace calviNex.Core.Model.Parsers
                     var zip4Pattern = String.Concat(@"(?<=", state, @"[,.]?[ ]?\d{5}[ -])\d{4}$");
                     var zip4 = Regex.Match(postOfficePattern, zip4Pattern, RegexOptions.IgnoreCase).Value?.Trim(' ', ',', '.') ?? string.Empty;
 
-                    postageStatementType1.PostOffice = new PostageStatementTypePostOffice
+                    postageStatement.PostOffice = new PostageStatementTypePostOffice
                     {
                         City = city,
                         State = StateNameConverter.Convert(state),
@@ -255,13 +255,13 @@ namespace calviNex.Core.Model.Parsers
                     var zip = Regex.Match(csv.Mailing["Post Office of Mailing"], @"\d{5}([ -]\d{4})?", RegexOptions.IgnoreCase).Value?.Trim(' ', ',', '.') ?? string.Empty;
                     if (zip.Length > 0)
                     {
-                        postageStatementType1.PostOffice = StateNameConverter.GetPostOfficeByZipString(zip ?? "");
+                        postageStatement.PostOffice = StateNameConverter.GetPostOfficeByZipString(zip ?? "");
                     }
                 }
             }
             else
             {
-                postageStatementType1.PostOffice = new PostageStatementTypePostOffice
+                postageStatement.PostOffice = new PostageStatementTypePostOffice
                 {
                     City = string.Empty,
                     State = string.Empty,
@@ -270,35 +270,35 @@ namespace calviNex.Core.Model.Parsers
                 };
             }
 
-            postageStatementType1.ProcessingCategory = oDoc.CreateCDataSection(csv.Mailing["Processing Category"]);
-            postageStatementType1.Political = csv.Mailing["This is a Political Campaign Mailing"];
-            postageStatementType1.EditionCode = string.Empty;
-            postageStatementType1.Election = csv.Mailing["This is Official Election Mail"];
-            postageStatementType1.Form = csv.Form + " Jan 2017";
+            postageStatement.ProcessingCategory = oDoc.CreateCDataSection(csv.Mailing["Processing Category"]);
+            postageStatement.Political = csv.Mailing["This is a Political Campaign Mailing"];
+            postageStatement.EditionCode = string.Empty;
+            postageStatement.Election = csv.Mailing["This is Official Election Mail"];
+            postageStatement.Form = csv.Form + " Jan 2017";
             if (!string.IsNullOrEmpty(csv.TransactionDetail["Payment Date and Time"]) && DateTime.TryParse(csv.TransactionDetail["Payment Date and Time"], CultureInfo.GetCultureInfo("EN-us").DateTimeFormat, DateTimeStyles.AssumeLocal, out DateTime paymentDate))
             {
-                postageStatementType1.PaymentDateTime = paymentDate;
+                postageStatement.PaymentDateTime = paymentDate;
             }
 
             // These also write the permit back onto the job item, so the caller sees the permit
             // from the CSV.
-            postageStatementType1.PermitNumber = item.PermitNumber = csv.Mailer["Permit Holder"].Parameters["Permit Number"];
-            postageStatementType1.PermitType = item.PermitType = csv.Mailer["Permit Holder"].Parameters["Permit Type"];
+            postageStatement.PermitNumber = item.PermitNumber = csv.Mailer["Permit Holder"].Parameters["Permit Number"];
+            postageStatement.PermitType = item.PermitType = csv.Mailer["Permit Holder"].Parameters["Permit Type"];
             if (csv.Postage["Postage Affixed amount"] != null)
             {
                 // A trailing $ is stripped, but a leading $ followed by spaces would still reach
                 // decimal.Parse and throw.
-                postageStatementType1.PostageAffixed = decimal.Parse(csv.Postage["Postage Affixed amount"].Trim('$').Trim('$'), CultureInfo.GetCultureInfo("EN-us"));
+                postageStatement.PostageAffixed = decimal.Parse(csv.Postage["Postage Affixed amount"].Trim('$').Trim('$'), CultureInfo.GetCultureInfo("EN-us"));
             }
 
-            postageStatementType1.NetPostageDue = decimal.Parse(csv.Postage["Net Postage Due"].Trim('$'), CultureInfo.GetCultureInfo("EN-us"));
-            postageStatementType1.TotalUSPSAdjustedPostage = decimal.Parse(csv.Postage["Total Adjusted Postage"].Trim('$'), CultureInfo.GetCultureInfo("EN-us"));
-            postageStatementType1.PostageStatementNumber = csv.Header["Statement Seq. No."];
-            postageStatementType1.PreparerCRID = csv.Mailer["Mailing Agent"].Parameters["CRID"] ?? string.Empty;
-            postageStatementType1.PreparerName = oDoc.CreateCDataSection(csv.Mailer["Mailing Agent"].Name);
-            postageStatementType1.PreparerContactName = oDoc.CreateCDataSection(csv.Mailer["Mailing Agent"].ContactName);
-            postageStatementType1.PreparerPhone = csv.Mailer["Mailing Agent"].ContactPhone;
-            postageStatementType1.PreparerAddress = new AddressType
+            postageStatement.NetPostageDue = decimal.Parse(csv.Postage["Net Postage Due"].Trim('$'), CultureInfo.GetCultureInfo("EN-us"));
+            postageStatement.TotalUSPSAdjustedPostage = decimal.Parse(csv.Postage["Total Adjusted Postage"].Trim('$'), CultureInfo.GetCultureInfo("EN-us"));
+            postageStatement.PostageStatementNumber = csv.Header["Statement Seq. No."];
+            postageStatement.PreparerCRID = csv.Mailer["Mailing Agent"].Parameters["CRID"] ?? string.Empty;
+            postageStatement.PreparerName = oDoc.CreateCDataSection(csv.Mailer["Mailing Agent"].Name);
+            postageStatement.PreparerContactName = oDoc.CreateCDataSection(csv.Mailer["Mailing Agent"].ContactName);
+            postageStatement.PreparerPhone = csv.Mailer["Mailing Agent"].ContactPhone;
+            postageStatement.PreparerAddress = new AddressType
             {
                 Address1 = csv.Mailer["Mailing Agent"].Address,
                 Address2 = csv.Mailer["Mailing Agent"].Address2,
@@ -307,24 +307,24 @@ namespace calviNex.Core.Model.Parsers
                 Zip = csv.Mailer["Mailing Agent"].Zip,
                 ZipPlus4 = csv.Mailer["Mailing Agent"].ZipPlus4
             };
-            postageStatementType1.PriceCategory = csv.Postage["Price"] ?? string.Empty;
-            postageStatementType1.ProfitIndicator = "N";
-            postageStatementType1.PublicationNumber = string.Empty;
+            postageStatement.PriceCategory = csv.Postage["Price"] ?? string.Empty;
+            postageStatement.ProfitIndicator = "N";
+            postageStatement.PublicationNumber = string.Empty;
             // RatePostageAffixedDesc is overwritten again further down by "Price at Which Postage
             // Affixed"; only RatePostageAffixed keeps this value.
-            postageStatementType1.RatePostageAffixedDesc = postageStatementType1.RatePostageAffixed = csv.Postage["Postage Affixed"]?.Trim('$') ?? string.Empty;
-            postageStatementType1.RidealongPieceWt = decimal.Zero;
-            postageStatementType1.RoundTripOnly = csv.Postage["Round Trip Only: One DVD/CD or other disk"] ?? string.Empty;
-            postageStatementType1.Stage = csv.Header["Stage"] ?? string.Empty;
-            postageStatementType1.TransactionAmount = decimal.Parse(csv.TransactionDetail["Transaction Amount"].Trim('$'), CultureInfo.GetCultureInfo("EN-us"));
-            postageStatementType1.TransactionNumber = csv.Header["Transaction Number"];
+            postageStatement.RatePostageAffixedDesc = postageStatement.RatePostageAffixed = csv.Postage["Postage Affixed"]?.Trim('$') ?? string.Empty;
+            postageStatement.RidealongPieceWt = decimal.Zero;
+            postageStatement.RoundTripOnly = csv.Postage["Round Trip Only: One DVD/CD or other disk"] ?? string.Empty;
+            postageStatement.Stage = csv.Header["Stage"] ?? string.Empty;
+            postageStatement.TransactionAmount = decimal.Parse(csv.TransactionDetail["Transaction Amount"].Trim('$'), CultureInfo.GetCultureInfo("EN-us"));
+            postageStatement.TransactionNumber = csv.Header["Transaction Number"];
             // This is set only after all the required parses above have succeeded. Any earlier
             // exception leaves no statement at all.
-            postageStatementType1.DataComplete = true;
-            postageStatementType1.Title = oDoc.CreateCDataSection(string.Empty);
-            postageStatementType1.Message = oDoc.CreateCDataSection(string.Empty);
-            postageStatementType1.NewsOwnerName = oDoc.CreateCDataSection(string.Empty);
-            postageStatementType1.NewsOwnerAddress = new AddressType
+            postageStatement.DataComplete = true;
+            postageStatement.Title = oDoc.CreateCDataSection(string.Empty);
+            postageStatement.Message = oDoc.CreateCDataSection(string.Empty);
+            postageStatement.NewsOwnerName = oDoc.CreateCDataSection(string.Empty);
+            postageStatement.NewsOwnerAddress = new AddressType
             {
                 Address1 = string.Empty,
                 Address2 = string.Empty,
@@ -333,9 +333,9 @@ namespace calviNex.Core.Model.Parsers
                 Zip = string.Empty,
                 ZipPlus4 = string.Empty
             };
-            postageStatementType1.NewsOwnerPhone = string.Empty;
-            postageStatementType1.JobName = oDoc.CreateCDataSection(csv.MailingGroup["Job Description"]);
-            postageStatementType1.RatePostageAffixedDesc = csv.Postage["Price at Which Postage Affixed"] ?? string.Empty;
+            postageStatement.NewsOwnerPhone = string.Empty;
+            postageStatement.JobName = oDoc.CreateCDataSection(csv.MailingGroup["Job Description"]);
+            postageStatement.RatePostageAffixedDesc = csv.Postage["Price at Which Postage Affixed"] ?? string.Empty;
             try
             {
                 // This depends on the page layout. It takes the third cell that contains
@@ -343,29 +343,29 @@ namespace calviNex.Core.Model.Parsers
                 // text on spaces into type then number. For example "PI 1234" gives type "PI" and
                 // number "1234". Any missing node or short split throws and is caught below.
                 var partParAff = oHtml?.DocumentNode.SelectNodes("//td[contains(.,'Additional Postage Permit:')]")?[2].ParentNode.ChildNodes[3].InnerText.Replace("&nbsp;", "").Trim('\r', '\n', '\t', ' ').Split(new[] { ' ' });
-                postageStatementType1.PostageAffixedPermitNumber = partParAff[1];
-                postageStatementType1.PostageAffixedPermitType = partParAff[0];
+                postageStatement.PostageAffixedPermitNumber = partParAff[1];
+                postageStatement.PostageAffixedPermitType = partParAff[0];
                 // The CRID comes from the second row in the same table whose text contains "CRID",
                 // and the second space-separated word of its fourth child. A layout change throws,
                 // which blanks all three permit fields together.
-                postageStatementType1.PostageAffixedPermitCRID = oHtml?.DocumentNode.SelectNodes("//td[contains(.,'Additional Postage Permit:')]")?[2].ParentNode.ParentNode.ChildNodes.Where(p => p.InnerText.Contains("CRID")).Skip(1).First().ChildNodes[3].InnerText.Replace("&nbsp;", "").Trim('\r', '\n', '\t', ' ').Split(new[] { ' ' }) [1];
+                postageStatement.PostageAffixedPermitCRID = oHtml?.DocumentNode.SelectNodes("//td[contains(.,'Additional Postage Permit:')]")?[2].ParentNode.ParentNode.ChildNodes.Where(p => p.InnerText.Contains("CRID")).Skip(1).First().ChildNodes[3].InnerText.Replace("&nbsp;", "").Trim('\r', '\n', '\t', ' ').Split(new[] { ' ' }) [1];
             }
             catch
             {
                 // Type, CRID and number are reset as a group, so a partial read (type and number
                 // set but no CRID) never survives.
-                postageStatementType1.PostageAffixedPermitType = postageStatementType1.PostageAffixedPermitCRID = postageStatementType1.PostageAffixedPermitNumber = string.Empty;
+                postageStatement.PostageAffixedPermitType = postageStatement.PostageAffixedPermitCRID = postageStatement.PostageAffixedPermitNumber = string.Empty;
             }
 
-            postageStatementType1.TotalPieces = csv.Mailing["Total Pieces"] ?? "0";
+            postageStatement.TotalPieces = csv.Mailing["Total Pieces"] ?? "0";
             if (!string.IsNullOrEmpty(csv.Mailing["Total Weight"]) && decimal.TryParse(csv.Mailing["Total Weight"].Split(' ')[0], NumberStyles.Any, CultureInfo.GetCultureInfo("EN-us"), out decimal totalWeight))
             {
-                postageStatementType1.TotalWeight = totalWeight;
+                postageStatement.TotalWeight = totalWeight;
             }
 
             if (!string.IsNullOrEmpty(csv.Mailing["Weight of a Single Piece"]) && decimal.TryParse(csv.Mailing["Weight of a Single Piece"].Split(' ')[0], NumberStyles.Any, CultureInfo.GetCultureInfo("EN-us"), out decimal singlePieceWeight))
             {
-                postageStatementType1.SinglePieceWeight = singlePieceWeight;
+                postageStatement.SinglePieceWeight = singlePieceWeight;
             }
 
             // Only the first row is skipped; each later row must have at least 24 columns (0 to
@@ -449,13 +449,13 @@ namespace calviNex.Core.Model.Parsers
                 psLines.Add(line);
             }
 
-            postageStatementType1.PostageLines = psLines.ToArray();
+            postageStatement.PostageLines = psLines.ToArray();
             // "-1" marks an absent postage-affixed pieces value, to tell it apart from zero.
-            postageStatementType1.PostageAffixedPieces = csv.Postage["Postage Affixed pieces"] ?? "-1";
+            postageStatement.PostageAffixedPieces = csv.Postage["Postage Affixed pieces"] ?? "-1";
             // This repeats the earlier assignment but maps null to an empty string.
-            postageStatementType1.HoldForPickupPieces = csv.Mailing["Hold For Pickup(HFPU)"] ?? string.Empty;
-            postageStatementType1.DVD_CD_OtherDisk = csv.Mailing["Letter-size or flat mailpiece contains DVD/CD or other disc"] ?? string.Empty;
-            postageStatements.PostageStatement = new[] { postageStatementType1 };
+            postageStatement.HoldForPickupPieces = csv.Mailing["Hold For Pickup(HFPU)"] ?? string.Empty;
+            postageStatement.DVD_CD_OtherDisk = csv.Mailing["Letter-size or flat mailpiece contains DVD/CD or other disc"] ?? string.Empty;
+            postageStatements.PostageStatement = new[] { postageStatement };
             return postageStatements;
         }
 
