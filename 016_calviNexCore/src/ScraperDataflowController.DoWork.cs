@@ -36,92 +36,92 @@ namespace calviNex.Core
 			// below blocks synchronously on completion.
 			return await System.Threading.Tasks.Task.Run(() =>
 			{
-				var InitSession = new TransformBlock<StatementScraperData, StatementScraperData>((Func<StatementScraperData, StatementScraperData>)((StatementScraperData p) => this.PopulateSessionData(p)), blockOptions);
+				var populateSessionData = new TransformBlock<StatementScraperData, StatementScraperData>(p => this.PopulateSessionData(p), blockOptions);
 				// Each step is registered in _Blocks under its method, so other code can look up
 				// the block that runs a given step.
-				_Blocks.Add(PopulateSessionData, InitSession);
-				var LoadSession = new TransformBlock<StatementScraperData, StatementScraperData>((Func<StatementScraperData, StatementScraperData>)((StatementScraperData p) => this.PendingSession(p)), blockOptions);
-				_Blocks.Add(PendingSession, LoadSession);
-				var InitReqestProvider = new TransformBlock<StatementScraperData, StatementScraperData>((Func<StatementScraperData, StatementScraperData>)((StatementScraperData p) => this.InitializeRequestProvider(p)), blockOptions);
-				_Blocks.Add(InitializeRequestProvider, InitReqestProvider);
-				var CreateBrwsr = new TransformBlock<StatementScraperData, StatementScraperData>((Func<StatementScraperData, StatementScraperData>)((StatementScraperData p) => this.CreateBrowser(p)), blockOptions);
-				_Blocks.Add(CreateBrowser, CreateBrwsr);
-				var KillBrwsr = new TransformBlock<StatementScraperData, StatementScraperData>((Func<StatementScraperData, StatementScraperData>)((StatementScraperData p) => this.DestroyBrowser(p)), blockOptions);
-				_Blocks.Add(DestroyBrowser, KillBrwsr);
-				var ClrCookies = new TransformBlock<StatementScraperData, StatementScraperData>((Func<StatementScraperData, StatementScraperData>)((StatementScraperData p) => this.ClearCookies(p)), blockOptions);
-				_Blocks.Add(ClearCookies, ClrCookies);
-				var OpenLogin = new TransformBlock<StatementScraperData, StatementScraperData>((Func<StatementScraperData, StatementScraperData>)((StatementScraperData p) => this.OpenLoginPage(p)), blockOptions);
-				_Blocks.Add(OpenLoginPage, OpenLogin);
-				var Login = new TransformBlock<StatementScraperData, StatementScraperData>((Func<StatementScraperData, StatementScraperData>)((StatementScraperData p) => this.Login(p)), blockOptions);
-				_Blocks.Add(this.Login, Login);
-				var SaveSession = new TransformBlock<StatementScraperData, StatementScraperData>((Func<StatementScraperData, StatementScraperData>)((StatementScraperData p) => this.SaveSession(p)), blockOptions);
-				_Blocks.Add(this.SaveSession, SaveSession);
-				var RestoreCkies = new TransformBlock<StatementScraperData, StatementScraperData>((Func<StatementScraperData, StatementScraperData>)((StatementScraperData p) => this.RestoreCookies(p)), blockOptions);
-				_Blocks.Add(this.RestoreCookies, RestoreCkies);
-				var OpenMain = new TransformBlock<StatementScraperData, StatementScraperData>((Func<StatementScraperData, StatementScraperData>)((StatementScraperData p) => this.OpenMainPage(p)), blockOptions);
-				_Blocks.Add(OpenMainPage, OpenMain);
-				var RecreatSession = new TransformBlock<StatementScraperData, StatementScraperData>((Func<StatementScraperData, StatementScraperData>)((StatementScraperData p) => this.RecreatSession(p)), blockOptions);
-				_Blocks.Add(this.RecreatSession, RecreatSession);
-				var OpenDashboard = new TransformBlock<StatementScraperData, StatementScraperData>((Func<StatementScraperData, StatementScraperData>)((StatementScraperData p) => this.OpenDashboardPage(p)), blockOptions);
-				_Blocks.Add(OpenDashboardPage, OpenDashboard);
-				var Src = new TransformBlock<StatementScraperData, StatementScraperData>((Func<StatementScraperData, StatementScraperData>)((StatementScraperData p) => this.Search(p)), blockOptions);
-				_Blocks.Add(this.Search, Src);
-				var OpenJbItem = new TransformBlock<StatementScraperData, StatementScraperData>((Func<StatementScraperData, StatementScraperData>)((StatementScraperData p) => this.OpenJob(p)), blockOptions);
-				_Blocks.Add(OpenJob, OpenJbItem);
-				var RjctPs = new TransformBlock<StatementScraperData, StatementScraperData>((Func<StatementScraperData, StatementScraperData>)((StatementScraperData p) => this.Reject(p)), blockOptions);
-				_Blocks.Add(this.Reject, RjctPs);
-				var DownloadPDFs = new TransformBlock<StatementScraperData, StatementScraperData>((Func<StatementScraperData, StatementScraperData>)((StatementScraperData p) => this.DownloadFiles(p)), blockOptions);
-				_Blocks.Add(DownloadFiles, DownloadPDFs);
-				var OpenPostageStatement = new TransformBlock<StatementScraperData, StatementScraperData>((Func<StatementScraperData, StatementScraperData>)((StatementScraperData p) => this.OpenPostageStatementPage(p)), blockOptions);
-				_Blocks.Add(OpenPostageStatementPage, OpenPostageStatement);
-				var PrintFinPs = new TransformBlock<StatementScraperData, StatementScraperData>((Func<StatementScraperData, StatementScraperData>)((StatementScraperData p) => this.PrintFinPsPageToPDF(p)), blockOptions);
-				_Blocks.Add(PrintFinPsPageToPDF, PrintFinPs);
-				var GetPSHTML = new TransformBlock<StatementScraperData, StatementScraperData>((Func<StatementScraperData, StatementScraperData>)((StatementScraperData p) => this.GetPostageStatementHTML(p)), blockOptions);
-				_Blocks.Add(GetPostageStatementHTML, GetPSHTML);
-				var PopXML = new TransformBlock<StatementScraperData, StatementScraperData>((Func<StatementScraperData, StatementScraperData>)((StatementScraperData p) => this.PopulateXML(p)), blockOptions);
-				_Blocks.Add(PopulateXML, PopXML);
-				var SendFinToPWn = new TransformBlock<StatementScraperData, StatementScraperData>((Func<StatementScraperData, StatementScraperData>)((StatementScraperData p) => this.SendFinToPWN(p)), blockOptions);
-				_Blocks.Add(SendFinToPWN, SendFinToPWn);
-				var PrsActv = new TransformBlock<StatementScraperData, StatementScraperData>((Func<StatementScraperData, StatementScraperData>)((StatementScraperData p) => this.GetParser(p)), blockOptions);
-				_Blocks.Add(GetParser, PrsActv);
-				var PopMlOwner = new TransformBlock<StatementScraperData, StatementScraperData>((Func<StatementScraperData, StatementScraperData>)((StatementScraperData p) => this.PopulateMailOwnerData(p)), blockOptions);
-				_Blocks.Add(PopulateMailOwnerData, PopMlOwner);
-				var PrintUpdPs = new TransformBlock<StatementScraperData, StatementScraperData>((Func<StatementScraperData, StatementScraperData>)((StatementScraperData p) => this.PrintUpdPsPageToPDF(p)), blockOptions);
-				_Blocks.Add(PrintUpdPsPageToPDF, PrintUpdPs);
-				var DwUpdPg = new TransformBlock<StatementScraperData, StatementScraperData>((Func<StatementScraperData, StatementScraperData>)((StatementScraperData p) => this.DownloadRegisterPage(p)), blockOptions);
-				_Blocks.Add(DownloadRegisterPage, DwUpdPg);
-				var DwCoPrPg = new TransformBlock<StatementScraperData, StatementScraperData>((Func<StatementScraperData, StatementScraperData>)((StatementScraperData p) => this.DownloadConfirmationPage(p)), blockOptions);
-				_Blocks.Add(DownloadConfirmationPage, DwCoPrPg);
-				var SendUpdToPWn = new TransformBlock<StatementScraperData, StatementScraperData>((Func<StatementScraperData, StatementScraperData>)((StatementScraperData p) => this.SendUpdToPWN(p)), blockOptions);
-				_Blocks.Add(SendUpdToPWN, SendUpdToPWn);
-				var ChldSttLel = new TransformBlock<StatementScraperData, StatementScraperData>((Func<StatementScraperData, StatementScraperData>)((StatementScraperData p) => this.SelectNextChildStatement(p)), blockOptions);
-				_Blocks.Add(SelectNextChildStatement, ChldSttLel);
-				var BckPPs = new TransformBlock<StatementScraperData, StatementScraperData>((Func<StatementScraperData, StatementScraperData>)((StatementScraperData p) => this.DeleteDownloadedFiles(p)), blockOptions);
-				_Blocks.Add(DeleteDownloadedFiles, BckPPs);
-				var End = new TransformBlock<StatementScraperData, StatementScraperData>((Func<StatementScraperData, StatementScraperData>)((StatementScraperData p) => this.End(p)), blockOptions);
-				_Blocks.Add(this.End, End);
-				var execFinProcans = new TransformBlock<StatementScraperData, StatementScraperData>((Func<StatementScraperData, StatementScraperData>)((StatementScraperData p) => this.BuildSingleFinExecutionChain(p)), blockOptions);
-				_Blocks.Add(BuildSingleFinExecutionChain, execFinProcans);
-				var execUpdProcans = new TransformBlock<StatementScraperData, StatementScraperData>((Func<StatementScraperData, StatementScraperData>)((StatementScraperData p) => this.BuildSingleUpdExecutionChain(p)), blockOptions);
-				_Blocks.Add(BuildSingleUpdExecutionChain, execUpdProcans);
-				var execUnknownProcans = new TransformBlock<StatementScraperData, StatementScraperData>((Func<StatementScraperData, StatementScraperData>)((StatementScraperData p) => this.BuildSingleUnknownExecutionChain(p)), blockOptions);
-				_Blocks.Add(BuildSingleUnknownExecutionChain, execUnknownProcans);
-				var execMultipleProcans = new TransformBlock<StatementScraperData, StatementScraperData>((Func<StatementScraperData, StatementScraperData>)((StatementScraperData p) => this.BuildMultipleChain(p)), blockOptions);
-				_Blocks.Add(BuildMultipleChain, execMultipleProcans);
+				_Blocks.Add(PopulateSessionData, populateSessionData);
+				var pendingSession = new TransformBlock<StatementScraperData, StatementScraperData>(p => this.PendingSession(p), blockOptions);
+				_Blocks.Add(PendingSession, pendingSession);
+				var initializeRequestProvider = new TransformBlock<StatementScraperData, StatementScraperData>(p => this.InitializeRequestProvider(p), blockOptions);
+				_Blocks.Add(InitializeRequestProvider, initializeRequestProvider);
+				var createBrowser = new TransformBlock<StatementScraperData, StatementScraperData>(p => this.CreateBrowser(p), blockOptions);
+				_Blocks.Add(CreateBrowser, createBrowser);
+				var destroyBrowser = new TransformBlock<StatementScraperData, StatementScraperData>(p => this.DestroyBrowser(p), blockOptions);
+				_Blocks.Add(DestroyBrowser, destroyBrowser);
+				var clearCookies = new TransformBlock<StatementScraperData, StatementScraperData>(p => this.ClearCookies(p), blockOptions);
+				_Blocks.Add(ClearCookies, clearCookies);
+				var openLoginPage = new TransformBlock<StatementScraperData, StatementScraperData>(p => this.OpenLoginPage(p), blockOptions);
+				_Blocks.Add(OpenLoginPage, openLoginPage);
+				var login = new TransformBlock<StatementScraperData, StatementScraperData>(p => this.Login(p), blockOptions);
+				_Blocks.Add(this.Login, login);
+				var saveSession = new TransformBlock<StatementScraperData, StatementScraperData>(p => this.SaveSession(p), blockOptions);
+				_Blocks.Add(this.SaveSession, saveSession);
+				var restoreCookies = new TransformBlock<StatementScraperData, StatementScraperData>(p => this.RestoreCookies(p), blockOptions);
+				_Blocks.Add(this.RestoreCookies, restoreCookies);
+				var openMainPage = new TransformBlock<StatementScraperData, StatementScraperData>(p => this.OpenMainPage(p), blockOptions);
+				_Blocks.Add(OpenMainPage, openMainPage);
+				var recreateSession = new TransformBlock<StatementScraperData, StatementScraperData>(p => this.RecreatSession(p), blockOptions);
+				_Blocks.Add(this.RecreatSession, recreateSession);
+				var openDashboardPage = new TransformBlock<StatementScraperData, StatementScraperData>(p => this.OpenDashboardPage(p), blockOptions);
+				_Blocks.Add(OpenDashboardPage, openDashboardPage);
+				var search = new TransformBlock<StatementScraperData, StatementScraperData>(p => this.Search(p), blockOptions);
+				_Blocks.Add(this.Search, search);
+				var openJob = new TransformBlock<StatementScraperData, StatementScraperData>(p => this.OpenJob(p), blockOptions);
+				_Blocks.Add(OpenJob, openJob);
+				var reject = new TransformBlock<StatementScraperData, StatementScraperData>(p => this.Reject(p), blockOptions);
+				_Blocks.Add(this.Reject, reject);
+				var downloadFiles = new TransformBlock<StatementScraperData, StatementScraperData>(p => this.DownloadFiles(p), blockOptions);
+				_Blocks.Add(DownloadFiles, downloadFiles);
+				var openPostageStatementPage = new TransformBlock<StatementScraperData, StatementScraperData>(p => this.OpenPostageStatementPage(p), blockOptions);
+				_Blocks.Add(OpenPostageStatementPage, openPostageStatementPage);
+				var printFinPsPageToPDF = new TransformBlock<StatementScraperData, StatementScraperData>(p => this.PrintFinPsPageToPDF(p), blockOptions);
+				_Blocks.Add(PrintFinPsPageToPDF, printFinPsPageToPDF);
+				var getPostageStatementHTML = new TransformBlock<StatementScraperData, StatementScraperData>(p => this.GetPostageStatementHTML(p), blockOptions);
+				_Blocks.Add(GetPostageStatementHTML, getPostageStatementHTML);
+				var populateXML = new TransformBlock<StatementScraperData, StatementScraperData>(p => this.PopulateXML(p), blockOptions);
+				_Blocks.Add(PopulateXML, populateXML);
+				var sendFinToPWN = new TransformBlock<StatementScraperData, StatementScraperData>(p => this.SendFinToPWN(p), blockOptions);
+				_Blocks.Add(SendFinToPWN, sendFinToPWN);
+				var getParser = new TransformBlock<StatementScraperData, StatementScraperData>(p => this.GetParser(p), blockOptions);
+				_Blocks.Add(GetParser, getParser);
+				var populateMailOwnerData = new TransformBlock<StatementScraperData, StatementScraperData>(p => this.PopulateMailOwnerData(p), blockOptions);
+				_Blocks.Add(PopulateMailOwnerData, populateMailOwnerData);
+				var printUpdPsPageToPDF = new TransformBlock<StatementScraperData, StatementScraperData>(p => this.PrintUpdPsPageToPDF(p), blockOptions);
+				_Blocks.Add(PrintUpdPsPageToPDF, printUpdPsPageToPDF);
+				var downloadRegisterPage = new TransformBlock<StatementScraperData, StatementScraperData>(p => this.DownloadRegisterPage(p), blockOptions);
+				_Blocks.Add(DownloadRegisterPage, downloadRegisterPage);
+				var downloadConfirmationPage = new TransformBlock<StatementScraperData, StatementScraperData>(p => this.DownloadConfirmationPage(p), blockOptions);
+				_Blocks.Add(DownloadConfirmationPage, downloadConfirmationPage);
+				var sendUpdToPWN = new TransformBlock<StatementScraperData, StatementScraperData>(p => this.SendUpdToPWN(p), blockOptions);
+				_Blocks.Add(SendUpdToPWN, sendUpdToPWN);
+				var selectNextChildStatement = new TransformBlock<StatementScraperData, StatementScraperData>(p => this.SelectNextChildStatement(p), blockOptions);
+				_Blocks.Add(SelectNextChildStatement, selectNextChildStatement);
+				var deleteDownloadedFiles = new TransformBlock<StatementScraperData, StatementScraperData>(p => this.DeleteDownloadedFiles(p), blockOptions);
+				_Blocks.Add(DeleteDownloadedFiles, deleteDownloadedFiles);
+				var end = new TransformBlock<StatementScraperData, StatementScraperData>(p => this.End(p), blockOptions);
+				_Blocks.Add(this.End, end);
+				var buildSingleFinExecutionChain = new TransformBlock<StatementScraperData, StatementScraperData>(p => this.BuildSingleFinExecutionChain(p), blockOptions);
+				_Blocks.Add(BuildSingleFinExecutionChain, buildSingleFinExecutionChain);
+				var buildSingleUpdExecutionChain = new TransformBlock<StatementScraperData, StatementScraperData>(p => this.BuildSingleUpdExecutionChain(p), blockOptions);
+				_Blocks.Add(BuildSingleUpdExecutionChain, buildSingleUpdExecutionChain);
+				var buildSingleUnknownExecutionChain = new TransformBlock<StatementScraperData, StatementScraperData>(p => this.BuildSingleUnknownExecutionChain(p), blockOptions);
+				_Blocks.Add(BuildSingleUnknownExecutionChain, buildSingleUnknownExecutionChain);
+				var buildMultipleChain = new TransformBlock<StatementScraperData, StatementScraperData>(p => this.BuildMultipleChain(p), blockOptions);
+				_Blocks.Add(BuildMultipleChain, buildMultipleChain);
 				// The two multiple-job chain steps return a Task, so the block awaits them and
 				// does not block a dataflow thread.
-				var execMultipleFinProcans = new TransformBlock<StatementScraperData, StatementScraperData>((Func<StatementScraperData, Task<StatementScraperData>>)((StatementScraperData p) => this.BuildMultipleFinExecutionChain(p)), blockOptions);
-				_Blocks.Add(BuildMultipleFinExecutionChain, execMultipleFinProcans);
-				var execMultipleUpdProcans = new TransformBlock<StatementScraperData, StatementScraperData>((Func<StatementScraperData, Task<StatementScraperData>>)((StatementScraperData p) => this.BuildMultipleUpdExecutionChain(p)), blockOptions);
-				_Blocks.Add(BuildMultipleUpdExecutionChain, execMultipleUpdProcans);
-				var execMultipleUnknownProcans = new TransformBlock<StatementScraperData, StatementScraperData>((Func<StatementScraperData, StatementScraperData>)((StatementScraperData p) => this.BuildMultipleUnknownExecutionChain(p)), blockOptions);
-				_Blocks.Add(BuildMultipleUnknownExecutionChain, execMultipleUnknownProcans);
-				var dwnld3607 = new TransformBlock<StatementScraperData, StatementScraperData>((Func<StatementScraperData, StatementScraperData>)((StatementScraperData p) => this.Download3607(p)), blockOptions);
-				_Blocks.Add(Download3607, dwnld3607);
-				var prs3607 = new TransformBlock<StatementScraperData, StatementScraperData>((Func<StatementScraperData, StatementScraperData>)((StatementScraperData p) => this.ParseQAL(p)), blockOptions);
-				_Blocks.Add(ParseQAL, prs3607);
-				var backBlock = new TransformBlock<StatementScraperData, StatementScraperData>((Func<StatementScraperData, StatementScraperData>)((StatementScraperData p) => this.Back(p)), blockOptions);
-				_Blocks.Add(Back, backBlock);
+				var buildMultipleFinExecutionChain = new TransformBlock<StatementScraperData, StatementScraperData>(p => this.BuildMultipleFinExecutionChain(p), blockOptions);
+				_Blocks.Add(BuildMultipleFinExecutionChain, buildMultipleFinExecutionChain);
+				var buildMultipleUpdExecutionChain = new TransformBlock<StatementScraperData, StatementScraperData>(p => this.BuildMultipleUpdExecutionChain(p), blockOptions);
+				_Blocks.Add(BuildMultipleUpdExecutionChain, buildMultipleUpdExecutionChain);
+				var buildMultipleUnknownExecutionChain = new TransformBlock<StatementScraperData, StatementScraperData>(p => this.BuildMultipleUnknownExecutionChain(p), blockOptions);
+				_Blocks.Add(BuildMultipleUnknownExecutionChain, buildMultipleUnknownExecutionChain);
+				var download3607 = new TransformBlock<StatementScraperData, StatementScraperData>(p => this.Download3607(p), blockOptions);
+				_Blocks.Add(Download3607, download3607);
+				var parseQAL = new TransformBlock<StatementScraperData, StatementScraperData>(p => this.ParseQAL(p), blockOptions);
+				_Blocks.Add(ParseQAL, parseQAL);
+				var back = new TransformBlock<StatementScraperData, StatementScraperData>(p => this.Back(p), blockOptions);
+				_Blocks.Add(Back, back);
 
 				// With IgnoreSession set, session loading is skipped entirely and the run starts
 				// at the request provider block, as chosen further below.
@@ -130,99 +130,99 @@ namespace calviNex.Core
 					// Links are tried in the order they were added: the filtered link takes
 					// healthy items, and the unfiltered link after it catches failed ones and
 					// sends them to cleanup.
-					InitSession.LinkTo(LoadSession, new DataflowLinkOptions() { PropagateCompletion = true }, predicate => !predicate.IsFailed);
-					InitSession.LinkTo(BckPPs, new DataflowLinkOptions() { PropagateCompletion = true });
+					populateSessionData.LinkTo(pendingSession, new DataflowLinkOptions() { PropagateCompletion = true }, predicate => !predicate.IsFailed);
+					populateSessionData.LinkTo(deleteDownloadedFiles, new DataflowLinkOptions() { PropagateCompletion = true });
 
-					LoadSession.LinkTo(InitReqestProvider, new DataflowLinkOptions() { PropagateCompletion = true }, predicate => !predicate.IsFailed);
-					LoadSession.LinkTo(BckPPs, new DataflowLinkOptions() { PropagateCompletion = true });
+					pendingSession.LinkTo(initializeRequestProvider, new DataflowLinkOptions() { PropagateCompletion = true }, predicate => !predicate.IsFailed);
+					pendingSession.LinkTo(deleteDownloadedFiles, new DataflowLinkOptions() { PropagateCompletion = true });
 				}
 
-				InitReqestProvider.LinkTo(CreateBrwsr, new DataflowLinkOptions() { PropagateCompletion = true }, predicate => !predicate.IsFailed);
-				InitReqestProvider.LinkTo(BckPPs, new DataflowLinkOptions() { PropagateCompletion = true });
+				initializeRequestProvider.LinkTo(createBrowser, new DataflowLinkOptions() { PropagateCompletion = true }, predicate => !predicate.IsFailed);
+				initializeRequestProvider.LinkTo(deleteDownloadedFiles, new DataflowLinkOptions() { PropagateCompletion = true });
 
-				CreateBrwsr.LinkTo(ClrCookies, new DataflowLinkOptions() { PropagateCompletion = true }, predicate => !predicate.IsFailed);
+				createBrowser.LinkTo(clearCookies, new DataflowLinkOptions() { PropagateCompletion = true }, predicate => !predicate.IsFailed);
 				// Only a run whose browser was never created goes straight to cleanup; any other
-				// failure falls through to KillBrwsr so a partly created browser is destroyed
+				// failure falls through to destroyBrowser so a partly created browser is destroyed
 				// first.
-				CreateBrwsr.LinkTo(BckPPs, new DataflowLinkOptions() { PropagateCompletion = true }, predicate => predicate.Browser == null);
-				// KillBrwsr is fed from many sources, so none of these links propagates completion
+				createBrowser.LinkTo(deleteDownloadedFiles, new DataflowLinkOptions() { PropagateCompletion = true }, predicate => predicate.Browser == null);
+				// destroyBrowser is fed from many sources, so none of these links propagates completion
 				// into it; the first source to finish would otherwise complete it while others
 				// still send items.
-				CreateBrwsr.LinkTo(KillBrwsr, new DataflowLinkOptions() { PropagateCompletion = false });
+				createBrowser.LinkTo(destroyBrowser, new DataflowLinkOptions() { PropagateCompletion = false });
 
-				ClrCookies.LinkTo(OpenLogin, new DataflowLinkOptions() { PropagateCompletion = true }, predicate => !predicate.IsFailed);
+				clearCookies.LinkTo(openLoginPage, new DataflowLinkOptions() { PropagateCompletion = true }, predicate => !predicate.IsFailed);
 
-				OpenLogin.LinkTo(Login, new DataflowLinkOptions() { PropagateCompletion = true }, predicate => !predicate.IsFailed);
-				OpenLogin.LinkTo(KillBrwsr, new DataflowLinkOptions() { PropagateCompletion = false });
+				openLoginPage.LinkTo(login, new DataflowLinkOptions() { PropagateCompletion = true }, predicate => !predicate.IsFailed);
+				openLoginPage.LinkTo(destroyBrowser, new DataflowLinkOptions() { PropagateCompletion = false });
 
-				Login.LinkTo(SaveSession, new DataflowLinkOptions() { PropagateCompletion = true }, predicate => !predicate.IsFailed);
-				Login.LinkTo(KillBrwsr, new DataflowLinkOptions() { PropagateCompletion = false });
+				login.LinkTo(saveSession, new DataflowLinkOptions() { PropagateCompletion = true }, predicate => !predicate.IsFailed);
+				login.LinkTo(destroyBrowser, new DataflowLinkOptions() { PropagateCompletion = false });
 
-				SaveSession.LinkTo(OpenDashboard, new DataflowLinkOptions() { PropagateCompletion = true }, predicate => !predicate.IsFailed);
-				SaveSession.LinkTo(KillBrwsr, new DataflowLinkOptions() { PropagateCompletion = false });
+				saveSession.LinkTo(openDashboardPage, new DataflowLinkOptions() { PropagateCompletion = true }, predicate => !predicate.IsFailed);
+				saveSession.LinkTo(destroyBrowser, new DataflowLinkOptions() { PropagateCompletion = false });
 
 				// An item whose login status is still pending is sent to a block that always
-				// throws, which faults that block. This link is added after the OpenLogin link, so
+				// throws, which faults that block. This link is added after the openLoginPage link, so
 				// it only receives items that are failed.
-				ClrCookies.LinkTo(new TransformBlock<StatementScraperData, StatementScraperData>((Func<StatementScraperData, StatementScraperData>)((StatementScraperData p) =>
+				clearCookies.LinkTo(new TransformBlock<StatementScraperData, StatementScraperData>((Func<StatementScraperData, StatementScraperData>)((StatementScraperData p) =>
 				{
 					throw new NotSupportedException("Unsupported from 03/28/2021");
 				}), blockOptions), new DataflowLinkOptions() { PropagateCompletion = true }, predicate => predicate.NextGENSession.Status == P1LoginStatus.IsPending);
 
-				RestoreCkies.LinkTo(OpenMain, new DataflowLinkOptions() { PropagateCompletion = true }, predicate => !predicate.IsFailed);
-				RestoreCkies.LinkTo(KillBrwsr, new DataflowLinkOptions() { PropagateCompletion = false });
+				restoreCookies.LinkTo(openMainPage, new DataflowLinkOptions() { PropagateCompletion = true }, predicate => !predicate.IsFailed);
+				restoreCookies.LinkTo(destroyBrowser, new DataflowLinkOptions() { PropagateCompletion = false });
 
 				// After the main page opens, a session that still needs a login is routed through
 				// RecreatSession and then Login; otherwise the run goes directly to the dashboard.
-				OpenMain.LinkTo(OpenDashboard, new DataflowLinkOptions() { PropagateCompletion = true }, predicate => !predicate.IsFailed && !predicate.IsLoginRequired);
-				OpenMain.LinkTo(RecreatSession, new DataflowLinkOptions() { PropagateCompletion = true }, predicate => !predicate.IsFailed && predicate.IsLoginRequired);
+				openMainPage.LinkTo(openDashboardPage, new DataflowLinkOptions() { PropagateCompletion = true }, predicate => !predicate.IsFailed && !predicate.IsLoginRequired);
+				openMainPage.LinkTo(recreateSession, new DataflowLinkOptions() { PropagateCompletion = true }, predicate => !predicate.IsFailed && predicate.IsLoginRequired);
 
-				RecreatSession.LinkTo(Login, new DataflowLinkOptions() { PropagateCompletion = true }, predicate => !predicate.IsFailed);
-				RecreatSession.LinkTo(KillBrwsr, new DataflowLinkOptions() { PropagateCompletion = false });
-				// This catch-all for OpenMain is added after both filtered links, so it only
+				recreateSession.LinkTo(login, new DataflowLinkOptions() { PropagateCompletion = true }, predicate => !predicate.IsFailed);
+				recreateSession.LinkTo(destroyBrowser, new DataflowLinkOptions() { PropagateCompletion = false });
+				// This catch-all for openMainPage is added after both filtered links, so it only
 				// receives failed items.
-				OpenMain.LinkTo(KillBrwsr, new DataflowLinkOptions() { PropagateCompletion = false });
+				openMainPage.LinkTo(destroyBrowser, new DataflowLinkOptions() { PropagateCompletion = false });
 
 				// When the selected documents are ANTQLQT, the dashboard goes to the report
 				// download branch instead of the job search. This link is added before the search
 				// link, so it takes priority.
-				OpenDashboard.LinkTo(dwnld3607, new DataflowLinkOptions() { PropagateCompletion = true }, predicate => !predicate.IsFailed && predicate.ScraperSettings.SelectedDocuments == PWNDocuments.ANTQLQT);
-				dwnld3607.LinkTo(SendFinToPWn, new DataflowLinkOptions() { PropagateCompletion = true }, predicate => !predicate.IsFailed && predicate.ScraperSettings.SelectedDocuments == PWNDocuments.ANTQLQT);
+				openDashboardPage.LinkTo(download3607, new DataflowLinkOptions() { PropagateCompletion = true }, predicate => !predicate.IsFailed && predicate.ScraperSettings.SelectedDocuments == PWNDocuments.ANTQLQT);
+				download3607.LinkTo(sendFinToPWN, new DataflowLinkOptions() { PropagateCompletion = true }, predicate => !predicate.IsFailed && predicate.ScraperSettings.SelectedDocuments == PWNDocuments.ANTQLQT);
 				// A non-failed ANTQLQT item was already taken by the previous link, so this link
 				// only receives the failed ones.
-				dwnld3607.LinkTo(KillBrwsr, new DataflowLinkOptions() { PropagateCompletion = true }, predicate => predicate.ScraperSettings.SelectedDocuments == PWNDocuments.ANTQLQT);
-				SendFinToPWn.LinkTo(KillBrwsr, new DataflowLinkOptions() { PropagateCompletion = false });
+				download3607.LinkTo(destroyBrowser, new DataflowLinkOptions() { PropagateCompletion = true }, predicate => predicate.ScraperSettings.SelectedDocuments == PWNDocuments.ANTQLQT);
+				sendFinToPWN.LinkTo(destroyBrowser, new DataflowLinkOptions() { PropagateCompletion = false });
 
-				OpenDashboard.LinkTo(Src, new DataflowLinkOptions() { PropagateCompletion = true }, predicate => !predicate.IsFailed);
-				OpenDashboard.LinkTo(KillBrwsr, new DataflowLinkOptions() { PropagateCompletion = false });
-				ClrCookies.LinkTo(KillBrwsr, new DataflowLinkOptions() { PropagateCompletion = false });
+				openDashboardPage.LinkTo(search, new DataflowLinkOptions() { PropagateCompletion = true }, predicate => !predicate.IsFailed);
+				openDashboardPage.LinkTo(destroyBrowser, new DataflowLinkOptions() { PropagateCompletion = false });
+				clearCookies.LinkTo(destroyBrowser, new DataflowLinkOptions() { PropagateCompletion = false });
 
 				// Non-multiple jobs are routed in this order: FIN jobs when FIN is enabled, then
 				// any state other than CAN when UPD is enabled, then the unknown chain for the
 				// rest. The first matching link wins. For example, a FIN job with only UPD enabled
 				// takes the UPD chain.
-				Src.LinkTo(execFinProcans, new DataflowLinkOptions() { PropagateCompletion = true }, predicate => !predicate.IsFailed && !predicate.MasterJobItem.IsMultiple && predicate.MasterJobItem.State == "FIN" && scraperData.ScraperSettings.StatementStatuses.Contains("FIN"));
-				Src.LinkTo(execUpdProcans, new DataflowLinkOptions() { PropagateCompletion = true }, predicate => !predicate.IsFailed && !predicate.MasterJobItem.IsMultiple && predicate.MasterJobItem.State != "CAN" && scraperData.ScraperSettings.StatementStatuses.Contains("UPD"));
+				search.LinkTo(buildSingleFinExecutionChain, new DataflowLinkOptions() { PropagateCompletion = true }, predicate => !predicate.IsFailed && !predicate.MasterJobItem.IsMultiple && predicate.MasterJobItem.State == "FIN" && scraperData.ScraperSettings.StatementStatuses.Contains("FIN"));
+				search.LinkTo(buildSingleUpdExecutionChain, new DataflowLinkOptions() { PropagateCompletion = true }, predicate => !predicate.IsFailed && !predicate.MasterJobItem.IsMultiple && predicate.MasterJobItem.State != "CAN" && scraperData.ScraperSettings.StatementStatuses.Contains("UPD"));
 				// Any healthy non-multiple job that reaches this link is taken here, so the
 				// unknown-job block below only receives jobs that fall through every filter.
-				Src.LinkTo(execUnknownProcans, new DataflowLinkOptions() { PropagateCompletion = true }, predicate => !predicate.IsFailed && !predicate.MasterJobItem.IsMultiple);
-				// No completion propagation here, so the multiple chain block stays open after Src
+				search.LinkTo(buildSingleUnknownExecutionChain, new DataflowLinkOptions() { PropagateCompletion = true }, predicate => !predicate.IsFailed && !predicate.MasterJobItem.IsMultiple);
+				// No completion propagation here, so the multiple chain block stays open after search
 				// completes.
-				Src.LinkTo(execMultipleProcans, new DataflowLinkOptions(), predicate => !predicate.IsFailed && predicate.MasterJobItem.IsMultiple);
+				search.LinkTo(buildMultipleChain, new DataflowLinkOptions(), predicate => !predicate.IsFailed && predicate.MasterJobItem.IsMultiple);
 
 				// The chain blocks only forward failed items. A successful item is held in the
 				// block's output buffer, and its chain runs on separately.
-				execFinProcans.LinkTo(KillBrwsr, new DataflowLinkOptions() { PropagateCompletion = true }, predicate => predicate.IsFailed);
-				execUpdProcans.LinkTo(KillBrwsr, new DataflowLinkOptions() { PropagateCompletion = true }, predicate => predicate.IsFailed);
-				execUnknownProcans.LinkTo(KillBrwsr, new DataflowLinkOptions() { PropagateCompletion = true }, predicate => predicate.IsFailed);
-				execMultipleProcans.LinkTo(KillBrwsr, new DataflowLinkOptions() { PropagateCompletion = true }, predicate => predicate.IsFailed);
-				execMultipleFinProcans.LinkTo(KillBrwsr, new DataflowLinkOptions() { PropagateCompletion = true }, predicate => predicate.IsFailed);
-				execMultipleUpdProcans.LinkTo(KillBrwsr, new DataflowLinkOptions() { PropagateCompletion = true }, predicate => predicate.IsFailed);
-				execMultipleUnknownProcans.LinkTo(KillBrwsr, new DataflowLinkOptions() { PropagateCompletion = true }, predicate => predicate.IsFailed);
+				buildSingleFinExecutionChain.LinkTo(destroyBrowser, new DataflowLinkOptions() { PropagateCompletion = true }, predicate => predicate.IsFailed);
+				buildSingleUpdExecutionChain.LinkTo(destroyBrowser, new DataflowLinkOptions() { PropagateCompletion = true }, predicate => predicate.IsFailed);
+				buildSingleUnknownExecutionChain.LinkTo(destroyBrowser, new DataflowLinkOptions() { PropagateCompletion = true }, predicate => predicate.IsFailed);
+				buildMultipleChain.LinkTo(destroyBrowser, new DataflowLinkOptions() { PropagateCompletion = true }, predicate => predicate.IsFailed);
+				buildMultipleFinExecutionChain.LinkTo(destroyBrowser, new DataflowLinkOptions() { PropagateCompletion = true }, predicate => predicate.IsFailed);
+				buildMultipleUpdExecutionChain.LinkTo(destroyBrowser, new DataflowLinkOptions() { PropagateCompletion = true }, predicate => predicate.IsFailed);
+				buildMultipleUnknownExecutionChain.LinkTo(destroyBrowser, new DataflowLinkOptions() { PropagateCompletion = true }, predicate => predicate.IsFailed);
 
 				// This block sets an error on any healthy item that no routing filter accepts. Its
 				// output is not linked anywhere.
-				Src.LinkTo(new TransformBlock<StatementScraperData, StatementScraperData>((Func<StatementScraperData, StatementScraperData>)((StatementScraperData data) =>
+				search.LinkTo(new TransformBlock<StatementScraperData, StatementScraperData>((Func<StatementScraperData, StatementScraperData>)((StatementScraperData data) =>
 				{
 					data.Exception = new NotImplementedException("Cannot process job: Unknown job type.");
 					data.IsFailed = true;
@@ -230,21 +230,21 @@ namespace calviNex.Core
 				}), blockOptions), new DataflowLinkOptions() { PropagateCompletion = false }, predicate => !predicate.IsFailed);
 				// This unfiltered link catches failed search results so they still pass through
 				// browser teardown.
-				Src.LinkTo(KillBrwsr, new DataflowLinkOptions() { PropagateCompletion = true });
+				search.LinkTo(destroyBrowser, new DataflowLinkOptions() { PropagateCompletion = true });
 
 				// After teardown, failed runs go to file cleanup and then End, while successful
 				// runs go straight to End.
-				KillBrwsr.LinkTo(BckPPs, new DataflowLinkOptions() { PropagateCompletion = false }, predicate => predicate.IsFailed);
-				KillBrwsr.LinkTo(End, new DataflowLinkOptions() { PropagateCompletion = false }, predicate => !predicate.IsFailed);
-				BckPPs.LinkTo(End, new DataflowLinkOptions() { PropagateCompletion = false });
+				destroyBrowser.LinkTo(deleteDownloadedFiles, new DataflowLinkOptions() { PropagateCompletion = false }, predicate => predicate.IsFailed);
+				destroyBrowser.LinkTo(end, new DataflowLinkOptions() { PropagateCompletion = false }, predicate => !predicate.IsFailed);
+				deleteDownloadedFiles.LinkTo(end, new DataflowLinkOptions() { PropagateCompletion = false });
 
 				if (scraperData.IgnoreSession)
 				{
-					startBlock = InitReqestProvider;
+					startBlock = initializeRequestProvider;
 				}
 				else
 				{
-					startBlock = InitSession;
+					startBlock = populateSessionData;
 				}
 
 				// Only the first block is ever posted to or completed, and its Completion is what
