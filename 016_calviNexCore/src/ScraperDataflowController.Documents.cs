@@ -17,7 +17,6 @@ using calviNex.Core.Model;
 using calviNex.Core.Model.Parsers;
 using calviNex.Core.Pages;
 using daltebex.Shasta.Framework;
-using ObdarexDocumnets = daltebex.Shasta.Framework.PWNDocuments;
 
 namespace calviNex.Core
 {
@@ -266,7 +265,7 @@ namespace calviNex.Core
         {
             try
             {
-                if ((scraperData.ScraperSettings.SelectedDocuments & ObdarexDocumnets.RT109U) == ObdarexDocumnets.RT109U)
+                if ((scraperData.ScraperSettings.SelectedDocuments & PWNDocuments.RT109U) == PWNDocuments.RT109U)
                 {
                     DateTime dt = DateTime.UtcNow;
                     string nameFile = "FINBCG" + new string(Constants.DashSeparator) + scraperData.CurrentJobItem.StatementID + new string(Constants.DashSeparator) + scraperData.ScraperSettings.MailerJob + ".pdf";
@@ -341,7 +340,7 @@ return true;
         {
             try
             {
-                if ((scraperData.ScraperSettings.SelectedDocuments & ObdarexDocumnets.RT120U) == ObdarexDocumnets.RT120U)
+                if ((scraperData.ScraperSettings.SelectedDocuments & PWNDocuments.RT120U) == PWNDocuments.RT120U)
                 {
                     DateTime dt = DateTime.UtcNow;
                     string nameFile = "USTMT" + new string(Constants.DashSeparator) + scraperData.CurrentJobItem.StatementID + new string(Constants.DashSeparator) + scraperData.ScraperSettings.MailerJob + ".pdf";
@@ -744,7 +743,7 @@ return true;
         {
             try
             {
-                if ((scraperData.ScraperSettings.SelectedDocuments & ObdarexDocumnets.RIV2017) == ObdarexDocumnets.RIV2017)
+                if ((scraperData.ScraperSettings.SelectedDocuments & PWNDocuments.RIV2017) == PWNDocuments.RIV2017)
                 {
                     DateTime dt = DateTime.UtcNow;
                     PostageStatementPage psPage = new PostageStatementPage().Initialize(scraperData.Browser, scraperData, scraperData.CancellationTokenSource?.Token);
@@ -824,7 +823,7 @@ return true;
         {
             try
             {
-                if ((scraperData.ScraperSettings.SelectedDocuments & ObdarexDocumnets.RPS8125S) == ObdarexDocumnets.RPS8125S)
+                if ((scraperData.ScraperSettings.SelectedDocuments & PWNDocuments.RPS8125S) == PWNDocuments.RPS8125S)
                 {
                     DateTime dt = DateTime.UtcNow;
                     PostageStatementPage psPage = new PostageStatementPage().Initialize(scraperData.Browser, scraperData, scraperData.CancellationTokenSource?.Token);

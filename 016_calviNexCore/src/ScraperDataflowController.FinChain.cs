@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks.Dataflow;
 using calviNex.Core.Model;
-using FT = daltebex.Shasta.Framework.PWNDocuments;
+using PWNDocuments = daltebex.Shasta.Framework.PWNDocuments;
 
 namespace calviNex.Core
 {
@@ -22,7 +22,7 @@ namespace calviNex.Core
             {
                 var timer = System.DateTime.UtcNow;
                 #region One Chain / One Link
-                var _oneChainScrape1 = _Blocks[BuildSingleFinExecutionChain].LinkTo(_Blocks[OpenJob], new DataflowLinkOptions()
+                _Blocks[BuildSingleFinExecutionChain].LinkTo(_Blocks[OpenJob], new DataflowLinkOptions()
                 {
                     PropagateCompletion = true,
                 }, (predicate) => !predicate.IsFailed);
@@ -55,7 +55,7 @@ namespace calviNex.Core
                 _Blocks[OpenPostageStatementPage].LinkTo(_Blocks[PrintFinPsPageToPDF], new DataflowLinkOptions()
                 {
                     PropagateCompletion = true
-                }, (predicate) => !predicate.IsFailed && !predicate.IsAuthorizationFailed && predicate.ScraperSettings.SelectedDocuments.HasFlag(FT.FullDocument));
+                }, (predicate) => !predicate.IsFailed && !predicate.IsAuthorizationFailed && predicate.ScraperSettings.SelectedDocuments.HasFlag(PWNDocuments.FullDocument));
 
                 // A non-propagating source offers each item to the first link that accepts it. A
                 // passing item therefore reaches only one of these branches, depending on the
@@ -142,13 +142,13 @@ namespace calviNex.Core
 
                 #region 7 -> 8
 
-                #region 1.2.2.4 Archivals
+                #region Archivals
                 // The receipt download runs only when the Receipt flag is selected. Otherwise the
                 // item goes directly to SendFinToPWN through the next link.
                 gatherChildren.LinkTo(_Blocks[Download3607], new DataflowLinkOptions()
                 {
                     PropagateCompletion = true
-                }, (predicate) => !predicate.IsFailed && predicate.ScraperSettings.SelectedDocuments.HasFlag(FT.Receipt));
+                }, (predicate) => !predicate.IsFailed && predicate.ScraperSettings.SelectedDocuments.HasFlag(PWNDocuments.Receipt));
 
                 gatherChildren.LinkTo(_Blocks[SendFinToPWN], new DataflowLinkOptions()
                 {

@@ -7,7 +7,6 @@ using System.Linq;
 using calviNex.Core.Model;
 using calviNex.Core.Pages;
 using calviNex.Core.Pages.Model;
-using PostageStatementDocumentsEnum = daltebex.Shasta.Framework.PWNDocuments;
 
 namespace calviNex.Core {
     public partial class ScraperDataflowController : IDisposable {
@@ -31,7 +30,7 @@ namespace calviNex.Core {
                 // Download3607 is listed first so the 3607 form is fetched before FIN statements
                 // are reported. Without FIN the message falls to UPD, and with neither status
                 // selected it goes straight to DestroyBrowser.
-                _Blocks[SelectNextChildStatement].LinkTo(_Blocks[Download3607], new DataflowLinkOptions { PropagateCompletion = true }, predicate => predicate.IsFailed == false && predicate.NextChildIndex > predicate.ChildJobs.Count && (scraperData.ScraperSettings.SelectedDocuments & PostageStatementDocumentsEnum.CoSForm3607) == PostageStatementDocumentsEnum.CoSForm3607 && predicate.ScraperSettings.StatementStatuses.Contains("FIN"));
+                _Blocks[SelectNextChildStatement].LinkTo(_Blocks[Download3607], new DataflowLinkOptions { PropagateCompletion = true }, predicate => predicate.IsFailed == false && predicate.NextChildIndex > predicate.ChildJobs.Count && (scraperData.ScraperSettings.SelectedDocuments & PWNDocuments.CoSForm3607) == PWNDocuments.CoSForm3607 && predicate.ScraperSettings.StatementStatuses.Contains("FIN"));
                 // A FIN-selected job that skipped the 3607 route lands here, so with both FIN and
                 // UPD selected the message goes only to SendFinToPWN.
                 _Blocks[SelectNextChildStatement].LinkTo(_Blocks[SendFinToPWN], new DataflowLinkOptions { PropagateCompletion = true }, predicate => predicate.IsFailed == false && predicate.NextChildIndex > predicate.ChildJobs.Count && predicate.ScraperSettings.StatementStatuses.Contains("FIN"));

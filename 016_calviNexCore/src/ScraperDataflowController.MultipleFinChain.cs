@@ -8,7 +8,7 @@ using CefSharp.OffScreen;
 using System.Runtime.CompilerServices;
 using System.Collections.Generic;
 using System.Threading.Tasks.Dataflow;
-using StatementScraperDocument = daltebex.Shasta.Framework.PWNDocuments;
+using PWNDocuments = daltebex.Shasta.Framework.PWNDocuments;
 
 namespace calviNex.Core
 {
@@ -32,12 +32,12 @@ namespace calviNex.Core
                 var finpsHtmlBlock = new TransformBlock<StatementScraperData, StatementScraperData>(p => GetPostageStatementHTML(p), blockOptions);
                 var datafileParserBlock = new TransformBlock<StatementScraperData, StatementScraperData>(p => GetParser(p), blockOptions);
                 var datafileXmlBlock = new TransformBlock<StatementScraperData, StatementScraperData>(p => PopulateXML(p), blockOptions);
-                var datafileSubachBlock = new TransformBlock<StatementScraperData, StatementScraperData>(p => Back(p), blockOptions);
+                var backBlock = new TransformBlock<StatementScraperData, StatementScraperData>(p => Back(p), blockOptions);
 
                 // Completing the head block is the only thing that ends the chain: every path
                 // routes into this block and the method awaits only downloadFilesBlock.Completion,
                 // so the await returns after the item arrives here.
-                var errorPopupBlock = new TransformBlock<StatementScraperData, StatementScraperData>(p =>
+                var exitBlock = new TransformBlock<StatementScraperData, StatementScraperData>(p =>
                 {
                     downloadFilesBlock.Complete();
                     return p;
@@ -60,38 +60,38 @@ namespace calviNex.Core
                 // Links are offered in order and the first whose predicate accepts takes the item;
                 // anything the data step rejects falls through to the error link.
                 downloadFilesBlock.LinkTo(datafileBlock, new DataflowLinkOptions() { PropagateCompletion = true }, predicate => !predicate.IsFailed);
-                downloadFilesBlock.LinkTo(errorPopupBlock, new DataflowLinkOptions() { PropagateCompletion = false });
+                downloadFilesBlock.LinkTo(exitBlock, new DataflowLinkOptions() { PropagateCompletion = false });
 
                 // The PDF step runs only when PS is among the selected documents; otherwise the
                 // next link sends the item straight to the HTML step.
-                datafileBlock.LinkTo(finpsPdfBlock, new DataflowLinkOptions() { PropagateCompletion = true }, predicate => !predicate.IsFailed && !predicate.IsAuthorizationFailed && predicate.ScraperSettings.SelectedDocuments.HasFlag(StatementScraperDocument.PS));
+                datafileBlock.LinkTo(finpsPdfBlock, new DataflowLinkOptions() { PropagateCompletion = true }, predicate => !predicate.IsFailed && !predicate.IsAuthorizationFailed && predicate.ScraperSettings.SelectedDocuments.HasFlag(PWNDocuments.PS));
                 datafileBlock.LinkTo(finpsHtmlBlock, new DataflowLinkOptions() { PropagateCompletion = true }, predicate => !predicate.IsFailed && !predicate.IsAuthorizationFailed);
                 datafileBlock.LinkTo(datafileParserBlock, new DataflowLinkOptions() { PropagateCompletion = true }, predicate => !predicate.IsFailed && !predicate.IsAuthorizationFailed);
                 // An authorization failure that is not IsFailed skips the PDF, HTML and parser
                 // steps and goes directly to XML.
                 datafileBlock.LinkTo(datafileXmlBlock, new DataflowLinkOptions() { PropagateCompletion = true }, predicate => !predicate.IsFailed);
-                datafileBlock.LinkTo(errorPopupBlock, new DataflowLinkOptions() { PropagateCompletion = true }, predicate => predicate.IsFailed);
+                datafileBlock.LinkTo(exitBlock, new DataflowLinkOptions() { PropagateCompletion = true }, predicate => predicate.IsFailed);
 
                 finpsPdfBlock.LinkTo(finpsHtmlBlock, new DataflowLinkOptions() { PropagateCompletion = true }, predicate => !predicate.IsFailed && !predicate.IsAuthorizationFailed);
                 finpsPdfBlock.LinkTo(datafileParserBlock, new DataflowLinkOptions() { PropagateCompletion = true }, predicate => !predicate.IsFailed && !predicate.IsAuthorizationFailed);
                 finpsPdfBlock.LinkTo(datafileXmlBlock, new DataflowLinkOptions() { PropagateCompletion = true }, predicate => !predicate.IsFailed);
                 // The last link of each block has no predicate, so failed items always reach
-                // errorPopupBlock and none is left stuck in an output buffer.
-                finpsPdfBlock.LinkTo(errorPopupBlock, new DataflowLinkOptions() { PropagateCompletion = false });
+                // exitBlock and none is left stuck in an output buffer.
+                finpsPdfBlock.LinkTo(exitBlock, new DataflowLinkOptions() { PropagateCompletion = false });
 
                 finpsHtmlBlock.LinkTo(datafileParserBlock, new DataflowLinkOptions() { PropagateCompletion = true }, predicate => !predicate.IsFailed && !predicate.IsAuthorizationFailed);
                 finpsHtmlBlock.LinkTo(datafileXmlBlock, new DataflowLinkOptions() { PropagateCompletion = true }, predicate => !predicate.IsFailed);
-                finpsHtmlBlock.LinkTo(errorPopupBlock, new DataflowLinkOptions() { PropagateCompletion = false });
+                finpsHtmlBlock.LinkTo(exitBlock, new DataflowLinkOptions() { PropagateCompletion = false });
 
                 datafileParserBlock.LinkTo(datafileXmlBlock, new DataflowLinkOptions() { PropagateCompletion = true }, predicate => !predicate.IsFailed);
-                datafileParserBlock.LinkTo(errorPopupBlock, new DataflowLinkOptions() { PropagateCompletion = false });
+                datafileParserBlock.LinkTo(exitBlock, new DataflowLinkOptions() { PropagateCompletion = false });
 
-                datafileXmlBlock.LinkTo(datafileSubachBlock, new DataflowLinkOptions() { PropagateCompletion = true }, predicate => !predicate.IsFailed);
-                datafileXmlBlock.LinkTo(errorPopupBlock, new DataflowLinkOptions() { PropagateCompletion = false });
+                datafileXmlBlock.LinkTo(backBlock, new DataflowLinkOptions() { PropagateCompletion = true }, predicate => !predicate.IsFailed);
+                datafileXmlBlock.LinkTo(exitBlock, new DataflowLinkOptions() { PropagateCompletion = false });
 
-                // After the back step every item goes to errorPopupBlock, which is what completes
+                // After the back step every item goes to exitBlock, which is what completes
                 // the head block on success as well.
-                datafileSubachBlock.LinkTo(errorPopupBlock, new DataflowLinkOptions() { PropagateCompletion = false });
+                backBlock.LinkTo(exitBlock, new DataflowLinkOptions() { PropagateCompletion = false });
 
                 downloadFilesBlock.Post(scraperData);
                 await downloadFilesBlock.Completion;

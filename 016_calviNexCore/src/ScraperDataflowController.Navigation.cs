@@ -6,7 +6,6 @@ using calviNex.Core.Model;
 using calviNex.Core.Pages;
 using calviNex.Core.Pages.Model;
 using daltebex.Shasta.Framework;
-using SelectedDocuments = daltebex.Shasta.Framework.PWNDocuments;
 
 namespace calviNex.Core;
 
@@ -420,8 +419,8 @@ public partial class ScraperDataflowController : IDisposable
                 if (scraperData.ScraperSettings.StatementStatuses.Contains("FIN") &&
                     searchDetailsPage.PostageStatements.Count >= 20
                     ||
-                    (scraperData.ScraperSettings.SelectedDocuments & SelectedDocuments.RegistrationListInCSV) ==
-                    SelectedDocuments.RegistrationListInCSV &&
+                    (scraperData.ScraperSettings.SelectedDocuments & PWNDocuments.RegistrationListInCSV) ==
+                    PWNDocuments.RegistrationListInCSV &&
                     searchDetailsPage.PostageStatements.Count >= 10)
                 {
                     throw new LargeBatchException(scraperData);
@@ -521,8 +520,8 @@ public partial class ScraperDataflowController : IDisposable
                 scraperData.ScraperSettings.SelectedDocuments);
 
             // Make a note what files should be uploaded
-            if ((scraperData.ScraperSettings.SelectedDocuments & SelectedDocuments.SummaryReportInPDF) ==
-                SelectedDocuments.SummaryReportInPDF)
+            if ((scraperData.ScraperSettings.SelectedDocuments & PWNDocuments.SummaryReportInPDF) ==
+                PWNDocuments.SummaryReportInPDF)
                 scraperData.FileNamesForUpload.Add(fileNameFormat + ".pdf");
 
             // The CSV is always queued for upload, whatever SelectedDocuments says. The PDF is
