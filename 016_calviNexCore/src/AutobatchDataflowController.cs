@@ -58,9 +58,9 @@ namespace calviNex.Core
                     },
                     blockOptions
                 );
-                var SearchResultPageTransfer1 = new TransformBlock<StatementScraperData, StatementScraperData>(p => this.DownloadJobListCsv(p), blockOptions);
+                var DownloadJobListCsv = new TransformBlock<StatementScraperData, StatementScraperData>(p => this.DownloadJobListCsv(p), blockOptions);
                 var SendAutobatchToPWN = new TransformBlock<StatementScraperData, StatementScraperData>(p => this.SendAutobatchToPWN(p), blockOptions);
-                var StartNewSearchAsk = new TransformBlock<StatementScraperData, StatementScraperData>(p => this.StartNewSearch(p), blockOptions);
+                var StartNewSearch = new TransformBlock<StatementScraperData, StatementScraperData>(p => this.StartNewSearch(p), blockOptions);
 
 
                 if (!scraperData.IgnoreSession)
@@ -118,22 +118,22 @@ namespace calviNex.Core
                 DataflowBlock.LinkTo(DashboardPage, StartSearch, new DataflowLinkOptions { PropagateCompletion = true }, predicate => !predicate.IsFailed);
                 DashboardPage.LinkTo(BrowserExit, new DataflowLinkOptions { PropagateCompletion = false });
 
-                DataflowBlock.LinkTo(StartSearch, SearchResultPageTransfer1, new DataflowLinkOptions { PropagateCompletion = true }, predicate => !predicate.IsFailed);
+                DataflowBlock.LinkTo(StartSearch, DownloadJobListCsv, new DataflowLinkOptions { PropagateCompletion = true }, predicate => !predicate.IsFailed);
                 StartSearch.LinkTo(BrowserExit, new DataflowLinkOptions { PropagateCompletion = false });
 
                 // Loops back for another month only while the batch limit isn't reached and the
                 // end date is still after the configured start date. This link must stay above the
                 // SendAutobatchToPWN link, because the first matching link takes the item; with
                 // the order reversed, only one month would ever be fetched.
-                DataflowBlock.LinkTo(SearchResultPageTransfer1, StartNewSearchAsk, new DataflowLinkOptions { PropagateCompletion = true }, predicate => !predicate.IsFailed && (predicate.AutoBatchCountLimit <= 0 || predicate.AutoBatchCount < predicate.AutoBatchCountLimit) && endDate > predicate.ScraperSettings.StartDate);
+                DataflowBlock.LinkTo(DownloadJobListCsv, StartNewSearch, new DataflowLinkOptions { PropagateCompletion = true }, predicate => !predicate.IsFailed && (predicate.AutoBatchCountLimit <= 0 || predicate.AutoBatchCount < predicate.AutoBatchCountLimit) && endDate > predicate.ScraperSettings.StartDate);
 
                 // Reached once the month loop stops. It also catches a successful item that the
                 // loop link above turned down.
-                DataflowBlock.LinkTo(SearchResultPageTransfer1, SendAutobatchToPWN, new DataflowLinkOptions { PropagateCompletion = true }, predicate => !predicate.IsFailed);
-                SearchResultPageTransfer1.LinkTo(BrowserExit, new DataflowLinkOptions { PropagateCompletion = false });
+                DataflowBlock.LinkTo(DownloadJobListCsv, SendAutobatchToPWN, new DataflowLinkOptions { PropagateCompletion = true }, predicate => !predicate.IsFailed);
+                DownloadJobListCsv.LinkTo(BrowserExit, new DataflowLinkOptions { PropagateCompletion = false });
 
-                DataflowBlock.LinkTo(StartNewSearchAsk, StartSearch, new DataflowLinkOptions { PropagateCompletion = true }, predicate => !predicate.IsFailed);
-                StartNewSearchAsk.LinkTo(BrowserExit, new DataflowLinkOptions { PropagateCompletion = false });
+                DataflowBlock.LinkTo(StartNewSearch, StartSearch, new DataflowLinkOptions { PropagateCompletion = true }, predicate => !predicate.IsFailed);
+                StartNewSearch.LinkTo(BrowserExit, new DataflowLinkOptions { PropagateCompletion = false });
 
                 SendAutobatchToPWN.LinkTo(BrowserExit, new DataflowLinkOptions { PropagateCompletion = false });
 
