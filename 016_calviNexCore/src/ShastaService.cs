@@ -121,9 +121,9 @@ namespace calviNex.Core
                         jobID.InnerText = settings.MailerJob;
                         root.AppendChild(jobID);
 
-                        var scrdID = doc.CreateElement("StatementID");
-                        scrdID.InnerText = settings.PostageStatementID;
-                        root.AppendChild(scrdID);
+                        var statementID = doc.CreateElement("StatementID");
+                        statementID.InnerText = settings.PostageStatementID;
+                        root.AppendChild(statementID);
 
                         var errType = doc.CreateElement("ErrorType");
                         // ErrorType is "1" for a FatalException and "0" for anything else.
@@ -280,9 +280,9 @@ namespace calviNex.Core
                         jobID.InnerText = Settings.MailerJob;
                         root.AppendChild(jobID);
 
-                        var scrdID = doc.CreateElement("StatementID");
-                        scrdID.InnerText = Settings.PostageStatementID;
-                        root.AppendChild(scrdID);
+                        var statementID = doc.CreateElement("StatementID");
+                        statementID.InnerText = Settings.PostageStatementID;
+                        root.AppendChild(statementID);
 
                         var errType = doc.CreateElement("ErrorType");
                         errType.InnerText = e is FatalException ? "1" : "0";
