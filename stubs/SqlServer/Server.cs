@@ -53,7 +53,7 @@ namespace SqlServerStandIn
         {
             var dir = new DirectoryInfo(AppContext.BaseDirectory);
             while (dir != null && !System.IO.File.Exists(Path.Combine(dir.FullName, "Suite.sln"))) dir = dir.Parent;
-            return dir == null ? null : Path.Combine(dir.FullName, "001_DataLayer", "Schema");
+            return dir == null ? null : Path.Combine(dir.FullName, "DataLayer", "Schema");
         }
 
         /// <summary>Names of the databases held (file names without .sqlite), oldest first.</summary>

@@ -1,4 +1,4 @@
-// Stands in for the LinqToXsd runtime's sub-namespaces that 014_evlaVan's generated files import
+// Stands in for the LinqToXsd runtime's sub-namespaces that evlaVan's generated files import
 // (Xml.Schema.Linq.CodeGen, Xml.Schema.Linq.Extensions). No member of them is called.
 namespace Xml.Schema.Linq.Extensions
 {

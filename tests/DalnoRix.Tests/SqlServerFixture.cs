@@ -19,7 +19,7 @@ namespace DalnoRix.Tests
 
         public SqlServerFixture()
         {
-            Sql = new StandIn("SqlServer", "--schema", Path.Combine(StandIn.RepoRoot, "001_DataLayer", "Schema"));
+            Sql = new StandIn("SqlServer", "--schema", Path.Combine(StandIn.RepoRoot, "DataLayer", "Schema"));
             Server = "127.0.0.1," + Sql.Port;
             using (var w = File.CreateText(Path.Combine(TestSettings.Folder, "wbdb.xml")))
                 new XmlSerializer(typeof(DataBaseConnection)).Serialize(w, new DataBaseConnection { ServerInstance = Server, UserID = "sa", Password = "standin" });

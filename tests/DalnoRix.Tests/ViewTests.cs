@@ -46,7 +46,7 @@ namespace DalnoRix.Tests
         {
             string outDir = AppDomain.CurrentDomain.BaseDirectory;
             outDir = outDir.Substring(outDir.LastIndexOf(Path.DirectorySeparatorChar + "bin" + Path.DirectorySeparatorChar) + 1);
-            string program = Path.Combine(StandIn.RepoRoot, "009_DalnoRix", outDir), viewer = Path.Combine(StandIn.RepoRoot, "017_jalriTia", outDir);
+            string program = Path.Combine(StandIn.RepoRoot, "DalnoRix", outDir), viewer = Path.Combine(StandIn.RepoRoot, "jalriTia", outDir);
 
             Assert.True(File.Exists(Path.Combine(program, "jalriTia.exe")));
             Assert.All(Directory.GetFiles(viewer, "*.dll").Concat(Directory.GetFiles(viewer, "*.exe*")),
@@ -65,7 +65,7 @@ namespace DalnoRix.Tests
         [Fact]
         public void The_bindings_of_the_notification_pages_and_the_pre_check_rows_name_members_of_what_they_show()
         {
-            string src = Path.Combine(StandIn.RepoRoot, "009_DalnoRix", "src");
+            string src = Path.Combine(StandIn.RepoRoot, "DalnoRix", "src");
             var templated = Regex.Matches(File.ReadAllText(Path.Combine(src, "App.xaml")), @"x:Type local:(\w+)").Cast<Match>().Select(m => m.Groups[1].Value).ToList();
             using (var pe = new PEReader(File.OpenRead(typeof(Repository).Assembly.Location)))
             {

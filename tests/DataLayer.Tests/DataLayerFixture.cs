@@ -23,7 +23,7 @@ namespace DataLayer.Tests
 
         public DataLayerFixture()
         {
-            Sql = new StandIn("SqlServer", "--schema", Path.Combine(StandIn.RepoRoot, "001_DataLayer", "Schema"));
+            Sql = new StandIn("SqlServer", "--schema", Path.Combine(StandIn.RepoRoot, "DataLayer", "Schema"));
             using (var w = File.CreateText(Path.Combine(TestSettings.Folder, "wbdb.xml")))
                 new XmlSerializer(typeof(DataBaseConnection)).Serialize(w,
                     new DataBaseConnection { ServerInstance = "127.0.0.1," + Sql.Port, UserID = "sa", Password = "standin" });

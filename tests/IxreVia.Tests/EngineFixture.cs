@@ -35,7 +35,7 @@ namespace IxreVia.Tests
         public EngineFixture()
         {
             string settings = TestSettings.Folder;
-            Sql = new StandIn("SqlServer", "--schema", Path.Combine(StandIn.RepoRoot, "001_DataLayer", "Schema"));
+            Sql = new StandIn("SqlServer", "--schema", Path.Combine(StandIn.RepoRoot, "DataLayer", "Schema"));
             Api = new StandIn("VendorApi");
             Aws = new StandIn("Aws");
             Smtp = new StandIn("Smtp");

@@ -74,7 +74,7 @@ namespace PWCService.Tests
         {
             using (var licence = new StandIn("VendorApi"))
             using (var smtp = new StandIn("Smtp"))
-            using (var sql = new StandIn("SqlServer", "--schema", Path.Combine(StandIn.RepoRoot, "001_DataLayer", "Schema")))
+            using (var sql = new StandIn("SqlServer", "--schema", Path.Combine(StandIn.RepoRoot, "DataLayer", "Schema")))
             {
                 // The mail reports the install date from the service's database.
                 WbDb(sql);
@@ -127,7 +127,7 @@ namespace PWCService.Tests
             Assert.Equal(new double[] { 1, 2, 4, 8, 16, 32, 64, 60, 60 }, seen);
             Assert.True(retry.Enabled);
 
-            using (var sql = new StandIn("SqlServer", "--schema", Path.Combine(StandIn.RepoRoot, "001_DataLayer", "Schema")))
+            using (var sql = new StandIn("SqlServer", "--schema", Path.Combine(StandIn.RepoRoot, "DataLayer", "Schema")))
             {
                 try
                 {

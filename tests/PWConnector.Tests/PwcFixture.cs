@@ -27,7 +27,7 @@ namespace PWConnector.Tests
 
         public PwcFixture()
         {
-            Sql = new StandIn("SqlServer", "--schema", Path.Combine(StandIn.RepoRoot, "001_DataLayer", "Schema"));
+            Sql = new StandIn("SqlServer", "--schema", Path.Combine(StandIn.RepoRoot, "DataLayer", "Schema"));
             Aws = new StandIn("Aws");
             Smtp = new StandIn("Smtp");
             using (var w = File.CreateText(Path.Combine(TestSettings.Folder, "wbdb.xml")))

@@ -19,7 +19,7 @@ namespace daltebex.Helpers.Tests
         [Fact]
         public void Helper_connects_through_wbdb_xml_and_runs_statements_on_wbdb()
         {
-            string schema = Path.Combine(StandIn.RepoRoot, "001_DataLayer", "Schema");
+            string schema = Path.Combine(StandIn.RepoRoot, "DataLayer", "Schema");
             using (var sql = new StandIn("SqlServer", "--schema", schema))
             {
                 using (var w = File.CreateText(Path.Combine(TestSettings.Folder, "wbdb.xml")))

@@ -25,7 +25,7 @@ namespace jalmeZa.Core.Tests
         public const long CompanyID = 7, Provisioned = 70, NotProvisioned = 71;
         public const string LocationCrid = "7000001";
 
-        public StandIn Sql { get; } = new StandIn("SqlServer", "--schema", Path.Combine(StandIn.RepoRoot, "001_DataLayer", "Schema"));
+        public StandIn Sql { get; } = new StandIn("SqlServer", "--schema", Path.Combine(StandIn.RepoRoot, "DataLayer", "Schema"));
         public StandIn Api { get; } = new StandIn("VendorApi");
 
         public StandIns()

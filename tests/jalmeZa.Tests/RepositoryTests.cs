@@ -23,7 +23,7 @@ namespace jalmeZa.Tests
         [Fact]
         public void Provisioning_verifies_credentials_provisions_a_location_saves_the_row_and_removes_it()
         {
-            using (var sql = new StandIn("SqlServer", "--schema", Path.Combine(StandIn.RepoRoot, "001_DataLayer", "Schema")))
+            using (var sql = new StandIn("SqlServer", "--schema", Path.Combine(StandIn.RepoRoot, "DataLayer", "Schema")))
             using (var api = new StandIn("VendorApi"))
             {
                 using (var w = File.CreateText(Path.Combine(TestSettings.Folder, "wbdb.xml")))

@@ -20,7 +20,7 @@ namespace jalriTia.Tests
     {
         public StandIns()
         {
-            Sql = new StandIn("SqlServer", "--schema", Path.Combine(StandIn.RepoRoot, "001_DataLayer", "Schema"));
+            Sql = new StandIn("SqlServer", "--schema", Path.Combine(StandIn.RepoRoot, "DataLayer", "Schema"));
             Smtp = new StandIn("Smtp");
             using (var w = File.CreateText(Path.Combine(TestSettings.Folder, "wbdb.xml")))
                 new XmlSerializer(typeof(DataBaseConnection)).Serialize(w,

@@ -19,7 +19,7 @@ namespace wbSQLConnectionMgr.Tests
     /// </summary>
     public class PresenterPageServerInstancesTests : IDisposable
     {
-        readonly StandIn sql = new StandIn("SqlServer", "--schema", Path.Combine(StandIn.RepoRoot, "001_DataLayer", "Schema"));
+        readonly StandIn sql = new StandIn("SqlServer", "--schema", Path.Combine(StandIn.RepoRoot, "DataLayer", "Schema"));
 
         public void Dispose() => sql.Dispose();
 

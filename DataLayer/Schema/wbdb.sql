@@ -1,4 +1,4 @@
--- wbdb: the tables of the data layer (001_DataLayer) and of the programs that share it.
+-- wbdb: the tables of the data layer (DataLayer) and of the programs that share it.
 -- Run by the SQL Server stand-in when it creates the database; plain T-SQL for SQL Server too.
 
 CREATE TABLE [dbo].[MDSMComputer] (

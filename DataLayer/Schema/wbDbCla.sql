@@ -1,4 +1,4 @@
--- wbDbCla: downloaded statements and mail owner data of the data layer (001_DataLayer).
+-- wbDbCla: downloaded statements and mail owner data of the data layer (DataLayer).
 -- Run by the SQL Server stand-in when it creates the database; plain T-SQL for SQL Server too.
 
 CREATE TABLE [dbo].[BlobStorage] (
