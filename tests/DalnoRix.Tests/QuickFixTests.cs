@@ -126,8 +126,8 @@ namespace DalnoRix.Tests
                 Assert.Contains("555555555555", epdRecords[1]);
                 Assert.All(epdRecords, r => Assert.StartsWith("J0000009", r));
                 string[] hdrRecords = Text("SET2401.hdr").Split(new[] { "\r\n" }, StringSplitOptions.RemoveEmptyEntries);
-                Assert.StartsWith("J0000001", hdrRecords[0]);
-                Assert.StartsWith("J0000009", hdrRecords[1]);
+                Assert.Equal(2, hdrRecords.Length);
+                Assert.All(hdrRecords, r => Assert.StartsWith("J0000009", r));
                 var written = JsonConvert.DeserializeObject<AuditInfo>(Text(Path.GetFileName(auditFile)));
                 Assert.Equal("SET2401.zip", written.MDFileName);
                 Assert.Equal(new[] { "HDR", "EPD" }, written.ChangesHistory.Select(c => c.MDFileType));

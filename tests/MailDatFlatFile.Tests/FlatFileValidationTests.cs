@@ -82,6 +82,21 @@ namespace MailDatFlatFile.Tests
         }
 
         [Fact]
+        public void A_record_whose_job_id_differs_from_the_header_is_an_error()
+        {
+            const string v = "24-1";
+            string hdr = MailDatSets.Write(MailDatSets.NewFolder(), "JOBID", false, "\r\n", new Dictionary<MDFiles, IEnumerable<string>>
+            {
+                [MDFiles.HDR] = new[] { MailDatSets.Record(MDFiles.HDR, v, MailDatSets.Header(v, "J0000005", "C", "0001", new Dictionary<string, int> { ["ExtraPieceDetailRecordCount"] = 1 })) },
+                [MDFiles.EPD] = new[] { MailDatSets.Record(MDFiles.EPD, v, new Dictionary<string, string>
+                    { ["JobID"] = "J0000009", ["PieceID"] = "P1", ["CRIDType"] = "O", ["CRID"] = "123", ["RecordStatus"] = "O" }) }
+            });
+
+            Assert.Equal(new[] { "EPD-1001 1 the value must be one of 'J0000005'" },
+                Findings(ValidationCriteriaHelper.ValidateMailDatSet(hdr, MDImportComplianceLevels.Unqualified)));
+        }
+
+        [Fact]
         public void A_set_whose_header_cannot_be_read_or_names_an_unknown_version_gives_a_fatal_message()
         {
             MDMessageLogger logger = ValidationCriteriaHelper.ValidateMailDatSet(Path.Combine(MailDatSets.NewFolder(), "NONE.hdr"), MDImportComplianceLevels.Strict);

@@ -96,7 +96,7 @@ namespace Suite.Tests.MailDat
             {
                 [MDFiles.HDR] = new[]
                 {
-                    Record(MDFiles.HDR, v, Header(v, "J0000001", "H", "9999", counts)),
+                    Record(MDFiles.HDR, v, Header(v, "J0000002", "H", "9999", counts)),
                     Record(MDFiles.HDR, v, Header(v, "J0000002", "C", "0001", counts))
                 },
                 [MDFiles.CHR] = new[] { Record(MDFiles.CHR, v, new Dictionary<string, string> { ["JobID"] = "J0000002", ["COMHeaderID"] = "CH000001" }) },

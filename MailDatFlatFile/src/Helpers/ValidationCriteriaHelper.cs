@@ -67,10 +67,9 @@ namespace MailDatFlatFile.Helpers
                     // Every record's first field must match the Job ID of the first HDR record. If
                     // depReferences.HDR is empty, the only valid choice is the empty string.
                     valData.ValidFieldDataChoices = depReferences.HDR.FirstOrDefault()?.JobID ?? string.Empty;
-                    // This uses &= rather than |=. It clears every ErrorMask bit except 1024, and
-                    // the result is 0 if bit 1024 was not already set. Changing it to |= would
-                    // keep the earlier bits.
-                    valData.ErrorMask &= 1024;
+                    // ORs bit 1024 into the mask, so a mismatched Job ID is an error and earlier
+                    // bits survive.
+                    valData.ErrorMask |= 1024;
                     valData.MDComplianceDataType = 4;
                     break;
 
