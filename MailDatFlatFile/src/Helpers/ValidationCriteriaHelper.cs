@@ -1477,8 +1477,8 @@ namespace MailDatFlatFile.Helpers
                     KeysSEG key1002 = depReferences.SEG[segxID];
 
                     // Classes 1 and 2 clear the choices, so any value is rejected with this
-                    // message. key1002 is used without a null check, unlike the WSR-1101 case.
-                    if ("1,2".ContainedInSet(key1002.ClassDefiningPreparation))
+                    // message. A segment with no SEG record is skipped, as in the WSR-1101 case.
+                    if (key1002 != null && "1,2".ContainedInSet(key1002.ClassDefiningPreparation))
                     {
                         valData.FieldErrorMsg = $"Record Not Valid for {MDTypes.SegmentClassDesc(key1002.ClassDefiningPreparation)}";
                         valData.ValidFieldDataChoices = string.Empty;
