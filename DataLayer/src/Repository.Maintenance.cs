@@ -49,11 +49,12 @@ namespace DataLayer
         }
 
         /// <summary>
-        /// Deletes the rows of a table last changed before the date; returns how many.
+        /// Deletes the rows of a table last changed before the date; returns how many. The table
+        /// is looked for in dataBaseName, or when none is given, in the database it lives in.
         /// </summary>
-        public Task<int> CleanUpTableTask(string tableName, DateTime dateFrom)
+        public Task<int> CleanUpTableTask(string tableName, DateTime dateFrom, string dataBaseName = null)
         {
-            return Task.Factory.StartNew(() => NonQuery(DatabaseOf(tableName),
+            return Task.Factory.StartNew(() => NonQuery(dataBaseName ?? DatabaseOf(tableName),
                 $"DELETE FROM [{tableName}] WHERE COALESCE([DateTimeUpdated], [DateTimeAdded]) < @date", P("@date", dateFrom)));
         }
 

@@ -180,7 +180,7 @@ namespace PWConnector
         {
             BusyMessage = "Deleting records...";
             IsLoading = true;
-            int deletedRecords = await Repository.Instance.CleanUpTableTask(TableName, CleanUpDate);
+            int deletedRecords = await Repository.Instance.CleanUpTableTask(TableName, CleanUpDate, DataBaseName);
             // For BlobStorage the message omits the number. Otherwise 1 gives "1 record has been"
             // and 3 gives "3 records have been". The table name is matched ignoring case.
             CleanUpMessage = (string.Equals("BlobStorage", tableName, StringComparison.InvariantCultureIgnoreCase)

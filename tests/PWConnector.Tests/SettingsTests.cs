@@ -152,6 +152,27 @@ namespace PWConnector.Tests
         }
 
         [Fact]
+        public void Clean_up_of_a_table_in_another_database_deletes_the_rows_it_counted_there()
+        {
+            fx.Exec("DELETE FROM [MDSMStatus]");
+            fx.Exec("INSERT INTO [MDSMStatus] ([PSID], [DateTimeAdded], [DateTimeUpdated]) VALUES ('wbdb', '2020-01-01', NULL)");
+            fx.Exec("CREATE TABLE [MDSMStatus] ([PSID] nvarchar(255), [DateTimeAdded] datetime, [DateTimeUpdated] datetime)", "wbDbCla");
+            fx.Exec("INSERT INTO [MDSMStatus] ([PSID], [DateTimeAdded], [DateTimeUpdated]) VALUES ('cla', '2020-01-01', NULL)", "wbDbCla");
+
+            var page = PwcFixture.Page<CleanUpTableViewModel>();
+            page.TableName = "MDSMStatus";
+            page.DataBaseName = "wbDbCla";
+            page.CleanUpDate = DateTime.Today.AddDays(-30);
+            PwcFixture.WaitUntil(() => page.Info != null && !page.IsLoading);
+            Assert.Equal(1, page.Info.RecordsCount);
+            page.CleanSpaceAsync();
+            PwcFixture.WaitUntil(() => page.ShowCleanUpMessage);
+
+            Assert.Equal(0, page.Info.RecordsCount);
+            Assert.Equal(1, repo.GetCountForDeleteTask("MDSMStatus", "wbdb", DateTime.Today).Result.RecordsCount);
+        }
+
+        [Fact]
         public void A_log_level_change_rewrites_the_root_logger_of_the_site_client_only()
         {
             var config = repo.CreateNewConfig(MDSMSite.CAT);
