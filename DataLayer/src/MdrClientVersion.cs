@@ -83,8 +83,9 @@ namespace DataLayer
         /// <returns> 1 if this version > other; -1 if other > this version; 0 if equals </returns>
         public int CompareTo(MdrClientVersion other)
         {
-            // Only the parts both versions share are compared. For example, "1.2" against "1.2.5"
-            // returns 0.
+            // The parts both versions share are compared first; then the longer version is the
+            // greater when a part beyond them is not 0. For example, "1.2" against "1.2.5"
+            // returns -1, and against "1.2.0" returns 0.
             var x = GetVersionLenght();
             if (x > other.GetVersionLenght())
             {
@@ -104,7 +105,7 @@ namespace DataLayer
                     }
                 }
             }
-            return 0;
+            return VersionDic.Any(p => p.Key > x && p.Value != 0) ? 1 : other.VersionDic.Any(p => p.Key > x && p.Value != 0) ? -1 : 0;
         }
 
         public static bool operator >(MdrClientVersion version1, MdrClientVersion version2)

@@ -182,5 +182,13 @@ namespace DataLayer.Tests
             Assert.False(repo.GetConfigByID(id).IsPostalOneDown);
             Assert.Equal("5.2_PREPROD", repo.GetConfigByID(id).CurrentMDRClientVersion);
         }
+
+        [Fact]
+        public void A_longer_client_version_with_the_same_leading_parts_is_the_newer()
+        {
+            Assert.True(new MdrClientVersion("5.1.2") > new MdrClientVersion("5.1"));
+            Assert.True(new MdrClientVersion("5.1") < new MdrClientVersion("5.1.2"));
+            Assert.True(new MdrClientVersion("5.1.0") == new MdrClientVersion("5.1"));
+        }
     }
 }
