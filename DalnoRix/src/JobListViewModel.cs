@@ -355,27 +355,37 @@ namespace DalnoRix
         }
 
         /// <summary>
-        /// async void, so exceptions here go unobserved by the caller. SelectedJob is read again
-        /// after the await, and the file deleted is that of whichever job is selected at that
-        /// moment. Zero rows means another process already removed the record, so no file is
+        /// async void, so exceptions here are caught and shown in ErrorMessage. The selected job is
+        /// read before the await, so the file deleted is that of the job whose records were
+        /// deleted. Zero rows means another process already removed the record, so no file is
         /// touched.
         /// </summary>
         private async void DeleteRecordsAsync(DeleteParams whatToDelete)
         {
+            var job = Repository.SelectedJob;
             Repository.JobsListIsLoading = true;
-            var rowsAffected = await Repository.DeleteJob(Repository.SelectedJob.MDSMJobID);
-            Repository.JobsListIsLoading = false;
-            if (rowsAffected > 0)
+            try
             {
-                if (whatToDelete == DeleteParams.RecordsAndFiles)
+                var rowsAffected = await Repository.DeleteJob(job.MDSMJobID);
+                Repository.JobsListIsLoading = false;
+                if (rowsAffected > 0)
                 {
-                    DeleteFile(Repository.SelectedJob.PhysicalFilePath);
+                    if (whatToDelete == DeleteParams.RecordsAndFiles)
+                    {
+                        DeleteFile(job.PhysicalFilePath);
+                    }
+                    Repository.RefreshJobsListAsync();
                 }
-                Repository.RefreshJobsListAsync();
+                else
+                {
+                    ErrorMessage = "There is no more such record in db. Db has been changed.";
+                }
             }
-            else
+            catch (Exception ex)
             {
-                ErrorMessage = "There is no more such record in db. Db has been changed.";
+                Repository.JobsListIsLoading = false;
+                ErrorMessage = "Can not delete job. Error: " + ex.Message;
+                logger.Error(ErrorMessage);
             }
         }
 
