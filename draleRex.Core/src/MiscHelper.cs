@@ -254,7 +254,7 @@ using System;
                 new FieldInfo()
                 {
                     Name = "CPT-1148",
-                    MDFile = MDFiles.csm,
+                    MDFile = MDFiles.cpt,
                     DbName = "MailOwnerMID",
                     EditorType = FieldEditorType.Text,
                     Description = $"CPT-1148 - Mail Owner’s MID",
@@ -267,7 +267,7 @@ using System;
                 new FieldInfo()
                 {
                     Name = "CPT-1149",
-                    MDFile = MDFiles.csm,
+                    MDFile = MDFiles.cpt,
                     DbName = "MailOwnerCRID",
                     EditorType = FieldEditorType.Text,
                     Description = $"CPT-1149 - Mail Owner CRID",
@@ -282,7 +282,7 @@ using System;
                 new FieldInfo()
                 {
                     Name = "CSM-1167",
-                    MDFile = MDFiles.cpt,
+                    MDFile = MDFiles.csm,
                     DbName = "EPDeliveryLocaleKey",
                     EditorType = FieldEditorType.Text,
                     Description = $"CSM-1167 - Locale Key (First row only)",

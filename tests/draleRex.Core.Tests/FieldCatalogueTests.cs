@@ -35,6 +35,13 @@ namespace draleRex.Core.Tests
         }
 
         [Fact]
+        public void Each_MPA_CPT_and_CSM_field_is_bound_to_the_file_of_its_code()
+        {
+            foreach (FieldInfo field in MiscHelper.AvailableFields.Where(f => f.Name.StartsWith("MPA-") || f.Name.StartsWith("CPT-") || f.Name.StartsWith("CSM-")))
+                Assert.Equal(field.Name.Substring(0, 3).ToLowerInvariant(), field.MDFile.ToString());
+        }
+
+        [Fact]
         public void The_text_fields_patterns_accept_and_refuse_values()
         {
             FieldInfo mid = MiscHelper.AvailableFields.Single(f => f.Name == "MPA-1121");
