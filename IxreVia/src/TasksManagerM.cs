@@ -441,28 +441,37 @@ namespace IxreVia
 
         private bool Export(JobWorkflowTask task)
         {
-            SetJobStep(task, WorkFlowStep.Exporting);
-            var exporter = new Exporter(task.Config, task.PreStagePath);
-            var exporterResult = exporter.ProcessFile(task.MdFilePath);
-            if (exporterResult.CurrentJob == null)
+            try
             {
+                SetJobStep(task, WorkFlowStep.Exporting);
+                var exporter = new Exporter(task.Config, task.PreStagePath);
+                var exporterResult = exporter.ProcessFile(task.MdFilePath);
+                if (exporterResult.CurrentJob == null)
+                {
+                    FinishTask(task, WorkFlowStep.ExportFailed);
+                    return false;
+                }
+                task.CurrentJob = exporterResult.CurrentJob;
+                task.CurrentJob.StatusDateTimeUTC = DateTime.UtcNow;
+                if (exporterResult.IsMovedToPreStage)
+                {
+                    FinishTask(task, WorkFlowStep.PreStaging);
+                    return false;
+                }
+                // Later steps, the moves and DeleteUniqFolder all work on the path returned by the
+                // exporter, not the path the task was started with.
+                task.MdFileName = Path.GetFileName(exporterResult.CurrentJobPath);
+                task.MdFilePath = exporterResult.CurrentJobPath;
+                task.IsProvisionValid = exporterResult.IsProvisionValid;
+                task.CurrentJob.Save();
+                return true;
+            }
+            catch (Exception exc)
+            {
+                logger.ErrorException(task.ToString(), exc);
                 FinishTask(task, WorkFlowStep.ExportFailed);
                 return false;
             }
-            task.CurrentJob = exporterResult.CurrentJob;
-            task.CurrentJob.StatusDateTimeUTC = DateTime.UtcNow;
-            if (exporterResult.IsMovedToPreStage)
-            {
-                FinishTask(task, WorkFlowStep.PreStaging);
-                return false;
-            }
-            // Later steps, the moves and DeleteUniqFolder all work on the path returned by the
-            // exporter, not the path the task was started with.
-            task.MdFileName = Path.GetFileName(exporterResult.CurrentJobPath);
-            task.MdFilePath = exporterResult.CurrentJobPath;
-            task.IsProvisionValid = exporterResult.IsProvisionValid;
-            task.CurrentJob.Save();
-            return true;
         }
 
         public Task<bool> AuthenticationCheckTask(ConfigStatus config)

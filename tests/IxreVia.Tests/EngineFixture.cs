@@ -115,14 +115,17 @@ namespace IxreVia.Tests
 
         /// <summary>
         /// A 24-1 Mail.dat set NAME.zip in folder: the header of job jobID (original release, one
-        /// segment) and two extra piece detail records; ragged cuts the last record short.
+        /// segment) and two extra piece detail records; ragged cuts the last record short, and
+        /// headerValues sets more header fields.
         /// </summary>
-        public static string MailDatZip(string folder, string name, string jobID, bool ragged = false)
+        public static string MailDatZip(string folder, string name, string jobID, bool ragged = false, IDictionary<string, string> headerValues = null)
         {
             const string v = "24-1";
             var header = MailDatSets.Header(v, jobID, "C", "0001", new Dictionary<string, int> { ["SegmentRecordCount"] = 1, ["ExtraPieceDetailRecordCount"] = 2 });
             header["eDocSenderCRID"] = Crid;
             header["JobNumber"] = "NO-" + jobID;
+            foreach (var value in headerValues ?? new Dictionary<string, string>())
+                header[value.Key] = value.Value;
             var epd = Enumerable.Range(1, 2).Select(i => MailDatSets.Record(MDFiles.EPD, v, new Dictionary<string, string>
                 { ["JobID"] = jobID, ["PieceID"] = "P" + i.ToString().PadLeft(21, '0'), ["CRIDType"] = "O", ["CRID"] = "5550001", ["RecordStatus"] = "O" })).ToList();
             if (ragged)

@@ -93,6 +93,30 @@ namespace IxreVia.Tests
         }
 
         [Fact]
+        public void A_provider_set_whose_earlier_copy_waits_in_the_provider_folder_ends_its_task()
+        {
+            var config = fx.NewSite(MDSMSite.PROD);
+            string import = Directory.CreateDirectory(Path.Combine(fx.Root, System.Guid.NewGuid().ToString("N"))).FullName;
+            File.WriteAllText(Path.Combine(import, "PROVSET01.zip"), "earlier copy");
+            fx.Exec($"INSERT INTO [MailDropServiceProvider] ([ServiceProviderName], [AccountNumber], [ServiceProviderImportFolder]) VALUES ('Provider', 'ACCT22', '{import}')");
+            var general = Repository.Instance.GetGeneralValues();
+            general.EnableProviders = true;
+            general.Save();
+            EngineFixture.MailDatZip(config.UNCDATMAILExport, "PROVSET01", "J0000151", headerValues: new System.Collections.Generic.Dictionary<string, string>
+                { ["InformationExchange"] = "ACCT22", ["MDPresentationCategory"] = "N" });
+            try
+            {
+                Tick(new Engine(config));
+            }
+            finally
+            {
+                general.EnableProviders = false;
+                general.Save();
+                fx.Exec("DELETE FROM [MailDropServiceProvider] WHERE [AccountNumber] = 'ACCT22'");
+            }
+        }
+
+        [Fact]
         public void A_set_that_fails_client_validation_goes_to_fail_with_its_validation_log_rows()
         {
             var config = fx.NewSite(MDSMSite.PROD);
