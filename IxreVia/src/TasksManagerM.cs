@@ -85,25 +85,28 @@ namespace IxreVia
                 // Duplicates are detected by file name only. Export later replaces MdFileName with
                 // the name of the path it returns, so a running task is matched by that new name
                 // from then on.
-                if (executingTasks.Any() && executingTasks.FirstOrDefault(e => e.MdFileName == jobFileName) != null)
+                lock (executingTasks)
                 {
-                    logger.Debug("File " + jobFileName + " is already handling...");
-                    return;
+                    if (executingTasks.Any() && executingTasks.FirstOrDefault(e => e.MdFileName == jobFileName) != null)
+                    {
+                        logger.Debug("File " + jobFileName + " is already handling...");
+                        return;
+                    }
+                    var jobTask = new JobWorkflowTask()
+                    {
+                        CurrentStep = WorkFlowStep.Waiting,
+                        MdFilePath = filePath,
+                        MdFileName = jobFileName,
+                        Config = config,
+                        PreStagePath = preStagePath,
+                        NeedStoreOutput = needStoreOutput
+                    };
+                    // The task is listed before its background work starts. This makes the file count
+                    // as handled, and count against CanStartTask, from this point.
+                    executingTasks.Add(jobTask);
+                    logger.Debug(jobTask.ToString());
+                    jobTask.CurrentTask = new TaskFactory().StartNew(() => Execute(jobTask));
                 }
-                var jobTask = new JobWorkflowTask()
-                {
-                    CurrentStep = WorkFlowStep.Waiting,
-                    MdFilePath = filePath,
-                    MdFileName = jobFileName,
-                    Config = config,
-                    PreStagePath = preStagePath,
-                    NeedStoreOutput = needStoreOutput
-                };
-                // The task is listed before its background work starts. This makes the file count
-                // as handled, and count against CanStartTask, from this point.
-                executingTasks.Add(jobTask);
-                logger.Debug(jobTask.ToString());
-                jobTask.CurrentTask = new TaskFactory().StartNew(() => Execute(jobTask));
             }
             catch (Exception exc)
             {
@@ -285,19 +288,25 @@ namespace IxreVia
             // The limit is reached when the count is equal to or above it. For example, with limit
             // 3 and 3 running tasks, no new task starts. An empty list always allows a start, even
             // with limit 0.
-            if (executingTasks.Any() && executingTasks.Count >= processesLimit)
+            lock (executingTasks)
             {
-                logger.Debug($"{executingTasks.Count} processes are running now. Can not exceed the limit '{processesLimit}' of executing processes ");
-                return false;
+                if (executingTasks.Any() && executingTasks.Count >= processesLimit)
+                {
+                    logger.Debug($"{executingTasks.Count} processes are running now. Can not exceed the limit '{processesLimit}' of executing processes ");
+                    return false;
+                }
             }
             return true;
         }
 
         public bool CanStopTimer()
         {
-            if (executingTasks.Any())
+            lock (executingTasks)
             {
-                return false;
+                if (executingTasks.Any())
+                {
+                    return false;
+                }
             }
             return true;
         }
@@ -313,9 +322,12 @@ namespace IxreVia
         public bool CanDoBackUpOfDebugAndClientLogs(MDSMSite site)
         {
             // now we will back up if only no one exeuting tasks or receipt poller is working
-            if (executingTasks.Any() || receiptPollerDictionary[site])
+            lock (executingTasks)
             {
-                return false;
+                if (executingTasks.Any() || receiptPollerDictionary[site])
+                {
+                    return false;
+                }
             }
             return true;
         }
@@ -431,11 +443,14 @@ namespace IxreVia
             }
             // Removal frees a slot for CanStartTask and lets CanStopTimer and
             // CanStopClientExecution return true once the list is empty.
-            if (executingTasks.Contains(task))
+            lock (executingTasks)
             {
-                executingTasks.Remove(task);
-                logger.Debug($"{task} has been finished and removed from execution list");
-                logger.Debug($"{executingTasks.Count} tasks are running");
+                if (executingTasks.Contains(task))
+                {
+                    executingTasks.Remove(task);
+                    logger.Debug($"{task} has been finished and removed from execution list");
+                    logger.Debug($"{executingTasks.Count} tasks are running");
+                }
             }
         }
 
@@ -1514,13 +1529,16 @@ namespace IxreVia
                 // without polling. Execute then treats that as a received receipt and runs the
                 // Statement Updater and Finished. Its own step is still
                 // WaitingBeforeGettingReceipt here, so it cannot match itself.
-                if (executingTasks.Any())
+                lock (executingTasks)
                 {
-                    logger.Debug($"{executingTasks.Count} tasks are running");
-                    if (executingTasks.FirstOrDefault(e => e.CurrentStep == WorkFlowStep.GettingReceipt) != null)
+                    if (executingTasks.Any())
                     {
-                        logger.Debug("There is a task getting receipts now. Will be skipped.");
-                        return true;
+                        logger.Debug($"{executingTasks.Count} tasks are running");
+                        if (executingTasks.FirstOrDefault(e => e.CurrentStep == WorkFlowStep.GettingReceipt) != null)
+                        {
+                            logger.Debug("There is a task getting receipts now. Will be skipped.");
+                            return true;
+                        }
                     }
                 }
 
@@ -1830,9 +1848,12 @@ namespace IxreVia
         public bool CanStopClientExecution(MDSMSite site)
         {
             // Only tasks for the given site block stopping that site's client.
-            if (executingTasks.Any() && executingTasks.Where(e => e.Config.UspsSite == site).ToList().Any())
+            lock (executingTasks)
             {
-                return false;
+                if (executingTasks.Any() && executingTasks.Where(e => e.Config.UspsSite == site).ToList().Any())
+                {
+                    return false;
+                }
             }
             return true;
         }
