@@ -177,6 +177,11 @@ namespace IxreVia
                                         httpException);
                                     isFailed = true;
                                 }
+                                catch (Exception)
+                                {
+                                    isFailed = true;
+                                    throw;
+                                }
                                 finally
                                 {
                                     // If the FileStream constructor threw, strm is still null here
@@ -185,10 +190,9 @@ namespace IxreVia
                                     // input folder for the next tick.
                                     strm.Dispose();
                                     // The file is moved in every case the finally block completes:
-                                    // a rejected upload (HttpErrorException) goes to the failed
-                                    // folder, while any other upload exception still moves it to
-                                    // the processed folder before the exception propagates to the
-                                    // outer catch.
+                                    // a failed upload goes to the failed folder (any exception
+                                    // other than HttpErrorException then propagates to the outer
+                                    // catch), a completed one to the processed folder.
                                     MoveToDestFolder(imapClass, fileInfo, isFailed);
                                 }
 
