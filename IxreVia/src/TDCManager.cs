@@ -484,6 +484,11 @@ namespace IxreVia
                                     httpException);
                                 isFailed = true;
                             }
+                            catch (Exception)
+                            {
+                                isFailed = true;
+                                throw;
+                            }
                             finally
                             {
                                 // Same as in ProcessFiles: a failed open leaves strm null, this
