@@ -1209,10 +1209,11 @@ namespace IxreVia
                         case NotificationInterval.Never:
                             var logForNever = "Notification interval changed from '" + previousNotificationType + "' to 'Never Send'";
                             logger.Debug(logForNever);
-                            // sendTimer is only closed here, not set to null. A later switch away
+                            // sendTimer is only stopped here, not set to null. A later switch away
                             // from Never reuses the same instance through Stop, Interval and Start
                             // below.
-                            sendTimer?.Close();//DO NOT CALL DISPOSE THIS TIMER.
+                            sendTimer?.Stop();//DO NOT CALL DISPOSE THIS TIMER.
+                            storedOldInterval = currentNotificationInterval;
                             return;
                         case NotificationInterval.Minutes:
                             var logForMinutes = "Notification interval changed from '" + previousNotificationType + "' to 'Send Immediately'";
@@ -1252,7 +1253,7 @@ namespace IxreVia
                             break;
                     }
                     // The new interval is recorded only after the timer values are computed. A
-                    // Never change returns earlier and leaves storedOldInterval unchanged.
+                    // Never change records it and returns earlier.
                     storedOldInterval = currentNotificationInterval;
                     if (sendTimer == null)
                     {

@@ -65,6 +65,22 @@ namespace IxreVia.Tests
         }
 
         [Fact]
+        public void The_summary_switched_to_Never_and_back_stops_and_restarts_its_timer()
+        {
+            var sendTimer = typeof(TimersManagerM).GetField("sendTimer", BindingFlags.Instance | BindingFlags.NonPublic);
+            Schedule(n => n.NotificationType = (int)NotificationInterval.Hour);
+            Fire("NotificationTimer_Elapsed");
+            Schedule(n => n.NotificationType = (int)NotificationInterval.Never);
+            Fire("NotificationTimer_Elapsed");
+            Assert.False(((System.Timers.Timer)sendTimer.GetValue(manager)).Enabled);
+
+            Schedule(n => n.NotificationType = (int)NotificationInterval.Hour);
+            Fire("NotificationTimer_Elapsed");
+
+            Assert.True(((System.Timers.Timer)sendTimer.GetValue(manager)).Enabled);
+        }
+
+        [Fact]
         public void The_statistics_and_the_file_clean_up_reminder_are_mailed()
         {
             Schedule(n => { n.StatisticsNotificationType = (int)StatisticNotification.Day; n.FileCleanUpReminderNotificationType = (int)FileCleanUpReminderNotification.Month; });
