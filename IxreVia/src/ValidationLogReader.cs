@@ -87,7 +87,7 @@ namespace IxreVia
                         }
                         string dateValue = match.Groups["ValidationDateTimeUTC"].Value;
                         DateTime dt;
-                        if (!DateTime.TryParse(dateValue, out dt))
+                        if (!DateTime.TryParse(dateValue, CultureInfo.InvariantCulture, DateTimeStyles.None, out dt))
                         {
                             if (!DateTime.TryParse(dateValue, new CultureInfo("en-US", false), DateTimeStyles.AllowWhiteSpaces, out dt))
                             {

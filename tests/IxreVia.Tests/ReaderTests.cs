@@ -157,6 +157,28 @@ namespace IxreVia.Tests
         }
 
         [Fact]
+        public void A_validation_log_date_is_read_month_first_under_a_day_first_culture()
+        {
+            var config = fx.NewSite(MDSMSite.PROD);
+            var job = NewJob(config, "J0000202", "VLSET0002");
+            File.WriteAllLines(Path.Combine(config.UNCValidationLog, "Validation.log"), new[]
+                { "05/06/2024 07:08:09.123 ERROR VLSET0002:Job J0000202:epd:Line 2:CRID [1234] - message" });
+            var culture = System.Threading.Thread.CurrentThread.CurrentCulture;
+            System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("en-GB");
+            try
+            {
+                new ValidationLogReader().ParseValidationLog(config);
+            }
+            finally
+            {
+                System.Threading.Thread.CurrentThread.CurrentCulture = culture;
+            }
+
+            var row = fx.Rows($"SELECT * FROM [MDSMVL] WHERE [MDSMJobID] = {job.MDSMJobID}", r => new ValidationLog(r, Repository.Instance)).Single();
+            Assert.Equal(new DateTime(2024, 5, 6, 7, 8, 9, 123), DateTime.SpecifyKind(row.ValidationDateTimeUTC.Value, DateTimeKind.Utc).ToLocalTime());
+        }
+
+        [Fact]
         public void After_an_accepted_release_the_next_one_waiting_in_PreStaging_moves_to_the_repository()
         {
             var config = fx.NewSite(MDSMSite.PROD);
