@@ -233,15 +233,21 @@ namespace evlaVan
 		/// <summary>
 		/// Gets or sets the InvoiceSendingPreference child element.
 		/// </summary>
-		public long InvoiceSendingPreference
+		public System.Nullable<long> InvoiceSendingPreference
 		{
-			// Parsed as xsd:long, which covers the full 64-bit signed range.
+			// Parsed as xsd:long, which covers the full 64-bit signed range. An absent element
+			// reads as null.
 			get
 			{
-				return XTypedServices.ParseValue<long>(GetElement(XName.Get("InvoiceSendingPreference", "")), global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.Long).Datatype);
+				XElement x = GetElement(XName.Get("InvoiceSendingPreference", ""));
+				if ((x == null))
+				{
+					return null;
+				}
+				return XTypedServices.ParseValue<long>(x, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.Long).Datatype);
 			}
 			// Writes through the long datatype only. No enumeration or range facet applies beyond
-			// the limits of long itself.
+			// the limits of long itself. Null removes the element.
 			set
 			{
 				SetElement(XName.Get("InvoiceSendingPreference", ""), value, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.Long).Datatype);

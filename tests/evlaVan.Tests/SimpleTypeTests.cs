@@ -51,5 +51,12 @@ namespace evlaVan.Tests
             Assert.Equal("-5", request.Untyped.Element("JobTimeInterval").Value);
             Assert.Null(request.JobDateIntervalStart);
         }
+
+        [Fact]
+        public void An_account_without_its_optional_sending_preference_reads_it_as_null()
+        {
+            var prefs = (AccountPreferencesType)XElement.Parse("<AccountPreferences />");
+            Assert.Null(prefs.InvoiceSendingPreference);
+        }
     }
 }
