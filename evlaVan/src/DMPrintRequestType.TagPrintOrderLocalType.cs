@@ -107,12 +107,15 @@ namespace evlaVan {
             }
             
             /// <summary>
-            /// Optional in the schema, but exposed as a non-nullable bool. An absent element is
-            /// passed to ParseValue rather than mapped to null.
+            /// Optional in the schema, so an absent element reads as null rather than false.
             /// </summary>
-            public bool LabelOrderOnCutSheetsEastWest {
+            public Nullable<bool> LabelOrderOnCutSheetsEastWest {
                 get {
-                    return XTypedServices.ParseValue<bool>(this.GetElement(XName.Get("LabelOrderOnCutSheetsEastWest", "")), global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.Boolean).Datatype);
+                    XElement e = this.GetElement(XName.Get("LabelOrderOnCutSheetsEastWest", ""));
+                    if ((e == null)) {
+                        return default(Nullable<bool>);
+                    }
+                    return new Nullable<bool>(XTypedServices.ParseValue<bool>(e, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.Boolean).Datatype));
                 }
                 set {
                     this.SetElement(XName.Get("LabelOrderOnCutSheetsEastWest", ""), value, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.Boolean).Datatype);

@@ -58,5 +58,12 @@ namespace evlaVan.Tests
             var prefs = (AccountPreferencesType)XElement.Parse("<AccountPreferences />");
             Assert.Null(prefs.InvoiceSendingPreference);
         }
+
+        [Fact]
+        public void A_tag_print_order_without_its_optional_east_west_flag_reads_it_as_null()
+        {
+            var order = (DMPrintRequestType.TagPrintOrderLocalType)XElement.Parse("<TagPrintOrder><GroupBy /></TagPrintOrder>");
+            Assert.Null(order.LabelOrderOnCutSheetsEastWest);
+        }
     }
 }
