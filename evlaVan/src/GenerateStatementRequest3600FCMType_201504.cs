@@ -79,9 +79,8 @@ namespace evlaVan {
         }
         
         private static void BuildElementDictionary() {
-            // Page1Data maps to void, so it is not read through a typed property of this class;
-            // the other entries give the CLR type each child converts to.
-            localElementDictionary.Add(XName.Get("Page1Data", ""), typeof(void));
+            // Each entry gives the CLR type its child converts to.
+            localElementDictionary.Add(XName.Get("Page1Data", ""), typeof(Page1DataLocalType));
             localElementDictionary.Add(XName.Get("Attachment", ""), typeof(PostageStatementAttachmentType));
             localElementDictionary.Add(XName.Get("LastTable", ""), typeof(LastTableType));
             localElementDictionary.Add(XName.Get("AddOutputXPS", ""), typeof(bool));
