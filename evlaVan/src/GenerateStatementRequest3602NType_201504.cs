@@ -70,13 +70,13 @@ namespace evlaVan {
         }
         
         /// <summary>
-        /// AddOutputXPS maps to bool; the other two entries map to void, which gives no CLR type
-        /// for those elements through this dictionary.
+        /// AddOutputXPS maps to bool; the other two entries map to the typed classes of the
+        /// inherited PSForm3602N1 and Attachment properties.
         /// </summary>
         private static void BuildElementDictionary() {
             localElementDictionary.Add(XName.Get("AddOutputXPS", ""), typeof(bool));
-            localElementDictionary.Add(XName.Get("PSForm3602-N1", ""), typeof(void));
-            localElementDictionary.Add(XName.Get("Attachment", ""), typeof(void));
+            localElementDictionary.Add(XName.Get("PSForm3602-N1", ""), typeof(PSForm3602N1LocalType));
+            localElementDictionary.Add(XName.Get("Attachment", ""), typeof(AttachmentLocalType));
         }
 
         Xml.Schema.Linq.ContentModelEntity IXMetaData.GetContentModel() {
