@@ -1064,8 +1064,8 @@ namespace evlaVan {
         /// </summary>
         private static void BuildElementDictionary() {
             localElementDictionary.Add(XName.Get("AddOutputXPS", ""), typeof(bool));
-            localElementDictionary.Add(XName.Get("PSForm3602-R1", ""), typeof(void));
-            localElementDictionary.Add(XName.Get("Attachment", ""), typeof(void));
+            localElementDictionary.Add(XName.Get("PSForm3602-R1", ""), typeof(PSForm3602R1LocalType));
+            localElementDictionary.Add(XName.Get("Attachment", ""), typeof(AttachmentLocalType));
         }
         
         ContentModelEntity IXMetaData.GetContentModel() {
