@@ -168,12 +168,15 @@ namespace evlaVan {
             /// &lt;xs:element name="CommercialPlus" minOccurs="0" maxOccurs="1" type="xs:boolean" /&gt;
             ///</code>
             ///</summary>
-            public bool CommercialPlus {
+            public System.Nullable<bool> CommercialPlus {
                 get {
-                    // The element is parsed with the built-in xs:boolean datatype into a
-                    // non-nullable bool. The schema still allows the element to be absent
-                    // (minOccurs 0).
-                    return Xml.Schema.Linq.XTypedServices.ParseValue<bool>(base.GetElement(System.Xml.Linq.XName.Get("CommercialPlus", "")), global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.Boolean).Datatype);
+                    // The element is parsed with the built-in xs:boolean datatype. The schema
+                    // allows the element to be absent (minOccurs 0), which reads as null.
+                    System.Xml.Linq.XElement result = base.GetElement(System.Xml.Linq.XName.Get("CommercialPlus", ""));
+                    if ((result == null)) {
+                        return null;
+                    }
+                    return Xml.Schema.Linq.XTypedServices.ParseValue<bool>(result, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.Boolean).Datatype);
                 }
                 set {
                     // The value is written through the xs:boolean datatype, so it is serialized in

@@ -195,5 +195,12 @@ namespace evlaVan.Tests
             Assert.Equal("SubTotal", saved.Name.LocalName);
             Assert.Equal(new[] { "1", "2", "3" }, saved.Elements().Select(e => e.Value));
         }
+
+        [Fact]
+        public void Request3600Rpm_FormWithoutCommercialPlusReadsItAsNull()
+        {
+            var form = (GenerateStatementRequest3600RpmType_201409.PSForm3600RpmLocalType)XElement.Parse("<PSForm3600-Rpm><CommercialBase>true</CommercialBase></PSForm3600-Rpm>");
+            Assert.Null(form.CommercialPlus);
+        }
     }
 }
