@@ -100,8 +100,7 @@ namespace evlaVan {
     ///</exception>
     public System.DateTime ?JobDate {
         get {
-            // JobDate is the only member in these classes declared nullable, so it checks for a
-            // missing element itself.
+            // JobDate is declared nullable, so it checks for a missing element itself.
             XElement temp = this.GetElement(XName.Get("JobDate", ""));
             // When the element is missing, null is returned and ParseValue is never called. This
             // is how an absent optional date is told apart from a set one.

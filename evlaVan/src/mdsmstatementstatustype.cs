@@ -523,10 +523,14 @@ namespace evlaVan {
     ///<exception cref="System.FormatException">
     ///The XSD element contains array values of more than one dimension.
     ///</exception>
-    public byte StmtisPV {
+    public System.Nullable<byte> StmtisPV {
         get {
+            XElement temp = this.GetElement(XName.Get("StmtisPV", ""));
+            if (temp == null) {
+                return null;
+            }
             // Parsed as unsignedByte like Site, so only 0 to 255 is accepted.
-            return XTypedServices.ParseValue<byte>(this.GetElement(XName.Get("StmtisPV", "")), XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.UnsignedByte).Datatype);
+            return XTypedServices.ParseValue<byte>(temp, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.UnsignedByte).Datatype);
         }
         set {
             this.SetElement(XName.Get("StmtisPV", ""), value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.UnsignedByte).Datatype);
@@ -546,10 +550,14 @@ namespace evlaVan {
     ///<exception cref="System.FormatException">
     ///The XSD element contains array values of more than one dimension.
     ///</exception>
-    public long Processed {
+    public System.Nullable<long> Processed {
         get {
+            XElement temp = this.GetElement(XName.Get("Processed", ""));
+            if (temp == null) {
+                return null;
+            }
             // A long rather than a flag type, so any 64-bit value can be stored.
-            return XTypedServices.ParseValue<long>(this.GetElement(XName.Get("Processed", "")), XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.Long).Datatype);
+            return XTypedServices.ParseValue<long>(temp, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.Long).Datatype);
         }
         set {
             this.SetElement(XName.Get("Processed", ""), value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.Long).Datatype);
@@ -729,11 +737,15 @@ namespace evlaVan {
     ///<exception cref="System.FormatException">
     ///The XSD element contains array values of more than one dimension.
     ///</exception>
-    public decimal PermitBal {
+    public System.Nullable<decimal> PermitBal {
         get {
-            // Reads the permit balance as decimal for exact currency amounts. It has no null
-            // check, like the other value-type getters.
-            return XTypedServices.ParseValue<decimal>(this.GetElement(XName.Get("PermitBal", "")), XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.Decimal).Datatype);
+            // Reads the permit balance as decimal for exact currency amounts. An absent element
+            // reads as null, like the other optional value-type getters.
+            XElement temp = this.GetElement(XName.Get("PermitBal", ""));
+            if (temp == null) {
+                return null;
+            }
+            return XTypedServices.ParseValue<decimal>(temp, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.Decimal).Datatype);
         }
         set {
             // Stored as xs:decimal text, the same as TTL_Postage.

@@ -65,5 +65,14 @@ namespace evlaVan.Tests
             var order = (DMPrintRequestType.TagPrintOrderLocalType)XElement.Parse("<TagPrintOrder><GroupBy /></TagPrintOrder>");
             Assert.Null(order.LabelOrderOnCutSheetsEastWest);
         }
+
+        [Fact]
+        public void A_statement_status_without_its_optional_numbers_reads_them_as_null()
+        {
+            var status = (MDSMStatementStatusType)XElement.Parse("<MDSMStatementStatus><ID>1</ID></MDSMStatementStatus>");
+            Assert.Null(status.PermitBal);
+            Assert.Null(status.StmtisPV);
+            Assert.Null(status.Processed);
+        }
     }
 }
