@@ -274,10 +274,10 @@ namespace evlaVan {
             // AddOutputXPS is typed as bool, so its text is read and written in the XML Schema
             // boolean form.
             GenerateStatementRequest3600RpmType_201504.localElementDictionary.Add(XName.Get("AddOutputXPS", ""), typeof(bool));
-            // typeof(void) marks these as complex children with no simple value; their content
-            // comes from their own typed classes.
-            GenerateStatementRequest3600RpmType_201504.localElementDictionary.Add(XName.Get("PSForm3600-Rpm", ""), typeof(void));
-            GenerateStatementRequest3600RpmType_201504.localElementDictionary.Add(XName.Get("Attachment", ""), typeof(void));
+            // The form and the attachment are complex children; their content comes from their
+            // own typed classes.
+            GenerateStatementRequest3600RpmType_201504.localElementDictionary.Add(XName.Get("PSForm3600-Rpm", ""), typeof(PSForm3600RpmLocalType));
+            GenerateStatementRequest3600RpmType_201504.localElementDictionary.Add(XName.Get("Attachment", ""), typeof(AttachmentLocalType));
         }
         
         /// <summary>
