@@ -117,6 +117,21 @@ namespace calviNex.Core.Tests
             }
         }
 
+        [Fact]
+        public void CookieInjectFilter_PassesABodyLargerThanItsOutputBufferWhole()
+        {
+            var body = System.Text.Encoding.UTF8.GetBytes("<html><body>statement 70000001</body></html>");
+            var filter = new calviNex.Core.BrowserControls.Cef.CookieInjectFilter();
+            var result = new MemoryStream();
+            for (long offset = 0, read; offset < body.Length; offset += read)
+            {
+                var buffer = new byte[8];
+                filter.Filter(new MemoryStream(body, (int)offset, body.Length - (int)offset), out read, new MemoryStream(buffer), out long written);
+                result.Write(buffer, 0, (int)written);
+            }
+            Assert.Equal(body, result.ToArray());
+        }
+
         static void Write(string path, int pages)
         {
             var doc = new PdfDocument();

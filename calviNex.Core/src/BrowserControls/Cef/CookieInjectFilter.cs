@@ -14,8 +14,8 @@ namespace calviNex.Core.BrowserControls.Cef
 		}
 
 		/// <summary>
-		/// Passes the response body through unchanged. It reads all input and reports the written
-		/// length as capped by the output stream's size.
+		/// Passes the response body through unchanged. It reads only as much input as the output
+		/// stream holds and reports that length as read and written; the rest is given again.
 		/// </summary>
 		public FilterStatus Filter(Stream dataIn, out long dataInRead, Stream dataOut, out long dataOutWritten)
 		{
@@ -29,11 +29,11 @@ namespace calviNex.Core.BrowserControls.Cef
 				return FilterStatus.Done;
 			}
 
-			dataInRead = dataIn.Length;
-			dataOutWritten = Math.Min(dataInRead, dataOut.Length);
+			var buffer = new byte[Math.Min(dataIn.Length, dataOut.Length)];
+			dataInRead = dataIn.Read(buffer, 0, buffer.Length);
+			dataOutWritten = dataInRead;
 
-			var ms = new MemoryStream();
-			dataIn.CopyTo(ms);
+			var ms = new MemoryStream(buffer, 0, (int)dataInRead);
 			ms.Seek(0, SeekOrigin.Begin);
 			var contents = new StreamReader(ms, Encoding.UTF8, true, 1024, true).ReadToEnd();
 
