@@ -422,8 +422,10 @@ namespace daltebex.SQLConnectionMgr
                 MessageBox.Show("A Server name is Required", "Server Name Error", MessageBoxButton.OK, MessageBoxImage.Hand);
                 return;
             }
-            // RunWorkerAsync throws InvalidOperationException while the worker is still busy.
-            bwTestAndSave.RunWorkerAsync();
+            // A click while the previous test still runs is ignored: RunWorkerAsync throws
+            // InvalidOperationException while the worker is busy.
+            if (!bwTestAndSave.IsBusy)
+                bwTestAndSave.RunWorkerAsync();
         }
         /// <summary>
         /// param must be a name from InstanceType. TryParse also writes currentType, and on failure
@@ -432,6 +434,8 @@ namespace daltebex.SQLConnectionMgr
         private void Test(string param)
         {
             string instance = string.Empty;
+            if (bwTestServer.IsBusy)
+                return;
             if (Enum.TryParse<InstanceType>(param, out currentType))
             {
                 switch (currentType)
@@ -456,7 +460,7 @@ namespace daltebex.SQLConnectionMgr
         private void Select()
         {
             string instance = String.Empty;
-            if (SelectedInstance != null)
+            if (SelectedInstance != null && !bwTestServer.IsBusy)
             {
                 // A blank server name is replaced by ".", the local machine, on the listed element
                 // itself.

@@ -44,6 +44,7 @@ namespace wbSQLConnectionMgr.Tests
             Assert.True(presenter.SaveCommand.CanExecute(null));
             int shown = MessageBox.Shown.Count;
             presenter.SaveCommand.Execute(null);
+            presenter.SaveCommand.Execute(null); // a second click while the test runs is ignored
             Assert.Equal("Success: Servers tested and Saved!", WaitForMessage(shown));
             Assert.False(presenter.SaveCommand.CanExecute(null));
 
@@ -112,6 +113,7 @@ namespace wbSQLConnectionMgr.Tests
             {
                 presenter.SelectedInstance = presenter.SQLServersList.First(s => s.ServerName == server && s.InstanceName == instance);
                 presenter.SelectCommand.Execute(null);
+                presenter.SelectCommand.Execute(null); // ignored while the first choice is tested
                 for (int i = 0; i < 300 && test.IsBusy; i++)
                     Thread.Sleep(100);
             }
