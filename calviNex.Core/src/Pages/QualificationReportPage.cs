@@ -411,11 +411,13 @@ return true;
                     {
                         try
                         {
+                            var start = DateTime.UtcNow;
                             // Loading with the portal's address lets relative links and styles
                             // resolve as they did on the site.
                             browser.LoadHtml( html, scraperData.Browser.Address );
-                            // Waits for the load to start and then finish, with no upper limit.
-                            while ( !browser.IsBusy )
+                            // Waits up to two seconds for the load to start (it may have finished
+                            // already), then for it to finish, with no upper limit.
+                            while ( !browser.IsBusy && DateTime.UtcNow - start < TimeSpan.FromSeconds( 2 ) )
                             {
                                 Thread.Sleep( 10 );
                             }

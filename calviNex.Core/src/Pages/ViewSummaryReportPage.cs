@@ -32,13 +32,14 @@ namespace calviNex.Core.Pages
 					{
 						try
 						{
+							var start = DateTime.UtcNow;
 							// Passing the current address as the base URL lets relative links,
 							// styles and images in the copied HTML still resolve.
 							agentBrowser.LoadHtml(html, scraperData.Browser.Address);
 
-							// These waits have no timeout, so a page that never starts or never
-							// finishes loading blocks this call indefinitely.
-							while (!agentBrowser.IsBusy)
+							// A load that finished before the first look is not waited for longer
+							// than two seconds; the wait for its end has no timeout.
+							while (!agentBrowser.IsBusy && DateTime.UtcNow - start < TimeSpan.FromSeconds(2))
 							{
 								System.Threading.Thread.Sleep(10);
 							}
