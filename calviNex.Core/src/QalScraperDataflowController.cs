@@ -172,13 +172,15 @@ namespace calviNex.Core
                 saveSession.LinkTo(destroyBrowser, new DataflowLinkOptions() { PropagateCompletion = false });
 
                 // This link is added after the !IsFailed link to openLoginPage. It therefore only
-                // sees failed items whose session status is Relogin, and it turns them into a
-                // NotSupportedException. The destroyBrowser link is added later still, so it only
-                // gets failed items with any other status.
-                clearCookies.LinkTo(
-                    new TransformBlock<StatementScraperData, StatementScraperData>((Func<StatementScraperData, StatementScraperData>)(p => { throw new NotSupportedException("Unsupported from 03/28/2021"); }), blockOptions)
+                // sees failed items whose session status is Relogin, and it records a
+                // NotSupportedException on them before they go on to destroyBrowser. The
+                // destroyBrowser link is added later still, so it only gets failed items with any
+                // other status.
+                var unsupported = new TransformBlock<StatementScraperData, StatementScraperData>((Func<StatementScraperData, StatementScraperData>)(p => { Fail(p, new NotSupportedException("Unsupported from 03/28/2021")); return p; }), blockOptions);
+                clearCookies.LinkTo(unsupported
                     , new DataflowLinkOptions() { PropagateCompletion = true }
                     , predicate => predicate.NextGENSession.Status == P1LoginStatus.Relogin);
+                unsupported.LinkTo(destroyBrowser, new DataflowLinkOptions() { PropagateCompletion = false });
 
                 restoreCookies.LinkTo(openMainPage
                     , new DataflowLinkOptions() { PropagateCompletion = true }

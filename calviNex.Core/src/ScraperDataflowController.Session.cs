@@ -251,7 +251,7 @@ namespace calviNex.Core
             return Task.FromResult(scraperData);
         }
 
-        private static void Fail(StatementScraperData scraperData, Exception ex)
+        protected static void Fail(StatementScraperData scraperData, Exception ex)
         {
             if (ex is AggregateException)
             {
