@@ -295,9 +295,9 @@ namespace MailDatFlatFile.Model.FileModels
 
 				var Val1138 = this["1138"];
 
-				// The ad treatment is required for every co-mailed component, even if none of its
-				// units are Periodicals.
-				if (string.IsNullOrWhiteSpace(Val1138))
+				// The ad treatment is required only for a co-mailed component that some
+				// Periodicals (2) mail piece unit holds.
+				if (string.IsNullOrWhiteSpace(Val1138) && allIDEMPUClassCodes.Contains("2"))
 				{
 					var val1138Data = validationData.FirstOrDefault(p =>
 							p.IDEAllianceFieldCode == "CPT-1138");
