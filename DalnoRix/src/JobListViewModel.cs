@@ -226,10 +226,11 @@ namespace DalnoRix
                         return;
                     }
 
-                    // Only an override resubmission clears CanOverrideStaging, so staging cannot
-                    // be overridden twice.
+                    // Only an override resubmission marks the job and clears CanOverrideStaging, so
+                    // staging cannot be overridden twice.
                     if (overrideStaging)
                     {
+                        Repository.MarkJobAsOverrideStaging(Repository.SelectedJob.MDSMJobID);
                         Repository.SelectedJob.CanOverrideStaging = false;
                     }
                     // Disabling quick fix also disables resubmit and file deletion for this job
@@ -294,9 +295,7 @@ namespace DalnoRix
             logger.Debug("Overriding Staging for job " + Repository?.SelectedJob?.MDFileName);
             try
             {
-                // The job is marked in the database before the file is moved. If Resubmit then
-                // fails, the mark stays in place.
-                Repository.MarkJobAsOverrideStaging(Repository.SelectedJob.MDSMJobID);
+                // Resubmit marks the job in the database once its file has been moved.
                 Resubmit(true);
             }
             catch (Exception ex)
