@@ -94,6 +94,17 @@ namespace PWConnector.Tests
             Assert.False(page.CanSwithcToUnc);
         }
 
+        /// <summary>A row of the advanced settings page, as it builds them, with the date picked and its count read.</summary>
+        static CleanUpTableViewModel TablePage(string tableName, string dataBaseName)
+        {
+            var page = PwcFixture.Page<CleanUpTableViewModel>();
+            page.TableName = tableName;
+            page.DataBaseName = dataBaseName;
+            page.CleanUpDate = DateTime.Today.AddDays(-30);
+            PwcFixture.WaitUntil(() => page.Info != null && !page.IsLoading);
+            return page;
+        }
+
         [Fact]
         public void Clean_up_counts_and_deletes_the_rows_and_files_older_than_the_date()
         {
@@ -103,18 +114,9 @@ namespace PWConnector.Tests
             fx.Exec("INSERT INTO [MDSMStatus] ([PSID], [DateTimeAdded], [DateTimeUpdated]) VALUES ('new', '2020-01-01', GETDATE())");
             fx.Exec("INSERT INTO [BlobStorage] ([JobID], [DateTimeAdded], [DateTimeUpdated]) VALUES ('old', '2020-01-01', '2020-01-01')", "wbDbCla");
 
-            // The rows of the advanced settings page, as it builds them, with the date picked.
-            var status = PwcFixture.Page<CleanUpTableViewModel>();
-            status.TableName = "MDSMStatus";
-            status.DataBaseName = "wbdb";
-            status.CleanUpDate = DateTime.Today.AddDays(-30);
-            PwcFixture.WaitUntil(() => status.Info != null && !status.IsLoading);
+            var status = TablePage("MDSMStatus", "wbdb");
             Assert.Equal(2, status.Info.RecordsCount);
-            var blobs = PwcFixture.Page<CleanUpTableViewModel>();
-            blobs.TableName = "BlobStorage";
-            blobs.DataBaseName = "wbDbCla";
-            blobs.CleanUpDate = DateTime.Today.AddDays(-30);
-            PwcFixture.WaitUntil(() => blobs.Info != null && !blobs.IsLoading);
+            var blobs = TablePage("BlobStorage", "wbDbCla");
             Assert.Equal(1, blobs.Info.RecordsCount);
 
             status.CleanSpaceAsync();
@@ -159,11 +161,7 @@ namespace PWConnector.Tests
             fx.Exec("CREATE TABLE [MDSMStatus] ([PSID] nvarchar(255), [DateTimeAdded] datetime, [DateTimeUpdated] datetime)", "wbDbCla");
             fx.Exec("INSERT INTO [MDSMStatus] ([PSID], [DateTimeAdded], [DateTimeUpdated]) VALUES ('cla', '2020-01-01', NULL)", "wbDbCla");
 
-            var page = PwcFixture.Page<CleanUpTableViewModel>();
-            page.TableName = "MDSMStatus";
-            page.DataBaseName = "wbDbCla";
-            page.CleanUpDate = DateTime.Today.AddDays(-30);
-            PwcFixture.WaitUntil(() => page.Info != null && !page.IsLoading);
+            var page = TablePage("MDSMStatus", "wbDbCla");
             Assert.Equal(1, page.Info.RecordsCount);
             page.CleanSpaceAsync();
             PwcFixture.WaitUntil(() => page.ShowCleanUpMessage);
